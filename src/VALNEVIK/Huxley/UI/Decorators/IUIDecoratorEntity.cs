@@ -1,0 +1,11 @@
+namespace VALNEVIK.Huxley.UI.Decorators
+{
+    /// <summary>
+    /// 'out' makes this covariant, so a wrapper of a derived entity type can be used as one of its
+    /// base type.
+    /// </summary>
+    public interface IUIDecoratorEntity<out TEntityType> : IUIDecoratorEntity, IUIDecorator
+    {
+        TEntityType GetWrappedEntity();
+    }
+}
