@@ -73,14 +73,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // the handler keeps answering Default.
                     return ((IPurchaseEventService)(this)).GetNewLine();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
-                    // A Rethrow continuation does not rethrow the original exception. It throws a
+                    // An Abort continuation does not rethrow the original exception. It throws a
                     // DecoratorAbortException that carries the caught exception as its inner
                     // exception, keyed by this site string.
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewLine", e);
                 }
-                // Any continuation other than Default or Rethrow rethrows the original exception
+                // Any continuation other than Default or Abort rethrows the original exception
                 // with its stack trace intact, because a bare throw is used rather than throw e.
                 throw;
             }
@@ -108,7 +108,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNewItemLine();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewItemLine", e);
                 }
@@ -135,7 +135,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNewFreightLine();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewFreightLine", e);
                 }
@@ -162,7 +162,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNewSubTotalLine();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewSubTotalLine", e);
                 }
@@ -189,7 +189,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNewHeaderLine();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewHeaderLine", e);
                 }
@@ -216,7 +216,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetPurchaseEvent(purchaseOrder);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetPurchaseEvent", e);
                 }
@@ -245,7 +245,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetPurchaseEvent(purchaseQuote);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetPurchaseEvent", e);
                 }
@@ -276,7 +276,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetPurchaseEvents(cardId, from, to, status);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetPurchaseEvents", e);
                 }
@@ -303,7 +303,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetPurchaseReturns(cardId);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetPurchaseReturns", e);
                 }
@@ -330,7 +330,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNewMiscellaneousLine();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewMiscellaneousLine", e);
                 }
@@ -357,7 +357,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNewProfessionalLine();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewProfessionalLine", e);
                 }
@@ -384,7 +384,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNewHistoricalLine();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewHistoricalLine", e);
                 }
@@ -414,7 +414,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).SetTax(purchaseEvent, lineIndex, taxCode);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.SetTax", e);
                 }
@@ -443,7 +443,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).SetTax(purchaseEvent, lineIndex, taxCode, taxInclusiveAmount);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.SetTax", e);
                 }
@@ -472,7 +472,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNextEventId();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNextEventId", e);
                 }
@@ -499,7 +499,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNextMiscEventId();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNextMiscEventId", e);
                 }
@@ -528,7 +528,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNewDiscount(orginalPurchase, discountGiven);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewDiscount", e);
                 }
@@ -555,7 +555,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNewDiscount(orginalOrder, discountGiven);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewDiscount", e);
                 }
@@ -584,7 +584,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IPurchaseEventService)(this)).GetNewFinanceCharge();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewFinanceCharge", e);
                 }
@@ -614,7 +614,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     ((IPurchaseEventService)(this)).ReimburseExpenses(eventId, lineId);
                     return;
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.ReimburseExpenses", e);
                 }
@@ -642,7 +642,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     ((IPurchaseEventService)(this)).UnReimburseExpenses(eventId, lineId);
                     return;
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.UnReimburseExpenses", e);
                 }
@@ -673,7 +673,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     ((IPurchaseEventService)(this)).UpdateDocumentAction(eventIds, documentActionPerformed);
                     return;
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.UpdateDocumentAction", e);
                 }
@@ -702,7 +702,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IEventService<IPurchaseEvent>)(this)).PreviewEvent(evt);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.PreviewEvent", e);
                 }
@@ -729,7 +729,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IEventService<IPurchaseEvent>)(this)).GetReversal(originalEvent);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetReversal", e);
                 }
@@ -758,7 +758,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IEventService<IPurchaseEvent>)(this)).IsFinanciallyEditable(evt);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.IsFinanciallyEditable", e);
                 }
@@ -785,7 +785,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IEventService<IPurchaseEvent>)(this)).IsFinanciallyDeletable(evt);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.IsFinanciallyDeletable", e);
                 }
@@ -812,7 +812,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).GetNewItem();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetNewItem", e);
                 }
@@ -839,7 +839,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).GetAllItems();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetAllItems", e);
                 }
@@ -866,7 +866,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).GetMultipleItemsById(ids);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetMultipleItemsById", e);
                 }
@@ -893,7 +893,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).GetItemById(id);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetItemById", e);
                 }
@@ -922,7 +922,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).DeleteItems(items);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.DeleteItems", e);
                 }
@@ -954,7 +954,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // the results of the attempt that finally succeeded.
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).DeleteItems(items, out validationResults);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.DeleteItems", e);
                 }
@@ -981,7 +981,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).InsertItem(item);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.InsertItem", e);
                 }
@@ -1008,7 +1008,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).InsertItem(item, out validationResults);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.InsertItem", e);
                 }
@@ -1038,7 +1038,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).InsertItems(items);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.InsertItems", e);
                 }
@@ -1065,7 +1065,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).InsertItems(items, out validationResults);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.InsertItems", e);
                 }
@@ -1094,7 +1094,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).UpdateItem(item);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.UpdateItem", e);
                 }
@@ -1121,7 +1121,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).UpdateItem(item, out validationResults);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.UpdateItem", e);
                 }
@@ -1148,7 +1148,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).UpdateItems(items, out validationResults);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.UpdateItems", e);
                 }
@@ -1175,7 +1175,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<IPurchaseEvent>)(this)).UpdateItems(items);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.UpdateItems", e);
                 }
@@ -1205,7 +1205,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     ((IDeletingService)(this)).DeleteItem(itemToDelete);
                     return;
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.DeleteItem", e);
                 }
@@ -1234,7 +1234,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IDeletingService)(this)).DeleteItem(itemToDelete, out results);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.DeleteItem", e);
                 }
@@ -1263,7 +1263,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectServiceBase)(this)).ItemExists(id);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.ItemExists", e);
                 }
@@ -1292,7 +1292,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectServiceBase)(this)).ItemCount();
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.ItemCount", e);
                 }
@@ -1325,7 +1325,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((IService)(this)).CompanyFile;
                     }
-                    if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                    if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                     {
                         // The abort key joins the service prefix to the full property site name,
                         // so it contains the namespace twice.
@@ -1359,7 +1359,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((IServiceBase)(this)).Application;
                     }
-                    if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                    if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                     }
@@ -1389,7 +1389,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IValidator)(this)).Validate(entity);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.Validate", e);
                 }
@@ -1416,7 +1416,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IValidator)(this)).Validate(entity, propertyName);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.Validate", e);
                 }
@@ -1444,7 +1444,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IValidator)(this)).GetValidationRules(t);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.GetValidationRules", e);
                 }
@@ -1471,7 +1471,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IValidator)(this)).Validate(entity, propertyNames);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.Validate", e);
                 }
@@ -1501,7 +1501,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((ITaxLocalOnlyService<IPurchaseEvent>)(this)).SetTaxLocally(aggregateEvent, lineIndex, taxCode, taxCodeMetaData);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.SetTaxLocally", e);
                 }
@@ -1530,7 +1530,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((ITaxLocalOnlyService<IPurchaseEvent>)(this)).SetTaxLocally(aggregateEvent, lineIndex, taxCode, taxInclusiveAmount, taxCodeMetaData);
                 }
-                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPurchaseEventServiceLocalTax.SetTaxLocally", e);
                 }

@@ -51,12 +51,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // F) [On Exception] Code 
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
-                    // A Return outcome retries the call through this decorator. The cast is needed
+                    // A Retry outcome retries the call through this decorator. The cast is needed
                     // because the member is an explicit interface implementation. The retry raises
                     // the depth again while this frame still holds its own count, so depth is 2
                     // during a first retry. A failure inside the retry goes back to the fault
                     // handler, which may call for yet another retry.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService)this).GetNewPaymentDetails();
 
                     // An Abort outcome wraps the original exception as the inner exception.
@@ -110,7 +110,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // The retry re-enters this decorator, not the wrapped service directly. The
                     // depth is tracked again and the fault handler is consulted again if the retry
                     // also fails.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService)this).GetNewSaleEventLine();
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -161,7 +161,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // A retry nests inside this frame, so the depth stays raised until the retry
                     // returns or throws.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService)this).GetNewSaleOrderLine();
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -208,7 +208,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The retry asks the wrapped service for another id through this decorator. A
                     // value from a failed attempt is never returned.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService)this).GetNextEventId();
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -255,7 +255,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry passes the same evt instance again.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService)this).IsLinkedToConvertedDeposit(evt);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -303,7 +303,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // Once the nested retry completes, break falls through to the finally. This
                     // frame's depth is lowered only after the retry has already lowered its own.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         // If the retry throws, that exception leaves this method, and the finally
                         // here still runs.
                         UpdateReceiptAlreadyPrinted(eventIds, receiptNumbers);
@@ -356,7 +356,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry passes the same accountingEvent and transactions dictionary again.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService)this).PreviewEventMulticurrency(accountingEvent, transactions);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -399,7 +399,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The retry is a direct call because the method is public. After the nested
                     // attempt finishes, break lets the finally lower this frame's depth.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         UpdateDocumentAction(eventIds, documentActionPerformed);
                         break;
 
@@ -449,7 +449,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry repeats the lookup with the same saleEventId.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService)this).GetPaymentsBySaleEventId(saleEventId);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -497,7 +497,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The retry passes the same paymentIds sequence. If that sequence is lazily
                     // evaluated, it is enumerated again.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService)this).GetCashPaymentEventsByPaymentIds(paymentIds);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -546,7 +546,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The cast is to the generic event service interface because that is the
                     // interface this member implements explicitly.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).PreviewEvent(evt);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -594,7 +594,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The retry is made through the generic event service interface, which this
                     // member implements.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).GetReversal(originalEvent);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -641,7 +641,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry re-runs the check through the generic event service interface.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).IsFinanciallyEditable(evt);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -688,7 +688,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry re-runs the check through the generic event service interface.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).IsFinanciallyDeletable(evt);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -735,7 +735,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The retry asks for a fresh item. No item created by the failed attempt is
                     // reused.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).GetNewItem();
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -782,7 +782,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The retry is made through the business object service interface, which this
                     // member implements.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).GetAllItems();
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -829,7 +829,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry passes the same ids sequence again.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).GetMultipleItemsById(ids);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -876,7 +876,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry looks up the same id again.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).GetItemById(id);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -925,7 +925,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The retry passes the same ids again, including any that the failed attempt
                     // may already have processed.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).DeleteItems(items);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -978,7 +978,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // On a retry, the validation results come from the retried call, which
                     // overwrites the default assigned above.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).DeleteItems(items, out validationResults);
 
                     // Callers that catch this abort see validationResults still holding the
@@ -1027,7 +1027,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry inserts the same item instance again.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).InsertItem(item);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1080,7 +1080,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The retry inserts the same item instance again, and its validation results
                     // replace the default.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).InsertItem(item, out validationResults);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1127,7 +1127,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry passes the same items sequence again.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).InsertItems(items);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1179,7 +1179,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // On a retry, validationResults is set by the retried call.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).InsertItems(items, out validationResults);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1226,7 +1226,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry sends the same item instance again.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).UpdateItem(item);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1278,7 +1278,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // On a retry, validationResults is set by the retried call.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).UpdateItem(item, out validationResults);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1330,7 +1330,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // On a retry, validationResults is set by the retried call.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).UpdateItems(items, out validationResults);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1377,7 +1377,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry sends the same items sequence again.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).UpdateItems(items);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1423,7 +1423,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The retry is a direct call to this public method. After it returns, break
                     // lets the finally lower this frame's depth.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         DeleteItem(itemToDelete);
                         break;
 
@@ -1480,7 +1480,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The cast is needed because this overload is an explicit implementation of
                     // IDeletingService. On a retry, results is set by the retried call.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1528,7 +1528,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The retry is made through the base interface, which this member implements
                     // explicitly.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1575,7 +1575,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // A retry returns the count from a fresh call. A count from the failed attempt
                     // is never returned.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1624,7 +1624,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         // The retry reads the property again through this decorator, so the depth
                         // is raised again while this read is still counted.
-                        case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                        case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                             return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 
                         // The abort message carries the interface-prefixed property name, built
@@ -1675,7 +1675,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                     {
                         // The retry reads the property again through the base interface.
-                        case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                        case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                             return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 
                         case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1725,7 +1725,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry re-runs validation on the same entity.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1773,7 +1773,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry re-runs validation on the same entity and property name.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1820,7 +1820,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry asks again for the rules of the same type t.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:
@@ -1868,7 +1868,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IReceivePaymentEventService), mName, ex))
                 {
                     // The retry re-runs validation on the same entity and property names.
-                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Return:
+                    case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort:

@@ -50,9 +50,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        // The Rethrow action wraps the fault in a DecoratorAbortException that
+                        // The Abort action wraps the fault in a DecoratorAbortException that
                         // carries a site name and the original as inner exception.
-                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                         {
                             throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportServiceisODBCImport", exception));
                         }
@@ -100,9 +100,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         }
                         else
                         {
-                            // Same mapping as the getter: Rethrow wraps the fault, and every other
+                            // Same mapping as the getter: Abort wraps the fault, and every other
                             // action rethrows the original.
-                            if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                            if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                             {
                                 throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportServiceisODBCImport", exception));
                             }
@@ -150,7 +150,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                         {
                             throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception));
                         }
@@ -187,7 +187,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         }
                         else
                         {
-                            if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                            if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                             {
                                 throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception));
                             }
@@ -228,7 +228,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                         {
                             throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception));
                         }
@@ -264,7 +264,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         }
                         else
                         {
-                            if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                            if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                             {
                                 throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception));
                             }
@@ -305,7 +305,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                     {
                         throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.IsSameType", exception));
                     }
@@ -346,7 +346,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                         {
                             throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception));
                         }
@@ -382,7 +382,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         }
                         else
                         {
-                            if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                            if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                             {
                                 throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception));
                             }
@@ -424,7 +424,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                         {
                             throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", exception));
                         }
@@ -467,7 +467,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                     {
                         throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.GetProperties", exception));
                     }
@@ -504,7 +504,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                     {
                         throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.GetTypeIdentifiers", exception));
                     }
@@ -547,7 +547,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                     {
                         throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VerifyPropertyMappings", exception));
                     }
@@ -589,7 +589,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                     {
                         throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.ImportData", exception));
                     }
@@ -632,7 +632,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                         {
                             throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception));
                         }
@@ -677,7 +677,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Rethrow))
+                        if ((faultContinuationAction == DecoratorFaultContinuationAction.Abort))
                         {
                             throw (new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception));
                         }

@@ -44,7 +44,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Entities.ICompanyService)this).GetCompanyById(id);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.GetCompanyById", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -73,7 +73,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Entities.ICompanyService)this).GetCompany();
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.GetCompany", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -102,7 +102,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).GetNewItem();
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.GetNewItem", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -131,7 +131,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).GetAllItems();
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.GetAllItems", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -160,7 +160,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).GetMultipleItemsById(ids);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.GetMultipleItemsById", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -189,7 +189,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).GetItemById(id);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.GetItemById", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -218,7 +218,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).DeleteItems(items);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.DeleteItems", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -247,7 +247,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).DeleteItems(items, out validationResults);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.DeleteItems", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -276,7 +276,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).InsertItem(item);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.InsertItem", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -305,7 +305,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).InsertItem(item, out validationResults);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.InsertItem", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -334,7 +334,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).InsertItems(items);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.InsertItems", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -363,7 +363,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).InsertItems(items, out validationResults);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.InsertItems", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -392,7 +392,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).UpdateItem(item);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.UpdateItem", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -421,7 +421,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).UpdateItem(item, out validationResults);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.UpdateItem", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -450,7 +450,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).UpdateItems(items, out validationResults);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.UpdateItems", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -479,7 +479,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICompany>)this).UpdateItems(items);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.UpdateItems", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -506,7 +506,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.Retry: ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
 					    break;
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.DeleteItem", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -535,7 +535,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.DeleteItem", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -564,7 +564,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.ItemExists", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -593,7 +593,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.ItemCount", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -621,7 +621,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 						case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-						case DecoratorFaultContinuationAction.Throw: throw;
+						case DecoratorFaultContinuationAction.Rethrow: throw;
 
 						default:
 							throw;
@@ -650,7 +650,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 						case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-						case DecoratorFaultContinuationAction.Throw: throw;
+						case DecoratorFaultContinuationAction.Rethrow: throw;
 
 						default:
 							throw;
@@ -680,7 +680,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.Validate", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -709,7 +709,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.Validate", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -738,7 +738,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.GetValidationRules", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;
@@ -767,7 +767,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					case DecoratorFaultContinuationAction.Retry: return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 					case DecoratorFaultContinuationAction.Abort: throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanyService.Validate", ex);
-					case DecoratorFaultContinuationAction.Throw: throw;
+					case DecoratorFaultContinuationAction.Rethrow: throw;
 
 					default:
 						throw;

@@ -61,7 +61,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // The label is a fixed string, and the original fault becomes the inner
                         // exception, so the cause is kept for callers that catch the abort.
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetNewItem", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     // Any action value not listed here is treated as a rethrow, so a new enum
                     // member will not silently swallow the fault.
                     default:
@@ -98,7 +98,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).GetAllItems();
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetAllItems", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -128,7 +128,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).GetMultipleItemsById(ids);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetMultipleItemsById", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -155,7 +155,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).GetItemById(id);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetItemById", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -185,7 +185,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).DeleteItems(items);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.DeleteItems", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -220,7 +220,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).DeleteItems(items, out validationResults);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.DeleteItems", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -251,7 +251,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).InsertItem(item);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.InsertItem", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -281,7 +281,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).InsertItem(item, out validationResults);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.InsertItem", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -312,7 +312,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).InsertItems(items);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.InsertItems", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -343,7 +343,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).InsertItems(items, out validationResults);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.InsertItems", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -370,7 +370,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).UpdateItem(item);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.UpdateItem", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -399,7 +399,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).UpdateItem(item, out validationResults);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.UpdateItem", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -430,7 +430,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).UpdateItems(items, out validationResults);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.UpdateItems", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -457,7 +457,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).UpdateItems(items);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.UpdateItems", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -494,7 +494,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         break;
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.DeleteItem", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -524,7 +524,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.DeleteItem", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -553,7 +553,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.ItemExists", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -580,7 +580,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.ItemCount", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -621,7 +621,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                             // The abort label uses the same run-together site name, after the
                             // service prefix.
                             throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", fault);
-                        case DecoratorFaultContinuationAction.RethrowException:
+                        case DecoratorFaultContinuationAction.Rethrow:
                         default:
                             throw;
                     }
@@ -653,7 +653,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                             return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                         case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                             throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", fault);
-                        case DecoratorFaultContinuationAction.RethrowException:
+                        case DecoratorFaultContinuationAction.Rethrow:
                         default:
                             throw;
                     }
@@ -685,7 +685,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.Validate", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -714,7 +714,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.Validate", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -744,7 +744,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetValidationRules", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -774,7 +774,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.Validate", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -804,7 +804,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.ItemExists", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -836,7 +836,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((IHourlyGroupPayrollCategoryService)this).GetDefaultGrossHourlyGroup();
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetDefaultGrossHourlyGroup", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }
@@ -867,7 +867,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((IHourlyGroupPayrollCategoryService)this).GetNewSystemItem();
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetNewSystemItem", fault);
-                    case DecoratorFaultContinuationAction.RethrowException:
+                    case DecoratorFaultContinuationAction.Rethrow:
                     default:
                         throw;
                 }

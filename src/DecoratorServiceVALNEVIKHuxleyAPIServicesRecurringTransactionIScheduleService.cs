@@ -54,9 +54,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // can happen; only the handler's answer ends the loop.
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).GetNewItem();
-                // Continue does not mean the failure is ignored. It throws a
+                // Abort throws a
                 // DecoratorAbortException that keeps the original error as its inner exception.
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.GetNewItem", e);
                 // Any other answer rethrows with a bare throw, which keeps the original stack
                 // trace. Writing "throw e" here would reset the trace to this line.
@@ -92,7 +92,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "GetAllItems", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).GetAllItems();
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.GetAllItems", e);
                 throw;
             }
@@ -124,7 +124,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "GetMultipleItemsById", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).GetMultipleItemsById(ids);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.GetMultipleItemsById", e);
                 throw;
             }
@@ -153,7 +153,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "GetItemById", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).GetItemById(id);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.GetItemById", e);
                 throw;
             }
@@ -186,7 +186,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "DeleteItems", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).DeleteItems(items);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.DeleteItems", e);
                 throw;
             }
@@ -220,7 +220,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "DeleteItems", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).DeleteItems(items, out validationResults);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.DeleteItems", e);
                 throw;
             }
@@ -252,7 +252,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "InsertItem", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).InsertItem(item);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.InsertItem", e);
                 throw;
             }
@@ -286,7 +286,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "InsertItem", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).InsertItem(item, out validationResults);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.InsertItem", e);
                 throw;
             }
@@ -316,7 +316,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "InsertItems", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).InsertItems(items);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.InsertItems", e);
                 throw;
             }
@@ -347,7 +347,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "InsertItems", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).InsertItems(items, out validationResults);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.InsertItems", e);
                 throw;
             }
@@ -378,7 +378,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "UpdateItem", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).UpdateItem(item);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.UpdateItem", e);
                 throw;
             }
@@ -409,7 +409,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "UpdateItem", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).UpdateItem(item, out validationResults);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.UpdateItem", e);
                 throw;
             }
@@ -440,7 +440,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "UpdateItems", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).UpdateItems(items, out validationResults);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.UpdateItems", e);
                 throw;
             }
@@ -470,7 +470,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "UpdateItems", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectService<ISchedule>)this).UpdateItems(items);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.UpdateItems", e);
                 throw;
             }
@@ -504,7 +504,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // When it succeeds, control falls through and this call completes normally.
                 if (res == DecoratorFaultContinuationAction.Retry)
                     ((IDeletingService)this).DeleteItem(itemToDelete);
-                else if(res == DecoratorFaultContinuationAction.Continue)
+                else if(res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.DeleteItem", e);
                 else
                     throw;
@@ -539,7 +539,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "DeleteItem", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IDeletingService)this).DeleteItem(itemToDelete, out results);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.DeleteItem", e);
                 throw;
             }
@@ -572,7 +572,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "ItemExists", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectServiceBase)this).ItemExists(id);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.ItemExists", e);
                 throw;
             }
@@ -602,7 +602,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "ItemCount", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IBusinessObjectServiceBase)this).ItemCount();
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.ItemCount", e);
                 throw;
             }
@@ -637,7 +637,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // getter.
                     if (res == DecoratorFaultContinuationAction.Retry)
                         return ((IService)this).CompanyFile;
-                    if (res == DecoratorFaultContinuationAction.Continue)
+                    if (res == DecoratorFaultContinuationAction.Abort)
                         throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
                     throw;
                 }
@@ -672,7 +672,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                     if (res == DecoratorFaultContinuationAction.Retry)
                         return ((IServiceBase)this).Application;
-                    if (res == DecoratorFaultContinuationAction.Continue)
+                    if (res == DecoratorFaultContinuationAction.Abort)
                         throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                     throw;
                 }
@@ -706,7 +706,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "Validate", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IValidator)this).Validate(entity);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.Validate", e);
                 throw;
             }
@@ -737,7 +737,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "Validate", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IValidator)this).Validate(entity, propertyName);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.Validate", e);
                 throw;
             }
@@ -768,7 +768,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "GetValidationRules", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IValidator)this).GetValidationRules(t);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.GetValidationRules", e);
                 throw;
             }
@@ -801,7 +801,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "Validate", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IValidator)this).Validate(entity, propertyNames);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.Validate", e);
                 throw;
             }
@@ -835,7 +835,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "PerformScheduleActions", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IScheduleServiceBase<ISchedule>)this).PerformScheduleActions(dueDate, warningCallback, userId);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.PerformScheduleActions", e);
                 throw;
             }
@@ -866,7 +866,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "PerformScheduleAction", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IScheduleServiceBase<ISchedule>)this).PerformScheduleAction(scheduleId, dateOccurred);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.PerformScheduleAction", e);
                 throw;
             }
@@ -898,7 +898,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "PerformScheduleAction", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IScheduleServiceBase<ISchedule>)this).PerformScheduleAction(scheduleId, dateOccurred, out validationResults);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.PerformScheduleAction", e);
                 throw;
             }
@@ -929,7 +929,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction res = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService), "GetNewItem", e);
                 if (res == DecoratorFaultContinuationAction.Retry)
                     return ((IScheduleServiceBase<ISchedule>)this).GetNewItem(schedule);
-                if (res == DecoratorFaultContinuationAction.Continue)
+                if (res == DecoratorFaultContinuationAction.Abort)
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IScheduleService.GetNewItem", e);
                 throw;
             }

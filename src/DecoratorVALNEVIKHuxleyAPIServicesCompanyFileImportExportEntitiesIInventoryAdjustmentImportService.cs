@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// <summary>
     /// Decorator over the inventory-adjustment import service: each member forwards to
     /// WrappedService inside a depth-tracked site, and on failure InvokeServiceFault picks one of
-    /// three outcomes. Execute re-enters the same member through this decorator, Resume throws
+    /// three outcomes. Execute re-enters the same member through this decorator, Abort throws
     /// DecoratorAbortException carrying the original exception, and any other result rethrows the
     /// original exception unchanged.
     /// </summary>
@@ -35,9 +35,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) return ((BLAPI.Services.Helpers.ImportExportService.IIntImportService)this).MainType;
                     // The abort exception's message joins the service interface name with the site
                     // key, and the caught exception is passed along as its inner exception.
-                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", caughtException);
+                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", caughtException);
                     // A bare throw keeps the original stack trace. Any continuation value other
-                    // than Execute or Resume ends up here.
+                    // than Execute or Abort ends up here.
                     throw;
                 }
                 finally { DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType"); }
@@ -65,9 +65,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // throw below once the retry returns, so the original exception is still
                         // rethrown after a successful retry.
                         if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) ((BLAPI.Services.Helpers.ImportExportService.IIntImportService)this).MainType = value;
-                        else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", caughtException);
+                        else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", caughtException);
                         // This is reached after both Execute and any unmatched action, because
-                        // only Resume leaves through its own throw.
+                        // only Abort leaves through its own throw.
                         throw;
                     }
                     finally { DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType"); }
@@ -84,7 +84,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", caughtException);
                     if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) return ((BLAPI.Services.Helpers.ImportExportService.IIntImportService)this).SubType;
-                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", caughtException);
+                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", caughtException);
                     throw;
                 }
                 finally { DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType"); }
@@ -105,7 +105,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // As with MainType, a successful Execute retry is followed by a rethrow of
                         // the original exception.
                         if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) ((BLAPI.Services.Helpers.ImportExportService.IIntImportService)this).SubType = value;
-                        else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", caughtException);
+                        else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", caughtException);
                         // This is reached after both Execute and any unmatched action.
                         throw;
                     }
@@ -124,7 +124,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "IsSameType", caughtException);
                 if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) return ((BLAPI.Services.Helpers.ImportExportService.IIntImportService)this).IsSameType(mainType, subType);
-                if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.IsSameType", caughtException);
+                if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.IsSameType", caughtException);
                 throw;
             }
             finally { DecrementSiteDepth("IsSameType"); }
@@ -139,7 +139,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", caughtException);
                     if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) return ((BLAPI.Services.CompanyFile.ImportExport.IImportService)this).Cache;
-                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", caughtException);
+                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", caughtException);
                     throw;
                 }
                 finally { DecrementSiteDepth("VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache"); }
@@ -162,7 +162,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", caughtException);
                         // A successful Execute retry still ends in the rethrow below.
                         if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) ((BLAPI.Services.CompanyFile.ImportExport.IImportService)this).Cache = value;
-                        else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", caughtException);
+                        else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", caughtException);
                         throw;
                     }
                     finally { DecrementSiteDepth("VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache"); }
@@ -182,7 +182,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", caughtException);
                     if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) return ((BLAPI.Services.CompanyFile.ImportExport.IImportService)this).RecordFormat;
-                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", caughtException);
+                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", caughtException);
                     throw;
                 }
                 finally { DecrementSiteDepth("VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat"); }
@@ -199,7 +199,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "GetProperties", caughtException);
                 if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) return ((BLAPI.Services.CompanyFile.ImportExport.IImportService)this).GetProperties();
-                if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.GetProperties", caughtException);
+                if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.GetProperties", caughtException);
                 throw;
             }
             finally { DecrementSiteDepth("GetProperties"); }
@@ -214,7 +214,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "GetTypeIdentifiers", caughtException);
                 if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) return ((BLAPI.Services.CompanyFile.ImportExport.IImportService)this).GetTypeIdentifiers();
-                if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.GetTypeIdentifiers", caughtException);
+                if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.GetTypeIdentifiers", caughtException);
                 throw;
             }
             finally { DecrementSiteDepth("GetTypeIdentifiers"); }
@@ -237,7 +237,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // Unlike the setters, an Execute retry that succeeds completes normally without a
                 // rethrow, because the throw is in an else branch.
                 if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) this.VerifyPropertyMappings(settings, mappings);
-                else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VerifyPropertyMappings", caughtException);
+                else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VerifyPropertyMappings", caughtException);
                 else throw;
             }
             finally { DecrementSiteDepth("VerifyPropertyMappings"); }
@@ -257,7 +257,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // Execute keeps retrying. Each pending retry adds one level to the ImportData site
                 // depth.
                 if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) return ((BLAPI.Services.CompanyFile.ImportExport.IImportService)this).ImportData(settings, mappings, rows);
-                if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.ImportData", caughtException);
+                if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.ImportData", caughtException);
                 throw;
             }
             finally { DecrementSiteDepth("ImportData"); }
@@ -274,7 +274,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", caughtException);
                     if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) return ((BLAPI.Services.Core.IService)this).CompanyFile;
-                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", caughtException);
+                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", caughtException);
                     throw;
                 }
                 finally { DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); }
@@ -290,7 +290,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", caughtException);
                     if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) return ((BLAPI.Services.Core.IServiceBase)this).Application;
-                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", caughtException);
+                    if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", caughtException);
                     throw;
                 }
                 finally { DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); }
