@@ -8,19 +8,23 @@ namespace Huxley.UI.Decorators.Tests
 {
     public class DecoratorEntityTests
     {
-        public class Entity
+        public interface IEntity
         {
         }
 
-        private class EntityDecorator : UIDecoratorEntity<Entity>
+        private class Entity : IEntity
         {
-            public EntityDecorator(Entity entity) : base(entity)
+        }
+
+        private class EntityDecorator : UIDecoratorEntity<IEntity>, IEntity
+        {
+            public EntityDecorator(IEntity entity) : base(entity)
             {
             }
 
             public DecoratorFaultContinuationAction Fault(Exception exception)
             {
-                return InvokeEntityFault(typeof(Entity), "Name", exception);
+                return InvokeEntityFault(typeof(IEntity), "Name", exception);
             }
 
             public void Changed(string propertyName)
@@ -32,11 +36,11 @@ namespace Huxley.UI.Decorators.Tests
         [Fact]
         public void FactoryReturnsNullDecoratedAndUndecoratedEntitiesAsTheyWere()
         {
-            var entity = new Entity();
-            var decorated = new EntityDecorator(new Entity());
+            IEntity entity = new Entity();
+            IEntity decorated = new EntityDecorator(new Entity());
 
-            Assert.Null(DecoratorFactory.GetDecoratedEntity<Entity>(null));
-            Assert.Same(decorated, DecoratorFactory.GetDecoratedEntity<Entity>(decorated));
+            Assert.Null(DecoratorFactory.GetDecoratedEntity<IEntity>(null));
+            Assert.Same(decorated, DecoratorFactory.GetDecoratedEntity(decorated));
             Assert.Same(entity, DecoratorFactory.GetDecoratedEntity(entity));
             Assert.Same(entity, DecoratorFactory.GetDecoratedEntity(entity));
         }
@@ -58,7 +62,7 @@ namespace Huxley.UI.Decorators.Tests
             Assert.Equal(DecoratorFaultContinuationAction.TryAgain, decorator.Fault(fault));
             decorator.Changed("Name");
 
-            Assert.Equal(typeof(Entity), seen.DecoratedType);
+            Assert.Equal(typeof(IEntity), seen.DecoratedType);
             Assert.Equal("Name", seen.SiteName);
             Assert.Same(fault, seen.Exception);
             Assert.Equal(DecoratorType.Entity, seen.DecoratorType);

@@ -1,12 +1,12 @@
 using System.Collections.Generic;
-using VALNEVIK.Brivodex.API.Core.Validation;
-using VALNEVIK.Brivodex.API.Entities;
-using VALNEVIK.Brivodex.API.Services.Core;
-using VALNEVIK.Brivodex.API.Services.Entities;
-using VALNEVIK.Brivodex.UI.API.Base;
-using VALNEVIK.Brivodex.UI.Decorators.Exceptions;
+using VALNEVIK.Huxley.API.Core.Validation;
+using VALNEVIK.Huxley.API.Entities;
+using VALNEVIK.Huxley.API.Services.Core;
+using VALNEVIK.Huxley.API.Services.Entities;
+using VALNEVIK.Huxley.UI.API.Base;
+using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
-namespace VALNEVIK.Brivodex.UI.Decorators.Services
+namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
     /// <summary>
     /// The wrapped service handles every member of ICompanySendEmailProfileService. This class only
@@ -16,14 +16,14 @@ namespace VALNEVIK.Brivodex.UI.Decorators.Services
     /// stay paired on every exit path, including a rethrow.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKBrivodexAPIServicesEntitiesICompanySendEmailProfileService : UIDecoratorService<ICompanySendEmailProfileService>, ICompanySendEmailProfileService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesICompanySendEmailProfileService : UIDecoratorService<ICompanySendEmailProfileService>, ICompanySendEmailProfileService
     {
         
         /// <summary>
         /// The wrapped instance is passed to the base class. Every member reaches it through
         /// WrappedService, cast to the interface that declares the member.
         /// </summary>
-        public DecoratorServiceVALNEVIKBrivodexAPIServicesEntitiesICompanySendEmailProfileService(ICompanySendEmailProfileService serviceToWrap):base(serviceToWrap)
+        public DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesICompanySendEmailProfileService(ICompanySendEmailProfileService serviceToWrap):base(serviceToWrap)
         {
         }
 
@@ -598,18 +598,18 @@ namespace VALNEVIK.Brivodex.UI.Decorators.Services
                 /// and fault identifier. This keeps them distinct from method names in the same
                 /// tracking.
                 /// </summary>
-                VALNEVIK.Brivodex.API.Core.ICompanyFile IService.CompanyFile
+                VALNEVIK.Huxley.API.Core.ICompanyFile IService.CompanyFile
         {
             get
             {
-                IncrementSiteDepth("VALNEVIK.Brivodex.API.Services.Core.IServiceCompanyFile");
+                IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
                 try
                 {
                     return ((IService)WrappedService).CompanyFile;
                 }
                 catch (System.Exception exp)
                 {
-	                var res = InvokeServiceFault(typeof(ICompanySendEmailProfileService), "VALNEVIK.Brivodex.API.Services.Core.IServiceCompanyFile", exp);
+	                var res = InvokeServiceFault(typeof(ICompanySendEmailProfileService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exp);
 		                switch (res)
 		                {
 			                case DecoratorFaultContinuationAction.RetryServiceCall:
@@ -618,7 +618,7 @@ namespace VALNEVIK.Brivodex.UI.Decorators.Services
 			                return ((IService)this).CompanyFile;
 			                break;
 			                case DecoratorFaultContinuationAction.AbortServiceCall:
-			                	throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanySendEmailProfileService.VALNEVIK.Brivodex.API.Services.Core.IServiceCompanyFile", exp );
+			                	throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanySendEmailProfileService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exp );
 			                break;
 			                default:
 			                	throw;
@@ -626,7 +626,7 @@ namespace VALNEVIK.Brivodex.UI.Decorators.Services
                 }
                 finally
                 {
-                    DecrementSiteDepth("VALNEVIK.Brivodex.API.Services.Core.IServiceCompanyFile");
+                    DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
                 }
             }
         }
@@ -634,25 +634,25 @@ namespace VALNEVIK.Brivodex.UI.Decorators.Services
                 /// This uses the same shell as the CompanyFile getter, keyed by its own qualified
                 /// name.
                 /// </summary>
-                VALNEVIK.Brivodex.API.Core.IApplication IServiceBase.Application
+                VALNEVIK.Huxley.API.Core.IApplication IServiceBase.Application
         {
             get
             {
-                IncrementSiteDepth("VALNEVIK.Brivodex.API.Services.Core.IServiceBaseApplication");
+                IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
                 try
                 {
                     return ((IServiceBase)WrappedService).Application;
                 }
                 catch (System.Exception exp)
                 {
-	                var res = InvokeServiceFault(typeof(ICompanySendEmailProfileService), "VALNEVIK.Brivodex.API.Services.Core.IServiceBaseApplication", exp);
+	                var res = InvokeServiceFault(typeof(ICompanySendEmailProfileService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exp);
 		                switch (res)
 		                {
 			                case DecoratorFaultContinuationAction.RetryServiceCall:
 			                return ((IServiceBase)this).Application;
 			                break;
 			                case DecoratorFaultContinuationAction.AbortServiceCall:
-			                	throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanySendEmailProfileService.VALNEVIK.Brivodex.API.Services.Core.IServiceBaseApplication", exp );
+			                	throw new DecoratorAbortException("BLAPI.Services.Entities.ICompanySendEmailProfileService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exp );
 			                break;
 			                default:
 			                	throw;
@@ -660,7 +660,7 @@ namespace VALNEVIK.Brivodex.UI.Decorators.Services
                 }
                 finally
                 {
-                    DecrementSiteDepth("VALNEVIK.Brivodex.API.Services.Core.IServiceBaseApplication");
+                    DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
                 }
             }
         }

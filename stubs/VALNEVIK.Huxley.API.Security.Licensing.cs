@@ -1,0 +1,8 @@
+// Stand-in for the business layer's contract assemblies: declarations only, derived from the decorators that wrap them.
+
+namespace VALNEVIK.Huxley.API.Security.Licensing
+{
+    public interface ICompanyFileLicence
+    {
+    }
+}

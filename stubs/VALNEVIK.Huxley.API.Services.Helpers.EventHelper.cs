@@ -1,0 +1,11 @@
+// Stand-in for the business layer's contract assemblies: declarations only, derived from the decorators that wrap them.
+using VALNEVIK.Huxley.API.Entities;
+using VALNEVIK.Huxley.API.Services.Core;
+
+namespace VALNEVIK.Huxley.API.Services.Helpers.EventHelper
+{
+    public interface IEventHelper : IService, IServiceBase
+    {
+        IBusinessEventBase GetBusinessEvent(int journalTransactionId);
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the business layer's contract assemblies: declarations only, derived from the decorators that wrap them.
+using VALNEVIK.Huxley.API.Services.Core;
+
+namespace VALNEVIK.Huxley.API.Services.TestServices
+{
+    public interface ITestService : IService, IServiceBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the business layer's contract assemblies: declarations only, derived from the decorators that wrap them.
+
+namespace VALNEVIK.Huxley.Presentation.API.PresentationEntities.MPS.ImportAssist
+{
+    public interface IImportAssistSaleSummary
+    {
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the business layer's contract assemblies: declarations only, derived from the decorators that wrap them.
+
+namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.TransactionJournals
+{
+    public interface IRptJournals
+    {
+    }
+
+    public interface IRptTransactionJournal
+    {
+    }
+
+    public interface IRptTransactionJournalSecurityAudit
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the business layer's contract assemblies: declarations only, derived from the decorators that wrap them.
+
+namespace VALNEVIK.Huxley.Report.API.Entities.Forms.Invoices.Item
+{
+    public interface IFrmItemInvoiceHeader
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the business layer's contract assemblies: declarations only, derived from the decorators that wrap them.
+
+namespace VALNEVIK.Huxley.Report.API.FilterProperties.Purchases
+{
+    public class RfItemAnalysePurchasesMultiPeriodFilterProperties
+    {
+    }
+
+    public class RfItemPurchasesFilterProperties
+    {
+    }
+}
