@@ -5,11 +5,8 @@ using System.ServiceModel;
 using System.Diagnostics;
 
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Data;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Decorators.Serialization;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.Utilities.CSLA;
 using Service = VALNEVIK.Huxley.API.ApplicationServices.Container.IEInvoiceContainerService;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

@@ -8,7 +8,6 @@ using VALNEVIK.Huxley.API.ApplicationServices.Container;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.Utilities.API;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

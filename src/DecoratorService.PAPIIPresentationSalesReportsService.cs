@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// Code setting.
 	/// </summary>
 	[System.Diagnostics.DebuggerNonUserCode]
-	public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationSalesReportsService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationSalesReportsService>, VALNEVIK.Huxley.Presentation.API.IPresentationSalesReportsService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
+	public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationSalesReportsService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationSalesReportsService>, VALNEVIK.Huxley.Presentation.API.IPresentationSalesReportsService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
 	{
 		/// <summary>
 		/// Every member follows one pattern: raise the site depth, call the wrapped service, ask

@@ -1,71 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using VALNEVIK.Huxley.API.Databases.Base.Search;
-using VALNEVIK.Huxley.API.DataObjects;
-using VALNEVIK.Huxley.API.Databases.AR;
-using VALNEVIK.Huxley.API.DataObjects.AccountRight.Extensions;
-using VALNEVIK.Huxley.API.DataObjects.GeneralLedger;
-using VALNEVIK.Huxley.API.DataObjects.Inventory;
-using VALNEVIK.Huxley.API.Databases.Core;
-using VALNEVIK.Huxley.API.Databases.Setup;
-using VALNEVIK.Huxley.API.DataObjects.Control;
-using VALNEVIK.Huxley.API.DataObjects.SaleOrders;
-using VALNEVIK.Huxley.API.DataObjects.PurchaseOrders;
-using VALNEVIK.Huxley.API.Enums.AccountRight;
-using VALNEVIK.Huxley.API.Databases.Base;
-using VALNEVIK.Huxley.API.DataObjects.Core;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
-    using VALNEVIK.Huxley.API.Services.SaleOrders;
-    using VALNEVIK.Huxley.API.Services.PurchaseOrders;
 
 
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Databases;
-    using VALNEVIK.Huxley.API.Databases.ExceptionHandling;
-    using VALNEVIK.Huxley.API.DataObjects.Exceptions;
     using VALNEVIK.Huxley.API.Enums;
-    using VALNEVIK.Huxley.API.CRMServices;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.API.Services.Search;
-    using VALNEVIK.Huxley.API.Services.AppController;
-    using VALNEVIK.Huxley.API.Services.AR;
-    using VALNEVIK.Huxley.API.Services.AP;
-    using VALNEVIK.Huxley.API.Services.GST;
-    using VALNEVIK.Huxley.API.Services.GL;
-    using VALNEVIK.Huxley.API.Services.IT;
-    using VALNEVIK.Huxley.API.Services.Passport;
-    using VALNEVIK.Huxley.API.Services.POS;
-    using VALNEVIK.Huxley.API.Services.POS.Reconciliation;
-    using VALNEVIK.Huxley.API.Services.Report;
-    using VALNEVIK.Huxley.API.Services.SetUp;
-    using VALNEVIK.Huxley.API.Services.Control;
-    using VALNEVIK.Huxley.API.Services.Control.PayLevy;
-    using VALNEVIK.Huxley.API.Services.Inventory;
-    using VALNEVIK.Huxley.API.Services.POS.NoSale;
-    using VALNEVIK.Huxley.API.Services.PagedVersion;
-    using VALNEVIK.Huxley.Services.POS.FastPayLines;
-    using VALNEVIK.Huxley.API.Services.JobBilling;
-    using VALNEVIK.Huxley.API.Services.Projects;
-    using VALNEVIK.Huxley.API.Services.Presentation;
-    using VALNEVIK.Huxley.API.Services.Payroll;
-    using VALNEVIK.Huxley.API.Services.Report.IReportSubReport;
-    using VALNEVIK.Huxley.API.Services.RecentHistory;
-    using VALNEVIK.Huxley.API.Osko.Services;
-    using VALNEVIK.Huxley.API.DataObjects.Payroll;
-    using VALNEVIK.Huxley.API.DataObjects.Projects;
-    using VALNEVIK.Huxley.API.Databases.Projects;
-    using VALNEVIK.Huxley.CoreServices.Logging;
-    using VALNEVIK.Huxley.Shared;
-    using VALNEVIK.Huxley.Shared.CRM;
-    using VALNEVIK.Huxley.Shared.Payroll;
     using VALNEVIK.Huxley.UI.Decorators.Services;
-    using VALNEVIK.Huxley.CoreServices.Services.Payroll;
-    using VALNEVIK.Huxley.API.Services.ACR;
 
     using VALNEVIK.Huxley.API.Services.ImportExport;
 
@@ -76,7 +22,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// stopping inside these pass-through frames.
     /// </summary>
     [DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationLookupService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationLookupService>, VALNEVIK.Huxley.Presentation.API.IPresentationLookupService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
+    public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationLookupService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationLookupService>, VALNEVIK.Huxley.Presentation.API.IPresentationLookupService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
     {
                 
         /// <summary>

@@ -1,16 +1,10 @@
 using System;
 using System.Collections.Generic;
-using VALNEVIK.Huxley.API.Services.Container;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.UI.API.Decorators.Services;
-using VALNEVIK.Huxley.API.Services.Security;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.API.Services.Add;
-using VALNEVIK.Huxley.API.Services.Markup;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.ApplicationServices.Container;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.Utilities.Types.Tokens;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

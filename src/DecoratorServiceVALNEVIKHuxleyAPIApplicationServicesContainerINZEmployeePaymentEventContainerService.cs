@@ -1,24 +1,12 @@
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.Data;
-using VALNEVIK.Huxley.API.Core.Data.Field;
-using VALNEVIK.Huxley.API.Core.Data.Table;
-using VALNEVIK.Huxley.API.Core.Service.Information;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.API.Services.Core.BusinessLogic;
-using VALNEVIK.Huxley.API.Services.Core.BusinessLogic.Delegates;
-using VALNEVIK.Huxley.API.Services.Core.BusinessLogic.Events;
-using VALNEVIK.Huxley.API.Services.Core.BusinessLogic.Event;
-using VALNEVIK.Huxley.API.Services.Core.BusinessLogic.Services;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Chrome;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Framework.System.ReflectionHelper;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using VALNEVIK.Huxley.API.Services.Core.BusinessLogic.Iterators;
 using VALNEVIK.Huxley.API.ApplicationServices.Container;
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

@@ -3,33 +3,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.CompilerServices;
-	using AR.Common.Logging;
-	using VALNEVIK.Huxley.API.ApplicationServices.CloudAccountingServices;
-	using VALNEVIK.Huxley.API.ApplicationServices.CloudAccountingServices.Notification;
 	using VALNEVIK.Huxley.API.ApplicationServices.Container;
 	using VALNEVIK.Huxley.API.Core;
 	using VALNEVIK.Huxley.API.Core.Validation;
-	using VALNEVIK.Huxley.API.Criteria;
 	using VALNEVIK.Huxley.API.Entities;
 	using VALNEVIK.Huxley.API.Enums;
-	using VALNEVIK.Huxley.API.Export;
-	using VALNEVIK.Huxley.API.Extract;
-	using VALNEVIK.Huxley.API.MSuper;
-	using VALNEVIK.Huxley.API.Queries;
-	using VALNEVIK.Huxley.API.Reporting.Context;
 	using VALNEVIK.Huxley.API.Services.Core;
-	using VALNEVIK.Huxley.API.Services.Core.Caching;
-	using VALNEVIK.Huxley.API.Services.TimeSensitiveValueServices.TimeSensitiveValueSets;
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
 	using VALNEVIK.Huxley.UI.API;
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.API.Server;
-	using VALNEVIK.Huxley.UI.Decorators.Base;
 	using System.Diagnostics.CodeAnalysis;
 	using System.Security.Authentication;
-	using VALNEVIK.Huxley.Addins;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-	using Reporting.BusinessLayerAPI;
 
 	#region VALNEVIK.Huxley.API.ApplicationServices.Container.IPaySuperannuationContainerService
 

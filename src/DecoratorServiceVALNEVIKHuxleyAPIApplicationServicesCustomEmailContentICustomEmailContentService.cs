@@ -6,7 +6,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.ApplicationServices.CustomEmailContent;
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Enums;
-    using VALNEVIK.Huxley.API.Exceptions;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;

@@ -5,7 +5,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Runtime.CompilerServices;
     using VALNEVIK.Huxley.API.ApplicationServices.FormAppendix;
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Exceptions;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using VALNEVIK.Huxley.API.Services.Core;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.API.Core.Entities;
 using VALNEVIK.Huxley.API.ApplicationServices.Popeye;
 using VALNEVIK.Huxley.API.Entities;
 

@@ -5,8 +5,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.Presentation.API;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
-    using VALNEVIK.Huxley.Presentation.API.ResultEntities;
-    using VALNEVIK.Huxley.Presentation.API.ValueTypes;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using System;

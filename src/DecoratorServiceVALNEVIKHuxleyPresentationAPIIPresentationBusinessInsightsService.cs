@@ -5,19 +5,12 @@ using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.API.Services.Report;
-using VALNEVIK.Huxley.API.UI;
-using VALNEVIK.Huxley.API.UI.Framework;
-using VALNEVIK.Huxley.API.Utilities;
-using VALNEVIK.Huxley.Common;
-using VALNEVIK.Huxley.Common.Utilities;
 using VALNEVIK.Huxley.Presentation.API;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Decorators.Framework;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

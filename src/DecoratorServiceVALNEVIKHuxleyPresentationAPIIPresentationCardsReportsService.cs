@@ -4,12 +4,9 @@ using System.Collections.Generic;
 using System.Diagnostics; 
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Base.Screens;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Decorators.Scripting;
-using VALNEVIK.Huxley.UI.Services.Core;
 using VALNEVIK.Huxley.Utilities;
-using VALNEVIK.Huxley.Utilities.TypeHelpers;        [DebuggerNonUserCodeAttribute()]
+        [DebuggerNonUserCodeAttribute()]
 public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsReportsService : UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService>, VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase {
         
         /// <summary>

@@ -1,6 +1,5 @@
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
-    using VALNEVIK.Huxley.Contract.Request;
     using System;
     using System.Diagnostics;
     using VALNEVIK.Huxley.UI.API.Base;

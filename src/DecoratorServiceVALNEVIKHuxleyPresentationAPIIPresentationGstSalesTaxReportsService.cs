@@ -13,7 +13,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// on failure asks InvokeServiceFault whether to retry, abort or rethrow.
 	/// </summary>
 	[DebuggerNonUserCode()]
-	public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationGstSalesTaxReportsService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationGstSalesTaxReportsService>, VALNEVIK.Huxley.Presentation.API.IPresentationGstSalesTaxReportsService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
+	public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationGstSalesTaxReportsService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationGstSalesTaxReportsService>, VALNEVIK.Huxley.Presentation.API.IPresentationGstSalesTaxReportsService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
 	{
 		
 		/// <summary>

@@ -12,7 +12,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// retry, abort or rethrow handling as the GST decorator.
 	/// </summary>
 	[DebuggerNonUserCode()]
-	public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationInventoryReportsService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationInventoryReportsService>, VALNEVIK.Huxley.Presentation.API.IPresentationInventoryReportsService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
+	public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationInventoryReportsService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationInventoryReportsService>, VALNEVIK.Huxley.Presentation.API.IPresentationInventoryReportsService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
 	{
 		
 		public DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationInventoryReportsService(VALNEVIK.Huxley.Presentation.API.IPresentationInventoryReportsService serviceToWrap)

@@ -2,7 +2,7 @@ using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationJobsReportsService : global::VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationJobsReportsService>, VALNEVIK.Huxley.Presentation.API.IPresentationJobsReportsService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
+    public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationJobsReportsService : global::VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationJobsReportsService>, VALNEVIK.Huxley.Presentation.API.IPresentationJobsReportsService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
     {
         
         public DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationJobsReportsService(VALNEVIK.Huxley.Presentation.API.IPresentationJobsReportsService serviceToWrap) : 

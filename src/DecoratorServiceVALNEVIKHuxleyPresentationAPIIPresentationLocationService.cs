@@ -16,7 +16,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// picks retry, abort or rethrow.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationLocationService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationLocationService>, VALNEVIK.Huxley.Presentation.API.IPresentationLocationService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
+    public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationLocationService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationLocationService>, VALNEVIK.Huxley.Presentation.API.IPresentationLocationService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
 	{
         public DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationLocationService(VALNEVIK.Huxley.Presentation.API.IPresentationLocationService serviceToWrap)
             : base(serviceToWrap)

@@ -1,27 +1,15 @@
 using System;
 using System.Collections.Generic;
 
-using VALNEVIK.Huxley.UI.API.Services;
 using VALNEVIK.Huxley.UI.API.Base;
-using BInterfaces = VALNEVIK.Huxley.IAPI;
 
-using BServicesAPI = VALNEVIK.Huxley.API.Services.Base;
-using Core = VALNEVIK.Huxley.API.Economy.Core;
 using ICore = VALNEVIK.Huxley.API.Core;
-using Base = VALNEVIK.Huxley.API.Economy.Core.Base;
-using IBase = VALNEVIK.Huxley.API.Core.Base;
 
 using Presentation = VALNEVIK.Huxley.Presentation.API;
-using Applications = VALNEVIK.Huxley.Presentation.API.Applications;
 using PresentationEntities = VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 
-using PresentationServices = VALNEVIK.Huxley.Presentation.API.Services;
 
-using AE = AccountRight.Economy;
-using AEApplications = AccountRight.Economy.Applications;
-using AEServices = AccountRight.Economy.Services;
 
-using AC = AccountRight.Common;
 
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
@@ -32,9 +20,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// the debugger.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationPrintEmailService : UIDecoratorService<Presentation.IPresentationPrintEmailService>, Presentation.IPresentationPrintEmailService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
+    public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationPrintEmailService : UIDecoratorService<Presentation::IPresentationPrintEmailService>, Presentation::IPresentationPrintEmailService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
     {
-		public DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationPrintEmailService(Presentation.IPresentationPrintEmailService serviceToWrap)
+		public DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationPrintEmailService(Presentation::IPresentationPrintEmailService serviceToWrap)
 			: base(serviceToWrap)
 		{
 		}
@@ -45,7 +33,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// call the wrapped service, on failure ask the fault handler what to do, and always lower
 		/// the depth on the way out.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintingChequeSummary> Presentation.IPresentationPrintEmailService.GetPrintingChequeSummaries(System.Nullable<int> accountId, string chequeFromId, string chequeToId, Presentation.PresentationEntities.ChequeTypeFilter chequeTypeFilter, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, bool selectUnprintedOnly)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintingChequeSummary> Presentation::IPresentationPrintEmailService.GetPrintingChequeSummaries(System.Nullable<int> accountId, string chequeFromId, string chequeToId, Presentation::PresentationEntities.ChequeTypeFilter chequeTypeFilter, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, bool selectUnprintedOnly)
 		{
 			// The site name here must match the one passed to DecrementSiteDepth exactly, or the
 			// depth bookkeeping for this site drifts. Increment runs before the try, so if it
@@ -63,7 +51,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The handler receives the presentation interface type, the site name and the
 				// original exception. Its returned action alone decides among retry, abort and
 				// rethrow.
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintingChequeSummaries", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintingChequeSummaries", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					// Retry goes back through this decorator, not straight to WrappedService, so
@@ -74,7 +62,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// peak depth of three for this site, and it falls back to its starting value
 					// as the frames unwind. The shown code sets no cap on attempts; how many there
 					// are depends only on what InvokeServiceFault keeps returning.
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintingChequeSummaries(accountId, chequeFromId, chequeToId, chequeTypeFilter, fromDate, toDate, selectUnprintedOnly);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintingChequeSummaries(accountId, chequeFromId, chequeToId, chequeTypeFilter, fromDate, toDate, selectUnprintedOnly);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -103,7 +91,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// Uses the same pattern as GetPrintingChequeSummaries, with the ten arguments passed
 		/// through unchanged to the wrapped service and to any retry.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintAdvicesSummary> Presentation.IPresentationPrintEmailService.GetPrintAdviceSummaryForPayBills(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintAdvicesSummary> Presentation::IPresentationPrintEmailService.GetPrintAdviceSummaryForPayBills(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly)
 		{
 			IncrementSiteDepth("GetPrintAdviceSummaryForPayBills");
 			try
@@ -112,12 +100,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintAdviceSummaryForPayBills", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintAdviceSummaryForPayBills", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					// A retry passes the same argument values again, so the new attempt repeats
 					// the identical request.
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintAdviceSummaryForPayBills(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintAdviceSummaryForPayBills(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -134,7 +122,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 		}
 		
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintAdvicesSummary> Presentation.IPresentationPrintEmailService.GetPrintAdviceSummaryForRefunds(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintAdvicesSummary> Presentation::IPresentationPrintEmailService.GetPrintAdviceSummaryForRefunds(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly)
 		{
 			IncrementSiteDepth("GetPrintAdviceSummaryForRefunds");
 			try
@@ -143,10 +131,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintAdviceSummaryForRefunds", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintAdviceSummaryForRefunds", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintAdviceSummaryForRefunds(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintAdviceSummaryForRefunds(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -167,7 +155,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// The cash-payment variants take two extra arguments, propertyName and propertyValue. The
 		/// retry must pass them too, or it would run a different request from the one that failed.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintAdvicesSummary> Presentation.IPresentationPrintEmailService.GetPrintAdviceSummaryForCashPayments(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly, string propertyName, string propertyValue)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintAdvicesSummary> Presentation::IPresentationPrintEmailService.GetPrintAdviceSummaryForCashPayments(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly, string propertyName, string propertyValue)
 		{
 			IncrementSiteDepth("GetPrintAdviceSummaryForCashPayments");
 			try
@@ -176,12 +164,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintAdviceSummaryForCashPayments", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintAdviceSummaryForCashPayments", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					// The argument list must match the direct call above position for position,
 					// including propertyName and propertyValue.
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintAdviceSummaryForCashPayments(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly, propertyName, propertyValue);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintAdviceSummaryForCashPayments(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly, propertyName, propertyValue);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -198,7 +186,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 		}
 		
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintAdvicesEmailSummary> Presentation.IPresentationPrintEmailService.GetPrintAdviceEmailSummaryForPayBills(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintAdvicesEmailSummary> Presentation::IPresentationPrintEmailService.GetPrintAdviceEmailSummaryForPayBills(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly)
 		{
 			IncrementSiteDepth("GetPrintAdviceEmailSummaryForPayBills");
 			try
@@ -207,10 +195,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintAdviceEmailSummaryForPayBills", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintAdviceEmailSummaryForPayBills", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintAdviceEmailSummaryForPayBills(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintAdviceEmailSummaryForPayBills(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -227,7 +215,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 		}
 		
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintAdvicesEmailSummary> Presentation.IPresentationPrintEmailService.GetPrintAdviceEmailSummaryForRefunds(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintAdvicesEmailSummary> Presentation::IPresentationPrintEmailService.GetPrintAdviceEmailSummaryForRefunds(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly)
 		{
 			IncrementSiteDepth("GetPrintAdviceEmailSummaryForRefunds");
 			try
@@ -236,10 +224,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintAdviceEmailSummaryForRefunds", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintAdviceEmailSummaryForRefunds", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintAdviceEmailSummaryForRefunds(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintAdviceEmailSummaryForRefunds(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -260,7 +248,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// Mirrors GetPrintAdviceSummaryForCashPayments, including the two extra property
 		/// arguments, but returns email summaries.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintAdvicesEmailSummary> Presentation.IPresentationPrintEmailService.GetPrintAdviceEmailSummaryForCashPayments(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly, string propertyName, string propertyValue)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintAdvicesEmailSummary> Presentation::IPresentationPrintEmailService.GetPrintAdviceEmailSummaryForCashPayments(System.Nullable<int> cardId, string chequeFromId, string chequeToId, System.Nullable<int> customListValue1, System.Nullable<int> customListValue2, System.Nullable<int> customListValue3, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, string identifiers, bool selectUnprintedOnly, string propertyName, string propertyValue)
 		{
 			IncrementSiteDepth("GetPrintAdviceEmailSummaryForCashPayments");
 			try
@@ -269,10 +257,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintAdviceEmailSummaryForCashPayments", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintAdviceEmailSummaryForCashPayments", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintAdviceEmailSummaryForCashPayments(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly, propertyName, propertyValue);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintAdviceEmailSummaryForCashPayments(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly, propertyName, propertyValue);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -294,7 +282,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// any change the wrapped service made to the filter before failing is carried into the
 		/// next attempt.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintStatementsSummary> Presentation.IPresentationPrintEmailService.GetPrintStatementSummaryForActivities(Presentation.PresentationEntities.IStatementSummaryFilter filter)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintStatementsSummary> Presentation::IPresentationPrintEmailService.GetPrintStatementSummaryForActivities(Presentation::PresentationEntities.IStatementSummaryFilter filter)
 		{
 			IncrementSiteDepth("GetPrintStatementSummaryForActivities");
 			try
@@ -303,10 +291,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintStatementSummaryForActivities", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintStatementSummaryForActivities", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintStatementSummaryForActivities(filter);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintStatementSummaryForActivities(filter);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -323,7 +311,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 		}
 		
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintStatementsSummary> Presentation.IPresentationPrintEmailService.GetPrintStatementSummaryForInvoices(Presentation.PresentationEntities.IStatementSummaryFilter filter)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintStatementsSummary> Presentation::IPresentationPrintEmailService.GetPrintStatementSummaryForInvoices(Presentation::PresentationEntities.IStatementSummaryFilter filter)
 		{
 			IncrementSiteDepth("GetPrintStatementSummaryForInvoices");
 			try
@@ -332,10 +320,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintStatementSummaryForInvoices", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintStatementSummaryForInvoices", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintStatementSummaryForInvoices(filter);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintStatementSummaryForInvoices(filter);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -352,7 +340,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 		}
 		
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintStatementsEmailSummary> Presentation.IPresentationPrintEmailService.GetPrintStatementEmailSummaryForActivities(Presentation.PresentationEntities.IStatementSummaryFilter filter)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintStatementsEmailSummary> Presentation::IPresentationPrintEmailService.GetPrintStatementEmailSummaryForActivities(Presentation::PresentationEntities.IStatementSummaryFilter filter)
 		{
 			IncrementSiteDepth("GetPrintStatementEmailSummaryForActivities");
 			try
@@ -361,10 +349,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintStatementEmailSummaryForActivities", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintStatementEmailSummaryForActivities", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintStatementEmailSummaryForActivities(filter);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintStatementEmailSummaryForActivities(filter);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -381,7 +369,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 		}
 		
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintStatementsEmailSummary> Presentation.IPresentationPrintEmailService.GetPrintStatementEmailSummaryForInvoices(Presentation.PresentationEntities.IStatementSummaryFilter filter)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintStatementsEmailSummary> Presentation::IPresentationPrintEmailService.GetPrintStatementEmailSummaryForInvoices(Presentation::PresentationEntities.IStatementSummaryFilter filter)
 		{
 			IncrementSiteDepth("GetPrintStatementEmailSummaryForInvoices");
 			try
@@ -390,10 +378,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintStatementEmailSummaryForInvoices", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintStatementEmailSummaryForInvoices", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintStatementEmailSummaryForInvoices(filter);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintStatementEmailSummaryForInvoices(filter);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -414,7 +402,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// The invoice summaries use IInvoiceSummaryFilter; the same retry, abort and rethrow
 		/// handling applies.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintInvoicesEmailSummary> Presentation.IPresentationPrintEmailService.GetEmailSummaryForInvoices(Presentation.PresentationEntities.IInvoiceSummaryFilter filter)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintInvoicesEmailSummary> Presentation::IPresentationPrintEmailService.GetEmailSummaryForInvoices(Presentation::PresentationEntities.IInvoiceSummaryFilter filter)
 		{
 			IncrementSiteDepth("GetEmailSummaryForInvoices");
 			try
@@ -423,10 +411,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetEmailSummaryForInvoices", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetEmailSummaryForInvoices", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetEmailSummaryForInvoices(filter);
+					return ((Presentation::IPresentationPrintEmailService)this).GetEmailSummaryForInvoices(filter);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -443,7 +431,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 		}
 		
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintInvoicesSummary> Presentation.IPresentationPrintEmailService.GetPrintSummaryForInvoices(Presentation.PresentationEntities.IInvoiceSummaryFilter filter)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintInvoicesSummary> Presentation::IPresentationPrintEmailService.GetPrintSummaryForInvoices(Presentation::PresentationEntities.IInvoiceSummaryFilter filter)
 		{
 			IncrementSiteDepth("GetPrintSummaryForInvoices");
 			try
@@ -452,10 +440,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintSummaryForInvoices", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintSummaryForInvoices", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintSummaryForInvoices(filter);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintSummaryForInvoices(filter);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -476,7 +464,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// The purchase order summaries use IPurchaseSummaryFilter. GetNewPurchaseSummaryFilterDTO
 		/// below supplies instances of it.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintPurchasesEmailSummary> Presentation.IPresentationPrintEmailService.GetEmailSummaryForPurchaseOrders(Presentation.PresentationEntities.IPurchaseSummaryFilter filter)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintPurchasesEmailSummary> Presentation::IPresentationPrintEmailService.GetEmailSummaryForPurchaseOrders(Presentation::PresentationEntities.IPurchaseSummaryFilter filter)
 		{
 			IncrementSiteDepth("GetEmailSummaryForPurchaseOrders");
 			try
@@ -485,10 +473,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetEmailSummaryForPurchaseOrders", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetEmailSummaryForPurchaseOrders", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetEmailSummaryForPurchaseOrders(filter);
+					return ((Presentation::IPresentationPrintEmailService)this).GetEmailSummaryForPurchaseOrders(filter);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -505,7 +493,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 		}
 		
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintPurchasesSummary> Presentation.IPresentationPrintEmailService.GetPrintSummaryForPurchaseOrders(Presentation.PresentationEntities.IPurchaseSummaryFilter filter)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintPurchasesSummary> Presentation::IPresentationPrintEmailService.GetPrintSummaryForPurchaseOrders(Presentation::PresentationEntities.IPurchaseSummaryFilter filter)
 		{
 			IncrementSiteDepth("GetPrintSummaryForPurchaseOrders");
 			try
@@ -514,10 +502,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintSummaryForPurchaseOrders", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintSummaryForPurchaseOrders", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintSummaryForPurchaseOrders(filter);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintSummaryForPurchaseOrders(filter);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -538,7 +526,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// The receipt summaries use IReceiptSummaryFilter; the handling is the same as for the
 		/// other filter-based members.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintReceiptsSummary> Presentation.IPresentationPrintEmailService.GetPrintReceipts(Presentation.PresentationEntities.IReceiptSummaryFilter filter)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintReceiptsSummary> Presentation::IPresentationPrintEmailService.GetPrintReceipts(Presentation::PresentationEntities.IReceiptSummaryFilter filter)
 		{
 			IncrementSiteDepth("GetPrintReceipts");
 			try
@@ -547,10 +535,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetPrintReceipts", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetPrintReceipts", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetPrintReceipts(filter);
+					return ((Presentation::IPresentationPrintEmailService)this).GetPrintReceipts(filter);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -567,7 +555,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 		}
 		
-		System.Collections.Generic.IEnumerable<Presentation.PresentationEntities.IPrintReceiptsEmailSummary> Presentation.IPresentationPrintEmailService.GetEmailReceipts(Presentation.PresentationEntities.IReceiptSummaryFilter filter)
+		System.Collections.Generic.IEnumerable<Presentation::PresentationEntities.IPrintReceiptsEmailSummary> Presentation::IPresentationPrintEmailService.GetEmailReceipts(Presentation::PresentationEntities.IReceiptSummaryFilter filter)
 		{
 			IncrementSiteDepth("GetEmailReceipts");
 			try
@@ -576,10 +564,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetEmailReceipts", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetEmailReceipts", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetEmailReceipts(filter);
+					return ((Presentation::IPresentationPrintEmailService)this).GetEmailReceipts(filter);
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -600,7 +588,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// Takes no arguments, so a retry repeats the call exactly. A failure here is still routed
 		/// through the fault handler like the lookups.
 		/// </summary>
-		Presentation.PresentationEntities.IPurchaseSummaryFilter Presentation.IPresentationPrintEmailService.GetNewPurchaseSummaryFilterDTO()
+		Presentation::PresentationEntities.IPurchaseSummaryFilter Presentation::IPresentationPrintEmailService.GetNewPurchaseSummaryFilterDTO()
 		{
 			IncrementSiteDepth("GetNewPurchaseSummaryFilterDTO");
 			try
@@ -609,10 +597,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception ex)
 			{
-				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "GetNewPurchaseSummaryFilterDTO", ex);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "GetNewPurchaseSummaryFilterDTO", ex);
 				if (action == DecoratorFaultContinuationAction.Retry)
 				{
-					return ((Presentation.IPresentationPrintEmailService)this).GetNewPurchaseSummaryFilterDTO();
+					return ((Presentation::IPresentationPrintEmailService)this).GetNewPurchaseSummaryFilterDTO();
 				}
 				else if (action == DecoratorFaultContinuationAction.Stop)
 				{
@@ -655,7 +643,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// The fault is reported against the presentation interface type, not IService.
 					// Any handler logic keyed on type treats this property as part of the print
 					// and email service.
-					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
 					if (action == DecoratorFaultContinuationAction.Retry)
 					{
 						// A retry re-reads the property through this decorator's own IService
@@ -697,7 +685,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (System.Exception ex)
 				{
-					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation.IPresentationPrintEmailService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Presentation::IPresentationPrintEmailService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					if (action == DecoratorFaultContinuationAction.Retry)
 					{
 						// A retry re-enters through this decorator's IServiceBase implementation,

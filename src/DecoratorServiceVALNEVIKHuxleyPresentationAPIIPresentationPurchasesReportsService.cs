@@ -16,7 +16,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Purchases;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-    using VALNEVIK.Huxley.UI.Framework;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;

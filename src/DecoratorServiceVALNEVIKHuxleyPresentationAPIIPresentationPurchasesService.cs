@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// implementation rather than in this pass-through code.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationPurchasesService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationPurchasesService>, VALNEVIK.Huxley.Presentation.API.IPresentationPurchasesService
+    public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationPurchasesService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationPurchasesService>, VALNEVIK.Huxley.Presentation.API.IPresentationPurchasesService
     {
                 
         /// <summary>

@@ -7,7 +7,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode]
     public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationTransactionJournalReportsService
-        : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationTransactionJournalReportsService>,
+        : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.IPresentationTransactionJournalReportsService>,
         VALNEVIK.Huxley.Presentation.API.IPresentationTransactionJournalReportsService
     {
         public DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationTransactionJournalReportsService(

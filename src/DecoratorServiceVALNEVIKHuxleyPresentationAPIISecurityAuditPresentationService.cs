@@ -4,18 +4,10 @@
 using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.UI.Decorators;
-using VALNEVIK.Huxley.UI.Interfaces;
-using VALNEVIK.Huxley.IAPI.FWContracts;
-using VALNEVIK.Huxley.API.External;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.External.Enums;
 
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Decorators;
-using VALNEVIK.Huxley.UI.Decorators.Attributes;
-using VALNEVIK.Huxley.UI.Decorators.Verification;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Decorators.Base;
 
 // ReSharper disable once InconsistentNaming
 // ReSharper disable once CheckNamespace

@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode]
     public class DecoratorServiceVALNEVIKHuxleyPresentationAPIReportingIPresentationGstReportService
-        : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.Reporting.IPresentationGstReportService>,
+        : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.Reporting.IPresentationGstReportService>,
         VALNEVIK.Huxley.Presentation.API.Reporting.IPresentationGstReportService
     {
         public DecoratorServiceVALNEVIKHuxleyPresentationAPIReportingIPresentationGstReportService(

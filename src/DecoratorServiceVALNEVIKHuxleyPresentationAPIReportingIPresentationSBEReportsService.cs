@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode]
     public class DecoratorServiceVALNEVIKHuxleyPresentationAPIReportingIPresentationSBEReportsService
-        : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.Reporting.IPresentationSBEReportsService>,
+        : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Presentation.API.Reporting.IPresentationSBEReportsService>,
         VALNEVIK.Huxley.Presentation.API.Reporting.IPresentationSBEReportsService
     {
         public DecoratorServiceVALNEVIKHuxleyPresentationAPIReportingIPresentationSBEReportsService(

@@ -9,7 +9,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts;
     using VALNEVIK.Huxley.Report.API.Entities.Accounts;
     using VALNEVIK.Huxley.Report.API.FilterProperties;
-    using VALNEVIK.Huxley.Report.API.FilterProperties.Accounts;
     using VALNEVIK.Huxley.Report.API.Services;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;

@@ -1,11 +1,8 @@
 namespace VALNEVIK.Huxley.UI.Decorators.Services {
     using System;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.Exceptions.Core;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.Decorators.Application.External;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-    using VALNEVIK.Huxley.UI.Decorators.Extensions;
     using VALNEVIK.Huxley.UI.Decorators.Services;
 
     /// <summary>
@@ -15,7 +12,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// exactly one decrement on every exit path, including the retry and throw paths.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyReportAPIServicesIInventoryReportsService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService>, VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService {
+    public class DecoratorServiceVALNEVIKHuxleyReportAPIServicesIInventoryReportsService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService>, VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService {
         /// <summary>
         /// The wrapped instance is handed to the base class and reached through WrappedService.
         /// Interface members are implemented explicitly, so they are only reachable through an

@@ -4,8 +4,6 @@ using System.Diagnostics;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.Report.API.Entities;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Framework;
-using VALNEVIK.Huxley.UI.Framework.Services;
 using VALNEVIK.Huxley.API.Entities;
 using RAPI = VALNEVIK.Huxley.Report.API.Services;
 

@@ -1,11 +1,8 @@
 namespace VALNEVIK.Huxley.UI.Decorators.Services {
     using System;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.Exceptions.Core;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.Decorators.Application.External;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-    using VALNEVIK.Huxley.UI.Decorators.Extensions;
     using VALNEVIK.Huxley.UI.Decorators.Services;
 
     /// <summary>
@@ -14,7 +11,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// abort or rethrow. The depth is always released in a finally block.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyReportAPIServicesIPurchasesReportsService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService>, VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService {
+    public class DecoratorServiceVALNEVIKHuxleyReportAPIServicesIPurchasesReportsService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService>, VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService {
         /// <summary>
         /// The wrapped service is held by the base class. Members are implemented explicitly, so
         /// callers must use an IPurchasesReportsService reference.

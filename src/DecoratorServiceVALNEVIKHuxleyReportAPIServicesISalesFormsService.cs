@@ -8,7 +8,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.Report.API.Entities;
     using VALNEVIK.Huxley.Report.API.Entities.Forms.Invoices.Item;
     using VALNEVIK.Huxley.Report.API.Entities.Forms.Invoices.Service;
-    using VALNEVIK.Huxley.Report.API.FilterProperties.Form;
     using VALNEVIK.Huxley.Report.API.Services;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;

@@ -6,9 +6,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.Report.API.Entities;
-    using VALNEVIK.Huxley.Report.API.Entities.Sales;
     using VALNEVIK.Huxley.Report.API.FilterProperties;
-    using VALNEVIK.Huxley.Report.API.FilterProperties.Sales;
     using VALNEVIK.Huxley.Report.API.Services;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;

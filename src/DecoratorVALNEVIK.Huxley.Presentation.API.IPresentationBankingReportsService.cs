@@ -5,8 +5,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.Presentation.API;
     using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Banking;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.Core;
-    using VALNEVIK.Huxley.UI.API.Services.Composite;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using System;
     using System.Collections.Generic;

@@ -6,9 +6,7 @@ using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.Presentation.API;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts;
-using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts.Jobs;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Framework.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.UI.Decorators.Services;
 

@@ -205,7 +205,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
     {
     }
 
-    public interface ICompanySendEmailProfileService
+    public interface ICompanySendEmailProfileService : IBusinessObjectService<ICompanySendEmailProfile>, IDeletingService, IBusinessObjectServiceBase, IService, IServiceBase, IValidator
     {
         ICompanySendEmailProfile GetCompanySendEmailProfileByDefaultEmailSenderId(int defaultSenderId);
     }
