@@ -30,7 +30,6 @@ namespace VALNEVIK.Huxley.API.ApplicationServices.Container
         IAttachmentUploadInfo UploadDocument(string fileName, string contentType, string fileContent, AttachmentRelationship attachmentRelationship);
         ICompositeObject<IInTrayContainer> Documents(IEnumerable<IObjectSetVersion> objectSetVersions, AttachmentRelationship attachmentRelationship);
         bool DeleteDocument(string documentId);
-        void ProcessContainer(IInTrayContainer container);
     }
 
     public interface IBankFeedsInsertTransactionContainerService : IService
