@@ -15,7 +15,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
    /// If the method is not found the call is forwarded on to the wrapped service
    /// </summary>
     [System.Diagnostics.DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIBalancesJobContainerService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IBalancesJobContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IBalancesJobContainerService
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIBalancesJobContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IBalancesJobContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IBalancesJobContainerService
     {
         public DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIBalancesJobContainerService(VALNEVIK.Huxley.ApplicationServices.Container.API.IBalancesJobContainerService serviceToWrap) : base(serviceToWrap)
         {

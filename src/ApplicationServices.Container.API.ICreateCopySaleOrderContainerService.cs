@@ -203,7 +203,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// ends the loop, and each retry adds a stack frame.
 				if(actionFB0A530A == DecoratorFaultContinuationAction.Retry)
 				{
-					((this as global::VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>).ProcessContainer(container));
+					(this as global::VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>).ProcessContainer(container);
 					return ;
 				}
 				else if(actionFB0A530A == DecoratorFaultContinuationAction.Abort)

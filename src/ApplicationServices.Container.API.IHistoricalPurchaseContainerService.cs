@@ -1,13 +1,10 @@
 using System;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.ViewModels;
-using VALNEVIK.Huxley.UI.API.Visitor;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using System.Collections.Generic; 
 
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.FilterMap;
 using VALNEVIK.Huxley.API.Core.Validation; 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

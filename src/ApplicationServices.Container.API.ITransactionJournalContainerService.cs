@@ -7,7 +7,6 @@ using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Enums;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.UI.API.Decorators;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.UI.API.Base;

@@ -6,7 +6,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Core.Validation;
-    using VALNEVIK.Huxley.API.DTO;
     using VALNEVIK.Huxley.API.Projections;
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
     using VALNEVIK.Huxley.UI.API.Base;

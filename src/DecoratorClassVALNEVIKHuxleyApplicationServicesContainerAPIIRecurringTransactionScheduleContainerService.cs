@@ -6,10 +6,7 @@ using System.Diagnostics;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Decorators.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Exceptions;
-using VALNEVIK.Huxley.IAPI.Core;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.API.Services.Core;
 

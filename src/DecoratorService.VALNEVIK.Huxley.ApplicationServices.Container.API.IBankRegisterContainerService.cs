@@ -15,7 +15,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.ApplicationServices.Banking.Helpers;
 
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.Services;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 

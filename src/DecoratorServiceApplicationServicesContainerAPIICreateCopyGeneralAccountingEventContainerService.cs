@@ -1,4 +1,3 @@
-using VALNEVIK.Huxley.UI.Decorators.Base;
 using System.Diagnostics;
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

@@ -1,6 +1,5 @@
 using VALNEVIK.Huxley.ApplicationServices.Banking.Helpers;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.UI.Decorators.Base;
 using VALNEVIK.Huxley.UI.API.Base;
 using System;
 using System.Collections.Generic;

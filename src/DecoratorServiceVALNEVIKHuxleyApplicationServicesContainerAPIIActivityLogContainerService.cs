@@ -3,17 +3,12 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.Info;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.API.Services.Report;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Framework.Controls.Toolbar;
-using VALNEVIK.Huxley.UI.Framework.Util;
-using VALNEVIK.Huxley.Utilities.Extensions;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
  {

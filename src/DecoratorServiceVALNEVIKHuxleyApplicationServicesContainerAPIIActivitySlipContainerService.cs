@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// Container service for ActivitySlipContainer.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIActivitySlipContainerService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IActivitySlipContainerService>, global::VALNEVIK.Huxley.ApplicationServices.Container.API.IActivitySlipContainerService {
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIActivitySlipContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IActivitySlipContainerService>, global::VALNEVIK.Huxley.ApplicationServices.Container.API.IActivitySlipContainerService {
 
         /// <summary>
         /// Constructor.

@@ -8,14 +8,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Core.Validation;
-    using VALNEVIK.Huxley.API.Reports;
 
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
-    using VALNEVIK.Huxley.ApplicationServices.Container.Infrastructure.API;
-    using VALNEVIK.Huxley.ApplicationServices.Container.Container;
     
     using VALNEVIK.Huxley.UI.Decorators;
-    using VALNEVIK.Huxley.UI.Decorators.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using VALNEVIK.Huxley.UI.API.Base;
 

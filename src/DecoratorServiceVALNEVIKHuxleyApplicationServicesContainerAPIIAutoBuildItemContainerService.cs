@@ -10,11 +10,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Diagnostics.CodeAnalysis;
 	using VALNEVIK.Huxley.API.Core;
 	using VALNEVIK.Huxley.API.Core.Validation;
-    using VALNEVIK.Huxley.API.Services.Services;
-	using VALNEVIK.Huxley.API.Services.Security;
-	using VALNEVIK.Huxley.API.FileTimestamps;
-	using VALNEVIK.Huxley.API.Services.Search;
-	using VALNEVIK.Huxley.API.Reporting;
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
 	using VALNEVIK.Huxley.UI.API.Base;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;

@@ -15,7 +15,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// This is an automatically generated file - it shouldn't be manually edited
     /// </summary>
 	[DebuggerNonUserCode]
-	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIBankFeedsRuleContainerService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IBankFeedsRuleContainerService>,
+	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIBankFeedsRuleContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IBankFeedsRuleContainerService>,
         VALNEVIK.Huxley.ApplicationServices.Container.API.IBankFeedsRuleContainerService,
         VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IBankFeedsRuleContainer>,
         VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IBankFeedsRuleContainer>,

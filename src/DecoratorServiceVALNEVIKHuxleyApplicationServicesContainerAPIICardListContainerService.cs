@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using VALNEVIK.Huxley.UI.API.Base;
 using System.Diagnostics;
-using VALNEVIK.Huxley.UI.API.Services;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

@@ -3,16 +3,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     #region Using statements
     using System;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.API.Events;
-    using VALNEVIK.Huxley.API.Criteria;
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Core.Common;
-    using VALNEVIK.Huxley.API.Core.Message;
-    using VALNEVIK.Huxley.API.Core.Reporting;
     using VALNEVIK.Huxley.API.Core.Validation;
-    using VALNEVIK.Huxley.API.Services.Core.Async;
-    using VALNEVIK.Huxley.API.Services.Core.Validation;
-    using Action=VALNEVIK.Huxley.API.Core.Action;
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     #endregion

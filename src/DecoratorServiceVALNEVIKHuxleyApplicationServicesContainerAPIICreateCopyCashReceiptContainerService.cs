@@ -5,7 +5,6 @@ using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Decorators.Internals;
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
     /// <summary>

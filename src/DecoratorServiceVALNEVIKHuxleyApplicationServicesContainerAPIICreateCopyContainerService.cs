@@ -4,8 +4,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     using System.Diagnostics;
     using System.Collections.Generic;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.Services;
-    using VALNEVIK.Huxley.UI.API.Exceptions;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using Huxley = VALNEVIK.Huxley;
     

@@ -5,7 +5,6 @@ using VALNEVIK.Huxley.API.Services.Core;
 
 using System.Diagnostics;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.UI.API.Services;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

@@ -8,9 +8,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Core.Validation;
 	using VALNEVIK.Huxley.API.Services.Core;
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
-	using VI.Utilities.Services.API;
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.API.Services;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
         

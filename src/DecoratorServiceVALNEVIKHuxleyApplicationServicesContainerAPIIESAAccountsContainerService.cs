@@ -4,17 +4,7 @@ using System.ServiceModel;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.API.Core.CustomFields;
-using VALNEVIK.Huxley.API.Core.Queue;
-using VALNEVIK.Huxley.API.Core.SystemAudit;
-using VALNEVIK.Huxley.API.Core.SystemFields;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.API.Core.Validation.API;
-using VALNEVIK.Huxley.API.Data;
-using VALNEVIK.Huxley.API.Extensions;
-using VALNEVIK.Huxley.API.Scripting;
-using VALNEVIK.Huxley.API.Scripting.Core;
-using VALNEVIK.Huxley.API.Services.Exceptions;
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
     /// <summary>

@@ -8,8 +8,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
   using VALNEVIK.Huxley.API.Services.Core;
   using VALNEVIK.Huxley.ApplicationServices.Container.API;
   using VALNEVIK.Huxley.UI.API.Base;
-  using VALNEVIK.Huxley.UI.API.Configuration;
-  using VALNEVIK.Huxley.UI.Decorators.Base;
   using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
   /// <summary>

@@ -9,7 +9,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Services.Core;
 	using VALNEVIK.Huxley.API.Security;
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
-	using VALNEVIK.Huxley.ApplicationServices.Container.API.Validators;
 	using VALNEVIK.Huxley.UI.API.Base;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 	

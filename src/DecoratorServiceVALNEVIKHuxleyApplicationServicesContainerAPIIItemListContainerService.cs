@@ -23,7 +23,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// picks retry, abort or rethrow.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemListContainerService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<const0>, const0 {
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemListContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<const0>, const0 {
         
         /// <summary>
         /// The wrapped service is passed to the base class and read back through WrappedService;

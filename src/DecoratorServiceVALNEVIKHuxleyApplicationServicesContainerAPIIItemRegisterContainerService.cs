@@ -17,7 +17,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// abort or rethrow.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemRegisterContainerService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<const0>, const0 {
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemRegisterContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<const0>, const0 {
         
         /// <summary>
         /// The wrapped service is kept by the base class and reached through WrappedService.

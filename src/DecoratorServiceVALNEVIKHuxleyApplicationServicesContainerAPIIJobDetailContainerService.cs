@@ -7,7 +7,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Diagnostics;
     using System.ServiceModel;
     using System.Security.Permissions;
-    using PartnerApi = VALNEVIK.Huxley.IAPI.Services;
     using ApplicationApi = VALNEVIK.Huxley.API.Services;
     
     
@@ -17,7 +16,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// fault handler pick an action on failure, then uncount it in finally.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIJobDetailContainerService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainerService {
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIJobDetailContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainerService {
         
         /// <summary>
         /// The wrapped service is handed to the base class, and every member reaches it through

@@ -7,7 +7,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Diagnostics;
     using System.ServiceModel;
     using System.Security.Permissions;
-    using PartnerApi = VALNEVIK.Huxley.IAPI.Services;
     using ApplicationApi = VALNEVIK.Huxley.API.Services;
     
     
@@ -17,7 +16,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// faults from the two services with the same member names can still be told apart.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIJobListContainerService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobListContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IJobListContainerService {
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIJobListContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobListContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IJobListContainerService {
         
         public DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIJobListContainerService(VALNEVIK.Huxley.ApplicationServices.Container.API.IJobListContainerService serviceToWrap) : 
                 base(serviceToWrap) {

@@ -5,7 +5,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.Core;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     
     /// <summary>
@@ -15,7 +14,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// service.
     /// </summary>
     [DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIJobReimburseContainerService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IJobReimburseContainerService>, global::VALNEVIK.Huxley.ApplicationServices.Container.API.IJobReimburseContainerService
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIJobReimburseContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IJobReimburseContainerService>, global::VALNEVIK.Huxley.ApplicationServices.Container.API.IJobReimburseContainerService
     {
         
         /// <summary>

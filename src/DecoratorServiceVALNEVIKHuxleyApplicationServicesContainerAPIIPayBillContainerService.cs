@@ -4,7 +4,6 @@ using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.UI.API.Attributes;
 using System.Diagnostics;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core.Validation;

@@ -6,20 +6,15 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using VALNEVIK.Collections;
-using VALNEVIK.ObjectSets;
-using VALNEVIK.Huxley.Utils;
 using VALNEVIK.Huxley.API;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.API.Services.Core.Validation;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Framework.Impl;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

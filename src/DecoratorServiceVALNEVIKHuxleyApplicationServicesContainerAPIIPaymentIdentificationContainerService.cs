@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// </summary>
 	[System.Diagnostics.DebuggerNonUserCode()]
 	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPaymentIdentificationContainerService
-		: VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentIdentificationContainerService>,
+		: VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentIdentificationContainerService>,
 		VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentIdentificationContainerService
 	{
 		public DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPaymentIdentificationContainerService(VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentIdentificationContainerService serviceToWrap)

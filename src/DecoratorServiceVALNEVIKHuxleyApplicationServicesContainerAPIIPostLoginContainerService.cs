@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// Decorator service implementation for <see cref="T:VALNEVIK.Huxley.ApplicationServices.Container.API.IPostLoginContainerService" />.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode()]
-	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPostLoginContainerService : global::VALNEVIK.Huxley.UI.Decorators.Services.Base.UIDecoratorService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPostLoginContainerService>, global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPostLoginContainerService
+	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPostLoginContainerService : global::VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPostLoginContainerService>, global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPostLoginContainerService
     {
 		/// <summary>
 		/// Initialises a new instance of the <see cref="DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPostLoginContainerService"/> class.

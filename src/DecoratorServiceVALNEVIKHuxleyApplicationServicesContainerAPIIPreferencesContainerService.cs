@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// Decorator service implementation for <see cref="T:VALNEVIK.Huxley.ApplicationServices.Container.API.IPreferencesContainerService" />.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode()]
-	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPreferencesContainerService : global::VALNEVIK.Huxley.UI.Decorators.Services.Base.UIDecoratorService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPreferencesContainerService>, global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPreferencesContainerService
+	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPreferencesContainerService : global::VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPreferencesContainerService>, global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPreferencesContainerService
     {
 		/// <summary>
 		/// Initialises a new instance of the <see cref="DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPreferencesContainerService"/> class.

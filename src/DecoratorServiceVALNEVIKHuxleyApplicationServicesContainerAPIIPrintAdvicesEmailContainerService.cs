@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// </summary>
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This class is generated.")]
 	[System.Diagnostics.DebuggerNonUserCode]
-	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPrintAdvicesEmailContainerService : VALNEVIK.Huxley.UI.Decorators.Base.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPrintAdvicesEmailContainerService> , VALNEVIK.Huxley.ApplicationServices.Container.API.IPrintAdvicesEmailContainerService {
+	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPrintAdvicesEmailContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPrintAdvicesEmailContainerService> , VALNEVIK.Huxley.ApplicationServices.Container.API.IPrintAdvicesEmailContainerService {
 		
 		/// <summary>
 		/// Creates a new instance of the decorator.

@@ -5,14 +5,11 @@ using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 using System;
 using System.Diagnostics;
 using System.Collections.Generic;
-using System.Runtime.Remoting.Lifetime;
 using System.Runtime.Remoting;
 using System.Security.Permissions;
-using System.Runtime.Remoting.Messaging;
 using System.ServiceModel;
 
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Event;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

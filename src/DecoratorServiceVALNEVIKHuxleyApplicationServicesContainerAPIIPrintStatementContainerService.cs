@@ -3,7 +3,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
 	using VALNEVIK.Huxley.API.Core;
 	using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
-	using VALNEVIK.Huxley.UI.API.Attributes;
 	using VALNEVIK.Huxley.UI.API.Base;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 	using System.Diagnostics;

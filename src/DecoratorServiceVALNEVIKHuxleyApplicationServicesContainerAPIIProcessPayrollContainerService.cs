@@ -2,7 +2,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.API.Base.Attributes;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 	using System;
 	using System.Collections.Generic;

@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// into the wrapped service.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPurchaseQuoteTemplateContainerService : global::VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteTemplateContainerService>,
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIPurchaseQuoteTemplateContainerService : global::VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteTemplateContainerService>,
         global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteTemplateContainerService,
         global::VALNEVIK.Huxley.ApplicationServices.Container.API.IRecurringTransactionScheduleTemplateContainerService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteTemplateContainer, global::VALNEVIK.Huxley.API.Entities.IPurchaseQuote, global::VALNEVIK.Huxley.API.Entities.IPurchaseQuoteTemplate, global::VALNEVIK.Huxley.API.Entities.ICreatePurchaseQuoteFromTemplateAction, global::VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseQuoteFromTemplateAction>,
         global::VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<global::VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteTemplateContainer>,

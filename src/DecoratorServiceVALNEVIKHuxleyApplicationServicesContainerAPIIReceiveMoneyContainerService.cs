@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Resources;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Framework.AOP;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Services.Core;

@@ -4,9 +4,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using System.Collections.Generic;
 	using System.Diagnostics;
 	using System.Diagnostics.CodeAnalysis;
-	using VALNEVIK.Huxley.UI.API.Decorators;
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.API.Services;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 	using VALNEVIK.Huxley.API.Services.Core;
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;

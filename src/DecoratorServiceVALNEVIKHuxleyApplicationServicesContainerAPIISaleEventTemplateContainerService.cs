@@ -3,7 +3,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Core.Validation;
-    using VALNEVIK.Huxley.UI.API.Decorators;
     using System;
     using System.Collections.Generic;
     using VALNEVIK.Huxley.API.Services.Core;

@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics;
-using VALNEVIK.Huxley.UI.Framework;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Framework.Base;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.UI.API;
-using VALNEVIK.Huxley.UI.API.MetaData;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Framework.Collection;
-using VALNEVIK.Huxley.API.Core.Commands;
-using VALNEVIK.Huxley.UI.API.Core;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 namespace VALNEVIK.Huxley.UI.Decorators.Services

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Security;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

@@ -8,11 +8,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators;
-    using VALNEVIK.Huxley.UI.Framework;
-    using VALNEVIK.Huxley.UI.Decorators.Context;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-    using VALNEVIK.Huxley.UI.Connection;
-    using VALNEVIK.Huxley.UI.Decorators.Proxy;
     
     /// <summary>
     /// The debugger steps over this class, so stepping from the user interface goes straight into

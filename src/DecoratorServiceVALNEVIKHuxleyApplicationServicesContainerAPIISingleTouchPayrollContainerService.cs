@@ -8,7 +8,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Collections.Generic;
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
     using VALNEVIK.Huxley.API.ApplicationServices.Container;
-    using VALNEVIK.Huxley.Utilities.Client.Proxy;
     using System.Diagnostics;
     
     /// <summary>

@@ -3,10 +3,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using System;
 	using System.Collections.Generic;
 	using VALNEVIK.Huxley.API.Core;
-	using VALNEVIK.Huxley.API.Core.Security;
 	using VALNEVIK.Huxley.API.Core.Validation;
 	using VALNEVIK.Huxley.API.Services.Core;
-	using VALNEVIK.Huxley.API.Services.Resources;
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
 	using VALNEVIK.Huxley.UI.API.Base;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;

@@ -7,7 +7,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// </summary>
 	[System.Diagnostics.DebuggerNonUserCode()]
 	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIITransferMoneyTemplateContainerService
-		: VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.ITransferMoneyTemplateContainerService>,
+		: VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.ITransferMoneyTemplateContainerService>,
 		VALNEVIK.Huxley.ApplicationServices.Container.API.ITransferMoneyTemplateContainerService
 	{
 		/// <summary>

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.ComponentModel;
-using VALNEVIK.Huxley.API.Core.ComponentModel.Services;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.API.Services.Core;

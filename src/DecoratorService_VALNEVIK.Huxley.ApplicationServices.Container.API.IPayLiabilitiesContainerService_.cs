@@ -4,21 +4,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Diagnostics;
     using System.Collections.Generic;
     using VALNEVIK.Huxley.Utilities;
-    using VALNEVIK.Huxley.API.Business;
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.API.Entities;
-    using VALNEVIK.Huxley.API.Framework;
-    using VALNEVIK.Huxley.API.Report;
-    using VALNEVIK.Huxley.API.Services.UI;
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
-    using VALNEVIK.Huxley.ApplicationServices.Report.API;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.Messaging;
-    using VALNEVIK.Huxley.UI.API.Validation;
-    using VALNEVIK.Huxley.UI.Decorators.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-    using VALNEVIK.Huxley.UI.Decorators.Host;
 
     /// <summary>
     /// Every member follows one pattern. It raises the site depth, forwards to WrappedService, asks

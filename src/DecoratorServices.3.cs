@@ -3,11 +3,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using System;
 	using System.Collections.Generic;
 	using System.Diagnostics;
-	using VALNEVIK.Huxley.API.UIServices.Base;
-	using VALNEVIK.Huxley.API.Utilities.Converters;
-	using VALNEVIK.Huxley.API.Utilities.Interfaces.Message;
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.API.Base.Metadata;
 	
 	/// <summary>
 	/// The debugger steps over this class, so an exception thrown by the wrapped service breaks at

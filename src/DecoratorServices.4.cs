@@ -7,16 +7,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using Huxley.API.Core.Validation;
     using Huxley.API.Entities;
     using Huxley.API.Services.Core;
-    using Huxley.API.Services.Queries;
-    using Huxley.API.Services.Queries.Request;
-    using Huxley.API.Services.Queries.Response;
     using Huxley.ApplicationServices.Container.API;
-    using Huxley.ApplicationServices.Desktop.API;
-    using Huxley.ApplicationServices.Queries.API;
-    using Huxley.UI.API.Attributes;
     using Huxley.UI.API.Base;
-    using Huxley.UI.API.Services;
-    using Huxley.UI.Decorators.Base;
     using Huxley.UI.Decorators.Exceptions;
     
 

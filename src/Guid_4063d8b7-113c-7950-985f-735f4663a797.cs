@@ -13,7 +13,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// the real service.
 	/// </summary>
 	[System.Diagnostics.DebuggerNonUserCode()]
-	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIAccountContainerService : VALNEVIK.Huxley.UI.Framework.AspNet.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService
+	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIAccountContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService
 	{
 		/// <summary>
 		/// Decorates one IAccountContainerService instance. Every member forwards to WrappedService
@@ -611,7 +611,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// container decorator, but its faults are reported under the list service type.
 	/// </summary>
 	[System.Diagnostics.DebuggerNonUserCode()]
-	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIAccountListContainerService : VALNEVIK.Huxley.UI.Framework.AspNet.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService
+	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIAccountListContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService
 	{
 		/// <summary>
 		/// The instance passed in becomes WrappedService, and every member below forwards to it.

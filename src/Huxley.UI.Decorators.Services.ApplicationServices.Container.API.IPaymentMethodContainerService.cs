@@ -6,12 +6,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Collections.Generic;
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Core.Lists;
-    using VALNEVIK.Huxley.API.Core.Reports;
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.API.General.Data;
-    using VALNEVIK.Huxley.API.Utilities;
     using VALNEVIK.Huxley.UI.API.Base;
     
     /// <summary>

@@ -1,22 +1,9 @@
 using System;
 using System.Diagnostics;
-using VALNEVIK.Huxley.Framework.Extensions;
-using VALNEVIK.Huxley.Framework.PresentationViewModel;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Framework;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.Framework.PresentationEntities;
-using VALNEVIK.Huxley.PagedData.API.ReportData;
-using VALNEVIK.Huxley.UI.API.Metadata;
-using VALNEVIK.Huxley.UI.API.Navigation;
-using VALNEVIK.Huxley.UI.API.Presenter;
-using VALNEVIK.Huxley.UniversalFramework.PagedData.API.ReportData;
-using VALNEVIK.Huxley.UniversalFramework.Patterns.API.Commands;
-using VALNEVIK.Huxley.UniversalFramework.Result.API.Result;
-using VALNEVIK.Huxley.UniversalFramework.TaskLibrary.API.Tasks;
-using VALNEVIK.Huxley.Utilities.API;
 
 #region ApplicationServices.Lists.IRecurringTransactionsListService Decorator
 

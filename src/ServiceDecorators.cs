@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// pass-through members into the wrapped service.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIEntitlementPayrollCategoryContainerService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IEntitlementPayrollCategoryContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IEntitlementPayrollCategoryContainerService
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIEntitlementPayrollCategoryContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IEntitlementPayrollCategoryContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IEntitlementPayrollCategoryContainerService
     {
         
         /// <summary>

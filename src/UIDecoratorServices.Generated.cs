@@ -12,7 +12,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// to the wrapped service and routing failures through the decorator fault handling.
 	/// </summary>
 	[System.Diagnostics.DebuggerNonUserCode()]
-	public  class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIISalesNumberingContainerService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISalesNumberingContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.ISalesNumberingContainerService
+	public  class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIISalesNumberingContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISalesNumberingContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.ISalesNumberingContainerService
 	{
 		#region Constructors
 		/// <summary>

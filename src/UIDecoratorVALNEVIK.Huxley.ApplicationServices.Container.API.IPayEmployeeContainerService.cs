@@ -10,7 +10,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.API.Services;
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
-    using VALNEVIK.Huxley.API.Payroll;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.UI.API.Base;
 

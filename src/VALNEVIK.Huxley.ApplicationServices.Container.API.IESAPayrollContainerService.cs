@@ -17,7 +17,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	// VALNEVIK.Huxley.API.Core.IApplication Application ()
 	// Default Decorator:
 	[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIESAPayrollContainerService: VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IESAPayrollContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IESAPayrollContainerService {
+	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIESAPayrollContainerService: VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IESAPayrollContainerService>, VALNEVIK.Huxley.ApplicationServices.Container.API.IESAPayrollContainerService {
 
 		/// <summary>
 		/// The wrapped service is handed to the base class, and every member below reaches it

@@ -12,7 +12,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
 
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.Services;
     using VALNEVIK.Huxley.UI.Decorators;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 

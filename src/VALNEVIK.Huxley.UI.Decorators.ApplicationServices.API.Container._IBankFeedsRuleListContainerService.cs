@@ -16,7 +16,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// into this wrapper, so stepping goes straight to the wrapped service.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIBankFeedsRuleListContainerService: VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IBankFeedsRuleListContainerService>, IBankFeedsRuleListContainerService
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIBankFeedsRuleListContainerService: VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.IBankFeedsRuleListContainerService>, IBankFeedsRuleListContainerService
     {
         
         

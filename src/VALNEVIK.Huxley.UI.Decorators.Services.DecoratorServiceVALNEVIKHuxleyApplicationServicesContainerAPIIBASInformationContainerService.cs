@@ -9,11 +9,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Core;
 	using VALNEVIK.Huxley.API.Core.Validation;
 	using VALNEVIK.Huxley.API.Services.Core;
-	using VALNEVIK.Huxley.API.Services.Messages;
-	using VALNEVIK.Huxley.API.Services.Messages.SetQueries;
-	using VALNEVIK.Huxley.API.Services.Messages.IdQueries;
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
-	using VALNEVIK.Huxley.ApplicationServices.Environment.API;
 	using VALNEVIK.Huxley.UI.API.Base;
 
 	/// <summary>

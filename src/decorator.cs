@@ -12,7 +12,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// lands in the caller or the service, not in this pass-through code.
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCode]
-	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIILinkSuperannuationCategoriesContainerService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService>,VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService
+	public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIILinkSuperannuationCategoriesContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService>,VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService
 	{
 		public DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIILinkSuperannuationCategoriesContainerService(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService serviceToWrap)
 			: base(serviceToWrap)
