@@ -392,7 +392,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     public interface IContactLogContainerService : IService, IServiceBase, IObjectContainerBusinessService<IContactLogContainer>, IObjectContainerProcessService<IContactLogContainer>, IObjectContainerService<IContactLogContainer>
     {
         ICompositeObject<IContactLogContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions, int cardId);
-        void ProcessContainer(IContactLogContainer container);
     }
 
     public interface IContactLogListContainer
@@ -487,7 +486,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ICustomListFieldsAndNamesContainerService : IObjectContainerProcessService<ICustomListFieldsAndNamesContainer>, IObjectContainerService<ICustomListFieldsAndNamesContainer>, IService
     {
-        void ProcessContainer(ICustomListFieldsAndNamesContainer container);
     }
 
     public interface ICustomListsValueContainer
@@ -599,7 +597,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IFindTransactionsContainerService : IService, IServiceBase, IObjectContainerBusinessService<IFindTransactionsContainer>, IObjectContainerProcessService<IFindTransactionsContainer>, IObjectContainerService<IFindTransactionsContainer>
     {
-        void ProcessContainer(IFindTransactionsContainer container);
     }
 
     public interface IGeneralAccountingEventTemplateContainer
@@ -608,7 +605,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IGeneralAccountingEventTemplateContainerService : IService, IServiceBase, IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>, IObjectContainerProcessService<IGeneralAccountingEventTemplateContainer>, IObjectContainerService<IGeneralAccountingEventTemplateContainer>
     {
-        void ProcessContainer(IGeneralAccountingEventTemplateContainer container);
     }
 
     public interface IGetBatchValidationContainer
@@ -698,7 +694,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     public interface IJobReimburseContainerService : IObjectContainerBusinessService<IJobReimburseContainer>, IObjectContainerProcessService<IJobReimburseContainer>, IObjectContainerService<IJobReimburseContainer>, IService
     {
         ICompositeObject<IJobReimburseContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int jobId, int cardId);
-        void ProcessContainer(IJobReimburseContainer container);
     }
 
     public interface ILinkExistingBillContainer
@@ -802,7 +797,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
         ICompositeObject<IPayBillContainer> GetPayBillContainerObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id, int? accountId);
         ICompositeObject<IPayBillContainer> GetNewPayBillContainerObject(IEnumerable<IObjectSetVersion> objectSetVersions, int? accountId);
         void InitBaseBusinessEventSummary(bool includeClosedLines, int cardId, bool isReversal, int accountId, out IEnumerable<IBaseBusinessEventSummary> baseBusinessEventSummary, out decimal outstandingAmount, out decimal totalAmountDue, out string lastEventIdRead);
-        void ProcessContainer(IPayBillContainer container);
     }
 
     public interface IPayEmployeeContainer
@@ -978,7 +972,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     public interface IPrintAdvicesEmailContainerService : IService, IServiceBase, IObjectContainerBusinessService<IPrintAdvicesEmailContainer>, IObjectContainerProcessService<IPrintAdvicesEmailContainer>, IObjectContainerService<IPrintAdvicesEmailContainer>
     {
         ICompositeObject<IPrintAdvicesEmailContainer> GetPrintAdvicesBothContainer(IEnumerable<IObjectSetVersion> objectSetVersions, IPrintAdvicesEmailFilter printAdvicesEmailFilter, IPrintAdvicesFilter printAdvicesFilter);
-        void ProcessContainer(IPrintAdvicesEmailContainer container);
     }
 
     public interface IPrintInvoicesContainer
@@ -1231,7 +1224,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
         bool ProcessContainerApplyToSale(IReceivePaymentContainer container, out IEnumerable<IValidationResult> results);
         void ProcessContainerApplyToSale(IReceivePaymentContainer container);
         ICompositeObject<IReceivePaymentContainer> GetNewContainerObjectForCard(IEnumerable<IObjectSetVersion> objectSetVersions, int saleId);
-        void ProcessContainer(IReceivePaymentContainer container);
     }
 
     public interface IReconcileAccountsContainer
@@ -1245,7 +1237,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
         bool Reconcile(IEnumerable<IReconcileTransactionJournalLineSummary> journalLine, DateTime? statementDate, out IEnumerable<IValidationResult> results, bool ignoreWarnings);
         bool ReconcileEmptyAccount(int id, DateTime? statementDate);
         bool UndoReconciliation(int id, DateTime? statementDate);
-        void ProcessContainer(IReconcileAccountsContainer container);
     }
 
     public interface IRecordJournalContainer
@@ -1349,7 +1340,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     public interface ISaleEventContainerService : IObjectContainerBusinessService<ISaleEventContainer>, IObjectContainerProcessService<ISaleEventContainer>, IObjectContainerService<ISaleEventContainer>, IService
     {
         string GetOnlineInvoicePrivateUrl(Guid invoiceId);
-        void ProcessContainer(ISaleEventContainer container);
     }
 
     public interface ISaleEventTemplateContainer
@@ -1358,7 +1348,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ISaleEventTemplateContainerService : IObjectContainerBusinessService<ISaleEventTemplateContainer>, IObjectContainerProcessService<ISaleEventTemplateContainer>, IObjectContainerService<ISaleEventTemplateContainer>, IService
     {
-        void ProcessContainer(ISaleEventTemplateContainer container);
     }
 
     public interface ISaleOrderContainer
