@@ -9,7 +9,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Collections.Generic;
     using System.Diagnostics;
     using global::VALNEVIK.Huxley.UI.API.Base;
-    using global::VALNEVIK.Huxley.UI.Base;
     using global::VALNEVIK.Huxley.UI.Decorators.Exceptions;
     #endregion
 

@@ -29,7 +29,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             // Every member opens with the same bracket: raise the depth for its site name here,
             // lower it for the same name in the finally block. The two names must match exactly,
             // or the depth for a site drifts by one on every call.
-            int callingServiceMethodDepth = IncrementSiteDepth("GetItemByAccountId");
+            IncrementSiteDepth("GetItemByAccountId");
             // Only exceptions thrown while the wrapped call itself runs reach the catch below. A
             // failure raised later, while the caller reads the returned object, does not pass
             // through this handler.
@@ -77,7 +77,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IAccountBalance> VALNEVIK.Huxley.API.Services.Entities.IAccountBalanceService.GetItemsByAccountIds(IEnumerable<int> accountIds)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("GetItemsByAccountIds");
+            IncrementSiteDepth("GetItemsByAccountIds");
             try
             {
                 // The result is returned as the wrapped service produced it. If it is evaluated
@@ -113,7 +113,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IAccountBalance VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.GetNewItem()
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("GetNewItem");
+            IncrementSiteDepth("GetNewItem");
             try
             {
                 // The cast fails with InvalidCastException if the wrapped object does not
@@ -149,7 +149,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IAccountBalance> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.GetAllItems()
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("GetAllItems");
+            IncrementSiteDepth("GetAllItems");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).GetAllItems();
@@ -180,7 +180,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IAccountBalance> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.GetMultipleItemsById(IEnumerable<int> ids)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("GetMultipleItemsById");
+            IncrementSiteDepth("GetMultipleItemsById");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).GetMultipleItemsById(ids);
@@ -210,7 +210,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IAccountBalance VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.GetItemById(int id)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("GetItemById");
+            IncrementSiteDepth("GetItemById");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).GetItemById(id);
@@ -241,7 +241,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.DeleteItems(IEnumerable<int> items)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("DeleteItems");
+            IncrementSiteDepth("DeleteItems");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).DeleteItems(items);
@@ -273,7 +273,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.DeleteItems(IEnumerable<int> items, out IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults)
         {
             // Shares the "DeleteItems" site name with the overload above.
-            int callingServiceMethodDepth = IncrementSiteDepth("DeleteItems");
+            IncrementSiteDepth("DeleteItems");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).DeleteItems(items, out validationResults);
@@ -306,7 +306,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IAccountBalance VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.InsertItem(VALNEVIK.Huxley.API.Entities.IAccountBalance item)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("InsertItem");
+            IncrementSiteDepth("InsertItem");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).InsertItem(item);
@@ -337,7 +337,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IAccountBalance VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.InsertItem(VALNEVIK.Huxley.API.Entities.IAccountBalance item, out IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("InsertItem");
+            IncrementSiteDepth("InsertItem");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).InsertItem(item, out validationResults);
@@ -367,7 +367,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IAccountBalance> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.InsertItems(IEnumerable<VALNEVIK.Huxley.API.Entities.IAccountBalance> items)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("InsertItems");
+            IncrementSiteDepth("InsertItems");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).InsertItems(items);
@@ -398,7 +398,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IAccountBalance> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.InsertItems(IEnumerable<VALNEVIK.Huxley.API.Entities.IAccountBalance> items, out IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("InsertItems");
+            IncrementSiteDepth("InsertItems");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).InsertItems(items, out validationResults);
@@ -428,7 +428,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IAccountBalance VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.UpdateItem(VALNEVIK.Huxley.API.Entities.IAccountBalance item)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("UpdateItem");
+            IncrementSiteDepth("UpdateItem");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).UpdateItem(item);
@@ -458,7 +458,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IAccountBalance VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.UpdateItem(VALNEVIK.Huxley.API.Entities.IAccountBalance item, out IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("UpdateItem");
+            IncrementSiteDepth("UpdateItem");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).UpdateItem(item, out validationResults);
@@ -489,7 +489,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IAccountBalance> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.UpdateItems(IEnumerable<VALNEVIK.Huxley.API.Entities.IAccountBalance> items, out IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("UpdateItems");
+            IncrementSiteDepth("UpdateItems");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).UpdateItems(items, out validationResults);
@@ -520,7 +520,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IAccountBalance> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>.UpdateItems(IEnumerable<VALNEVIK.Huxley.API.Entities.IAccountBalance> items)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("UpdateItems");
+            IncrementSiteDepth("UpdateItems");
             try
             {
                 return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IAccountBalance>)WrappedService).UpdateItems(items);
@@ -550,7 +550,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         {
             // This is the only implicitly implemented public member. Retry still casts this to
             // IDeletingService, and that resolves to this same method.
-            int callingServiceMethodDepth = IncrementSiteDepth("DeleteItem");
+            IncrementSiteDepth("DeleteItem");
             try
             {
                 ((IDeletingService)WrappedService).DeleteItem(itemToDelete);
@@ -587,7 +587,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         bool VALNEVIK.Huxley.API.Services.Core.IDeletingService.DeleteItem(int itemToDelete, out IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> results)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("DeleteItem");
+            IncrementSiteDepth("DeleteItem");
             try
             {
                 // The wrapped service's bool result and out results are passed back unchanged.
@@ -618,7 +618,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase.ItemExists(int id)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("ItemExists");
+            IncrementSiteDepth("ItemExists");
             try
             {
                 return ((IBusinessObjectServiceBase)WrappedService).ItemExists(id);
@@ -648,7 +648,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         int VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase.ItemCount()
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("ItemCount");
+            IncrementSiteDepth("ItemCount");
             try
             {
                 return ((IBusinessObjectServiceBase)WrappedService).ItemCount();
@@ -684,7 +684,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The getter is bracketed like a method, so each read of CompanyFile counts as a
                 // call.
-                int callingServiceMethodDepth = IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
+                IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
                 try
                 {
                     return ((IService)WrappedService).CompanyFile;
@@ -720,7 +720,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         {
             get
             {
-                int callingServiceMethodDepth = IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
+                IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
                 try
                 {
                     return ((IServiceBase)WrappedService).Application;
@@ -752,7 +752,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("Validate");
+            IncrementSiteDepth("Validate");
             try
             {
                 return ((IValidator)WrappedService).Validate(entity);
@@ -782,7 +782,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity, string propertyName)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("Validate");
+            IncrementSiteDepth("Validate");
             try
             {
                 return ((IValidator)WrappedService).Validate(entity, propertyName);
@@ -813,7 +813,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> VALNEVIK.Huxley.API.Services.Core.IValidator.GetValidationRules(Type t)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("GetValidationRules");
+            IncrementSiteDepth("GetValidationRules");
             try
             {
                 return ((IValidator)WrappedService).GetValidationRules(t);
@@ -843,7 +843,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity, IEnumerable<string> propertyNames)
         {
-            int callingServiceMethodDepth = IncrementSiteDepth("Validate");
+            IncrementSiteDepth("Validate");
             try
             {
                 return ((IValidator)WrappedService).Validate(entity, propertyNames);

@@ -9,7 +9,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// caller.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIAccountRegisterService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IAccountRegisterService>, VALNEVIK.Huxley.API.Services.Entities.IAccountRegisterService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIAccountRegisterService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IAccountRegisterService>, VALNEVIK.Huxley.API.Services.Entities.IAccountRegisterService
     {
         public DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIAccountRegisterService(VALNEVIK.Huxley.API.Services.Entities.IAccountRegisterService serviceToWrap) : base(serviceToWrap)
         {

@@ -4,9 +4,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Collections.Generic;
     using System.Diagnostics;
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Core.ApplicationServices;
-    using VALNEVIK.Huxley.API.Core.Enumeration;
-    using VALNEVIK.Huxley.API.Core.Helpers;
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Services.Core;

@@ -10,7 +10,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// debugger step over these wrappers and land in the wrapped service.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesICalendarDayService : VALNEVIK.Huxley.UI.Decorators.Core.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.ICalendarDayService>, VALNEVIK.Huxley.API.Services.Entities.ICalendarDayService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesICalendarDayService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.ICalendarDayService>, VALNEVIK.Huxley.API.Services.Entities.ICalendarDayService {
         /// <summary>
         /// serviceToWrap is handed to the base class, and every member below reads it back through
         /// WrappedService. No member here checks it for null.

@@ -7,17 +7,10 @@ using System.Linq.Expressions;
 using BLAPIServiceInterfaceDescription    = global::VALNEVIK.Huxley.API.Services.Entities.CategoryCacheKey;
 using BLAPIServiceInterfaceType           = global::VALNEVIK.Huxley.API.Services.Entities.ICategoryCacheService;
 
-using Huxley.Common;
 
 using VALNEVIK.Huxley.API;
-using VALNEVIK.Huxley.API.Core.Persistence;
-using VALNEVIK.Huxley.API.Core.Transactions;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Core.Transactions;
-using VALNEVIK.Huxley.UI.Framework.Entity;
-using VALNEVIK.Huxley.UI.API.Services;
-using VALNEVIK.Huxley.UI.Framework.Services;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 #endregion

@@ -4,19 +4,14 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Linq;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Framework;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.API.Core.Criteria;
-using VALNEVIK.Huxley.API.Core.CriteriaValue;
 using VALNEVIK.Huxley.API.Core;
 
 using VALNEVIK.Huxley.API;
 
-using VALNEVIK.Huxley.API.Client.Services.RemoteAPIService;
 
 using VALNEVIK.Huxley.API.Entities;
 
-using VALNEVIK.Huxley.API.Services.Reports;
 
 using VALNEVIK.Huxley.API.Services.Core;
 

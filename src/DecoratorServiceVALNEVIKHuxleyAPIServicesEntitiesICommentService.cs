@@ -4,7 +4,6 @@ using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Base.Extensions;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@
 using System;
 using System.Diagnostics;
 using System.Collections.Generic;
-using VALNEVIK.Huxley.UI.Decorators.Services.Base;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 

@@ -3,12 +3,8 @@
 using System;
 using System.Collections.Generic;
 
-using VALNEVIK.AccountRight.Common.Event;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Events;
-using VALNEVIK.Huxley.API.Events.Source;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.API.Collections;
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;

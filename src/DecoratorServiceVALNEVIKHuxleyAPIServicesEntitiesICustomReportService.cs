@@ -5,9 +5,6 @@ using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Entities;
-using VALNEVIK.Huxley.UI.API.Core;
-using VALNEVIK.Huxley.UI.API.Services.Entities;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.API.Core.Validation;
 

@@ -3,19 +3,13 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.API.Services.Entities;
-using VALNEVIK.Huxley.UI.Framework.Services;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services;
-using VALNEVIK.Huxley.API.Services.Entities.Core;
-using VALNEVIK.Huxley.UI.Framework.Base;
-using VALNEVIK.Huxley.UI.Framework.Base.UI;
-using VALNEVIK.Huxley.Utilities.Common;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.ValueObjects;
-using VALNEVIK.Huxley.UI.Decorators.Services.Core;
 
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

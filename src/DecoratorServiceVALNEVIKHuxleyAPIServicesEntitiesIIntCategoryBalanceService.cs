@@ -7,17 +7,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 
 	using VALNEVIK.Huxley.API.Core;
-	using VALNEVIK.Huxley.API.Core.Query;
 	using VALNEVIK.Huxley.API.Core.Validation;
 	using VALNEVIK.Huxley.API.Services.Core;
-	using VALNEVIK.Huxley.API.Services.Core.Query;
-	using VALNEVIK.Huxley.API.Services.Version;
 	using VALNEVIK.Huxley.UI.API.Base;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-	using VALNEVIK.Huxley.UI.Framework;
-	using VALNEVIK.Huxley.UI.Framework.Core;
 	using VALNEVIK.Huxley.VersionIndependent.Utilities;
-	using VALNEVIK.Huxley.UI.API.Core;
 
 /// <summary>
 /// DebuggerNonUserCode makes the debugger step over these wrappers, so stepping into a call lands

@@ -10,7 +10,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// send any exception to the fault handler, then lower the depth in a finally block.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntCategoryRegisterService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntCategoryRegisterService>, VALNEVIK.Huxley.API.Services.Entities.IIntCategoryRegisterService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntCategoryRegisterService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntCategoryRegisterService>, VALNEVIK.Huxley.API.Services.Entities.IIntCategoryRegisterService {
         
         /// <summary>
         /// The wrapped service is handed to the base class, and every member reaches it through

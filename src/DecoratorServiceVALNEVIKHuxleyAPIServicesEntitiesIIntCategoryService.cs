@@ -3,41 +3,15 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Huxley.Utilities;
-using Huxley.Utilities.Logging.Facade;
 using VALNEVIK.Huxley.API;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.Annotations;
-using VALNEVIK.Huxley.API.Core.Client;
-using VALNEVIK.Huxley.API.Core.Client.Files;
-using VALNEVIK.Huxley.API.Core.Client.Info;
-using VALNEVIK.Huxley.API.Core.Client.User;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.API.Core.Validation.NetDataAnnotations;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Entities;
-using VALNEVIK.Huxley.API.Services.MessageModels;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Behaviours;
-using VALNEVIK.Huxley.UI.API.Behaviours.CompiledMessageTypeBehaviours;
-using VALNEVIK.Huxley.UI.API.Behaviours.CompiledMessageTypeBehaviours.CreatingModelFromEntity;
-using VALNEVIK.Huxley.UI.API.Behaviours.CompiledMessageTypeBehavioursSchema;
-using VALNEVIK.Huxley.UI.API.Behaviours.Messages.Custom.CustomMessageResults.CreatingModelFromEntity;
-using VALNEVIK.Huxley.UI.API.Behaviours.Messages.Standard;
-using VALNEVIK.Huxley.UI.API.Behaviours.Messages.Standard.StandardMessageResults.CreateModelFromEntity;
-using VALNEVIK.Huxley.UI.API.Behaviours.MessageSchemaDescription;
-using VALNEVIK.Huxley.UI.API.Utilities;
 using VALNEVIK.Huxley.UI.Decorators;
-using VALNEVIK.Huxley.UI.Decorators.Config;
-using VALNEVIK.Huxley.UI.Decorators.Context;
-using VALNEVIK.Huxley.UI.Decorators.Enums;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Decorators.Factories;
-using VALNEVIK.Huxley.UI.Decorators.Messaging.FaultHandler;
-using VALNEVIK.Huxley.UI.Decorators.Serialisers;
-using VALNEVIK.Huxley.UI.Framework.Behaviours;
-using VALNEVIK.Huxley.UI.Framework.Session;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
@@ -48,7 +22,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     ///     VALNEVIK.Huxley.API.Services.Entities.IIntCategoryService
     /// </summary>
     [DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntCategoryService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntCategoryService>, VALNEVIK.Huxley.API.Services.Entities.IIntCategoryService 
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntCategoryService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntCategoryService>, VALNEVIK.Huxley.API.Services.Entities.IIntCategoryService 
 	{ 
 		 /// <summary>
 		 /// Every member of the wrapped service is reached through this decorator. The wrapped

@@ -7,11 +7,7 @@ using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Decorators.ContainerHelpers;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Decorators.QueryHelpers;
-using VALNEVIK.Huxley.UI.Decorators.Utilities;
-using VALNEVIK.Huxley.Utilities.Extensions;
 
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

@@ -4,10 +4,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using System.Collections.Generic;
 	using VALNEVIK.Huxley.API;
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.API.Base.Attributes;
 	using VALNEVIK.Huxley.UI.Decorators.Services;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-	using VALNEVIK.Huxley.UI.Plugins.Exceptions;
 	using System.Diagnostics;
 
 	/// <summary>

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using Exceptions = VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Decorators.Properties;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.API.Core.Errors;
-using VALNEVIK.Huxley.API.Core.Querying;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

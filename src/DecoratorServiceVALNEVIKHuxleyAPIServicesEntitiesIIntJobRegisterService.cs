@@ -1,10 +1,10 @@
 using System;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using API = VALNEVIK.Huxley.API;
 using UIAPI = VALNEVIK.Huxley.UI.API;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
+	using API = VALNEVIK.Huxley.API;
 	/// <summary>
 	/// The debugger treats this class as non-user code, so stepping passes through each wrapper
 	/// straight into the wrapped service. Exceptions raised here are reported at the caller or in

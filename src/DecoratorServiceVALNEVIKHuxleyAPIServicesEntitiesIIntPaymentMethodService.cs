@@ -7,9 +7,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Services.Entities;
     using VALNEVIK.Huxley.UI.API;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.Site;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-    using VALNEVIK.Huxley.UI.Decorators.Generator;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;

@@ -7,7 +7,6 @@ using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Entities.Enums;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Entities;
 

@@ -10,7 +10,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// <see cref="VALNEVIK.Huxley.API.Services.Entities.IIntTagService"/>.
     /// </summary>
     [DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntTagService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntTagService>, VALNEVIK.Huxley.API.Services.Entities.IIntTagService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntTagService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntTagService>, VALNEVIK.Huxley.API.Services.Entities.IIntTagService {
         
         /// <summary>
         /// Creates and returns an instance of the 

@@ -8,7 +8,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// answer, then lower the depth in finally.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntTaxCodeService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntTaxCodeService>, VALNEVIK.Huxley.API.Services.Entities.IIntTaxCodeService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntTaxCodeService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntTaxCodeService>, VALNEVIK.Huxley.API.Services.Entities.IIntTaxCodeService {
         
         /// <summary>
         /// The wrapped instance is handed to the base class and read back through WrappedService.

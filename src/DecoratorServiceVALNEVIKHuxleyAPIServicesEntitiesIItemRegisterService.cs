@@ -5,7 +5,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using System.Collections;
 	using System.Diagnostics;
 	using System.Diagnostics.CodeAnalysis;
-	using System.Windows.Forms;
 	using VALNEVIK.Huxley.UI.API.Base;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 	using VALNEVIK.Huxley.UI.Decorators;

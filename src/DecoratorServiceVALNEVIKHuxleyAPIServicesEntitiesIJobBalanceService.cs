@@ -14,7 +14,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// these pass-through frames are skipped.
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIJobBalanceService : global::VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.Entities.IJobBalanceService>, global::VALNEVIK.Huxley.API.Services.Entities.IJobBalanceService, IPeriodicValueService<IJobBalance, JobBalanceKey>, IBusinessObjectServiceBase, IService, IServiceBase, IValidator
+	public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIJobBalanceService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.Entities.IJobBalanceService>, global::VALNEVIK.Huxley.API.Services.Entities.IJobBalanceService, IPeriodicValueService<IJobBalance, JobBalanceKey>, IBusinessObjectServiceBase, IService, IServiceBase, IValidator
 	{
 		/// <summary>
 		/// Every call is forwarded to serviceToWrap through WrappedService.

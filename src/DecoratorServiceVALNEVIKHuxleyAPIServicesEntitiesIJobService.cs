@@ -1,7 +1,6 @@
 namespace VALNEVIK.Huxley.UI.Decorators.Services {
         using System;
         using System.Collections.Generic;
-        using VALNEVIK.Huxley.UI.Decorators.Utilities;
         using VALNEVIK.Huxley.API.Entities;
         using VALNEVIK.Huxley.UI.Decorators.Exceptions;
         using VALNEVIK.Huxley.UI.API.Base;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Decorators.Base;
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;

@@ -8,9 +8,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Entities;
 	using VALNEVIK.Huxley.API.Services;
 	using VALNEVIK.Huxley.API.Services.Entities;
-	using VALNEVIK.Huxley.API.Timing;
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.API.Timing;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 	
 	

@@ -8,15 +8,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Services.Core;
 	
 	using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
-	using VALNEVIK.Huxley.API.Services.Core.Events;
-	using VALNEVIK.Huxley.UI.API.EventArgs;
 	using VALNEVIK.Huxley.Utilities;
 	using VALNEVIK.Huxley.API.Core;
 	
 	using VALNEVIK.Huxley.API.Core.Validation;
 	
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.Decorators.Base;
 	
 	
 	/// <summary>

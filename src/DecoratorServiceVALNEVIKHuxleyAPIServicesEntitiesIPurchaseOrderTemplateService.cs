@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// the wrapped service instead.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIPurchaseOrderTemplateService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IPurchaseOrderTemplateService>, VALNEVIK.Huxley.API.Services.Entities.IPurchaseOrderTemplateService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIPurchaseOrderTemplateService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IPurchaseOrderTemplateService>, VALNEVIK.Huxley.API.Services.Entities.IPurchaseOrderTemplateService {
 
         /// <summary>
         /// The wrapped instance is passed to the base class and later reached through

@@ -6,7 +6,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Services.Entities;
 	using VALNEVIK.Huxley.API.Core.Validation;
 	using System.Collections.Generic;
-	using AccountRight.UI;
 	using Exceptions = VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 	

@@ -7,7 +7,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// normal return, retry, abort or rethrow.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIReceiveItemEventService : global::VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService>, global::VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIReceiveItemEventService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService>, global::VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService
     {
         /// <summary>
         /// The wrapped service is handed to the base class, and every call below reaches it through

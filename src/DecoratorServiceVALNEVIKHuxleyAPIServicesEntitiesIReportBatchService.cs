@@ -7,7 +7,6 @@ using Microsoft.Win32;
 
 
 using System.ServiceModel;
-using System.ServiceModel.Configuration;
 
 using VersionIndependentUtilities = VALNEVIK.Huxley.VersionIndependent.Utilities;
 

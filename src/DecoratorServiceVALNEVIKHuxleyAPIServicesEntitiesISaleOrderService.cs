@@ -11,7 +11,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     using VALNEVIK.Huxley.UI.Decorators;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.Decorators.APIDecoratorSupport;
     using BLAPI = VALNEVIK.Huxley.API;
     
     

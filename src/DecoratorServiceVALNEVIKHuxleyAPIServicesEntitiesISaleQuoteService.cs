@@ -9,7 +9,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// service fault lands in the wrapped service or the caller rather than in this wrapper.
     /// </summary>
     [DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesISaleQuoteService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.ISaleQuoteService>, VALNEVIK.Huxley.API.Services.Entities.ISaleQuoteService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesISaleQuoteService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.ISaleQuoteService>, VALNEVIK.Huxley.API.Services.Entities.ISaleQuoteService
     {
         /// <summary>
         /// The wrapped instance is handed to the base class and later read back through

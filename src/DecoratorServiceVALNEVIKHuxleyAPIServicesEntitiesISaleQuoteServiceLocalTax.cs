@@ -14,7 +14,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// in a finally block.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesISaleQuoteServiceLocalTax : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.ISaleQuoteServiceLocalTax>, VALNEVIK.Huxley.API.Services.Entities.ISaleQuoteServiceLocalTax {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesISaleQuoteServiceLocalTax : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.ISaleQuoteServiceLocalTax>, VALNEVIK.Huxley.API.Services.Entities.ISaleQuoteServiceLocalTax {
 
         /// <summary>
         /// The wrapped service is handed to the base class, and every member reaches it through

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Framework.Base;
 
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

@@ -8,7 +8,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// goes straight into the wrapped service.
     /// </summary>
     [DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesITaxCodeService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.ITaxCodeService>, VALNEVIK.Huxley.API.Services.Entities.ITaxCodeService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesITaxCodeService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.ITaxCodeService>, VALNEVIK.Huxley.API.Services.Entities.ITaxCodeService
     {
 
         /// <summary>

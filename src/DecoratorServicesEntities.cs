@@ -9,7 +9,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
   #region JobCache Service
   [System.Diagnostics.DebuggerNonUserCode()]
   public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIJobCacheService
-    : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IJobCacheService>, VALNEVIK.Huxley.API.Services.Entities.IJobCacheService
+    : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IJobCacheService>, VALNEVIK.Huxley.API.Services.Entities.IJobCacheService
   {
     /// <summary>
     /// The wrapped service is kept by the base class and reached through WrappedService. Every
@@ -320,7 +320,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
   /// </summary>
   [System.Diagnostics.DebuggerNonUserCode()]
   public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIJobRegisterService
-    : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IJobRegisterService>, VALNEVIK.Huxley.API.Services.Entities.IJobRegisterService
+    : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IJobRegisterService>, VALNEVIK.Huxley.API.Services.Entities.IJobRegisterService
   {
     public DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIJobRegisterService(VALNEVIK.Huxley.API.Services.Entities.IJobRegisterService serviceToWrap)
         : base(serviceToWrap)

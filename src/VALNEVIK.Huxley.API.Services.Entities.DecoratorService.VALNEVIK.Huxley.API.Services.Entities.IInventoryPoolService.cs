@@ -6,7 +6,6 @@ using System.Diagnostics;
 
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Forms;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using VALNEVIK.Huxley.UI.API.Base;
 using System.Diagnostics;
-using VALNEVIK.Huxley.UI.API.Core;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.API.Core.Validation;

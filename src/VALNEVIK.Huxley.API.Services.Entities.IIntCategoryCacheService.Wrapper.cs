@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// from a caller into the wrapped service.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntCategoryCacheService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntCategoryCacheService>, VALNEVIK.Huxley.API.Services.Entities.IIntCategoryCacheService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntCategoryCacheService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntCategoryCacheService>, VALNEVIK.Huxley.API.Services.Entities.IIntCategoryCacheService
     {
         /// <summary>
         /// The wrapped instance goes to the base class, and every member below reaches it through

@@ -4,7 +4,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Diagnostics;
 
     [DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntJobBudgetService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntJobBudgetService>, VALNEVIK.Huxley.API.Services.Entities.IIntJobBudgetService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntJobBudgetService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Entities.IIntJobBudgetService>, VALNEVIK.Huxley.API.Services.Entities.IIntJobBudgetService
     {
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using VALNEVIK.Huxley.UI.API.Base;
 
-using VALNEVIK.Huxley.API.Core.Exceptions;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Core;
