@@ -294,10 +294,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
         bool HasLinkedCard(int accountId);
         bool HasLinkedSaleOrPurchase(int accountId);
         bool HasLinkedTemplate(int accountId);
-        void DeleteItem(int itemToDelete);
-        void IncrementLevel(int accountId);
-        void DecrementLevel(int accountId);
-        void InsertChequeSequenceNumber(long lastChequeNumber, int accountId);
     }
 
     public interface IIntCalendarDayService : IBusinessObjectService<ICalendarDay>, IDeletingService, IBusinessObjectServiceBase, IService, IServiceBase, IValidator, IIntBusinessObjectServiceBase, ICalendarDayService
@@ -328,8 +324,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntCategoryCacheService : IBusinessObjectService<ICategoryCache>, IDeletingService, IBusinessObjectServiceBase, IIntBusinessObjectServiceBase, IPeriodicValueService<ICategoryCache, CategoryCacheKey>
     {
-        void DeleteItem(int itemToDelete);
-        void Update(IEnumerable<ICategoryCache> item);
     }
 
     public interface IIntCategoryRegisterService : IBusinessObjectService<ICategoryRegister>, IDeletingService, IBusinessObjectServiceBase, IService, IServiceBase, IValidator, IIntBusinessObjectServiceBase, IPeriodicValueService<ICategoryRegister, CategoryRegisterKey>
@@ -376,7 +370,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntInventoryTransactionService : IBusinessObjectService<IInventoryTransaction>, IDeletingService, IBusinessObjectServiceBase, IIntBusinessObjectServiceBase, IInventoryTransactionService
     {
-        void CreateMoveItemTransaction(IEnumerable<IMoveItemTrack> moveItemFlow, DateTime transactionDate, int moveEventId, double quantity, decimal alternativePrice, int? assetAccountId, int? cogsAccountId, int itemId, int locationId);
     }
 
     public interface IIntItemActivityService : IBusinessObjectService<IItemActivity>, IDeletingService, IBusinessObjectServiceBase, IService, IServiceBase, IValidator, IIntBusinessObjectServiceBase, IItemActivityService
@@ -434,7 +427,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntPurchaseOrderTemplateService : IIntBusinessObjectService<IPurchaseOrderTemplate>, IBusinessObjectService<IPurchaseOrderTemplate>, IDeletingService, IBusinessObjectServiceBase, IService, IServiceBase, IValidator, IIntBusinessObjectServiceBase, IPurchaseOrderTemplateService
     {
-        void CopyEventToTemplate(IPurchaseOrder sourceEvent, IPurchaseOrderTemplate destTemplate);
     }
 
     public interface IIntPurchaseQuoteService : IBusinessObjectService<IPurchaseQuote>, IDeletingService, IBusinessObjectServiceBase, IIntBusinessObjectServiceBase, IPurchaseQuoteService, ITaxLocalOnlyService<IPurchaseQuote>
@@ -457,7 +449,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
     {
         IEnumerable<ISaleOrder> InsertItemsWithActivitySlipTransactions(IEnumerable<ISaleOrder> saleOrders, IEnumerable<IActivitySlipTransaction> slipTransactions, out IEnumerable<IValidationResult> validationResults);
         IEnumerable<ISaleOrder> InsertItemsWithActivitySlipTransactions(IEnumerable<ISaleOrder> saleOrders, IEnumerable<IActivitySlipTransaction> slipTransactions);
-        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentActionPerformed);
     }
 
     public interface IIntSaleOrderTemplateService : IBusinessObjectService<ISaleOrderTemplate>, IDeletingService, IBusinessObjectServiceBase, IIntBusinessObjectServiceBase, ISaleOrderTemplateService
@@ -578,12 +569,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IItemServiceLocal : IItemService
     {
-        void SetItemImage(IItemImage image);
-        void RemoveItemImage(IItemImage image);
-        void SetItemAutoBuild(IItemAutoBuild itemAutoBuild);
-        void RemoveItemAutoBuild(int inventoriedItemId);
-        void SetItemAutoBuildLine(int autoBuildId, IItemAutoBuildLine itemAutoBuildLine);
-        void RemoveItemAutoBuildLine(int autoBuildId, int autoBuildLineId);
     }
 
     public interface IJobBalanceService : IPeriodicValueService<IJobBalance, JobBalanceKey>, IBusinessObjectServiceBase, IService, IServiceBase, IValidator
@@ -643,7 +628,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
     {
         IPriceLevel GetPriceLevelByIndex(int index);
         IPriceLevel GetNewPriceLevel(int levelIndex);
-        void DeleteItem(int itemToDelete);
     }
 
     public interface IProfitSplitService : IBusinessObjectService<IProfitSplit>, IDeletingService, IService, IServiceBase, IValidator, IBusinessObjectServiceBase
@@ -820,7 +804,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
     {
         ITag GetTagByName(string name);
         ITag GetNewTag(string name);
-        void DeleteItem(int itemToDelete);
     }
 
     public interface ITaxCodeService : IBusinessObjectService<ITaxCode>, IDeletingService, IBusinessObjectServiceBase, IService, IServiceBase, IValidator
