@@ -121,6 +121,7 @@ namespace Huxley.UI.Decorators.Tests
             result = Call(decorated, method, Arguments(method));
             if (result.Error != null) problems.Add(method.Name + ": TryAgain threw " + result.Error.GetType().Name);
             else if (service.Calls.Count != 2) problems.Add(method.Name + ": TryAgain called the service " + service.Calls.Count + " times");
+            else if (!SameMethod(service.Calls[1].Key, method) || !service.Calls[1].Value.Select((a, i) => parameters[i].IsOut || Equals(a, service.Calls[0].Value[i])).All(x => x)) problems.Add(method.Name + ": TryAgain called another member or with other arguments");
             else if (method.ReturnType != typeof(void) && !Equals(result.Value, Sentinel.For(method.ReturnType, "result"))) problems.Add(method.Name + ": TryAgain lost the result");
             if (faults.Count != 1) problems.Add(method.Name + ": the handler was asked " + faults.Count + " times");
             else
