@@ -3,13 +3,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
-    using VALNEVIK.Huxley.API.Core.Collections;
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.API.Entities;
-    using VALNEVIK.Huxley.API.Services.Contacts;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.API.Services.ReadOnlyData;
-    using VALNEVIK.Huxley.API.Services.Reporting;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     

@@ -5,11 +5,7 @@ using System.Diagnostics;
 
 using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.DecoratorDynamicProxies.RealProxy;
-using VALNEVIK.Huxley.UI.DecoratorDynamicProxies.TransparentProxy;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Utilities;
-using VALNEVIK.Huxley.API.Business;
 
 using VALNEVIK.Huxley.API;
 
@@ -26,7 +22,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// debugger step over this forwarding code.
 	/// </summary>
 	[DebuggerNonUserCode()]
-	public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingITaxService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Accounting.ITaxService>, VALNEVIK.Huxley.API.Services.Accounting.ITaxService
+	public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingITaxService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Accounting.ITaxService>, VALNEVIK.Huxley.API.Services.Accounting.ITaxService
 	{
 		/// <summary>
 		/// The wrapped service is handed to the base class, and every member here reaches it

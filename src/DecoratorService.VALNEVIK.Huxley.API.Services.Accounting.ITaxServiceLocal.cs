@@ -5,11 +5,7 @@ using System.Diagnostics;
 
 using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.DecoratorDynamicProxies.RealProxy;
-using VALNEVIK.Huxley.UI.DecoratorDynamicProxies.TransparentProxy;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Utilities;
-using VALNEVIK.Huxley.API.Business;
 
 using VALNEVIK.Huxley.API;
 
@@ -26,7 +22,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// prefix.
 	/// </summary>
 	[DebuggerNonUserCode()]
-	public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingITaxServiceLocal : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Accounting.ITaxServiceLocal>, VALNEVIK.Huxley.API.Services.Accounting.ITaxServiceLocal
+	public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingITaxServiceLocal : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Accounting.ITaxServiceLocal>, VALNEVIK.Huxley.API.Services.Accounting.ITaxServiceLocal
 	{
 		/// <summary>
 		/// The wrapped ITaxServiceLocal is also used through the ITaxService, IService and

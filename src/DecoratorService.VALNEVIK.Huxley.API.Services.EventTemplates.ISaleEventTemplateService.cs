@@ -18,7 +18,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// in finally so each increment is matched on every exit path.
     /// </summary>
     [DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEventTemplatesISaleEventTemplateService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService>, VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesEventTemplatesISaleEventTemplateService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService>, VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService
     {
         /// <summary>
         /// /// This class wraps implementations of VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService ///

@@ -24,7 +24,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Entities.IActionServiceBase<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.GetNewItem(VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction action) {
 		// Depth is raised before the try. If raising it throws, no matching decrement runs, so the
 		// count stays balanced for this call.
-		this.IncrementSiteDepth(methodName: "GetNewItem");
+		this.IncrementSiteDepth(siteName: "GetNewItem");
 		try {
 			// The cast selects the exact interface member being decorated. Several interfaces here
 			// declare GetNewItem, and the wrapped service may implement them differently.
@@ -33,12 +33,12 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetNewItem", faultException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetNewItem", exception: faultException);
 			// When the handler returns BreakProcessing, the original exception travels only as the
 			// inner exception. A caller catching the original exception type will not match, so it
 			// cannot treat the fault as a business outcome. The errorSource text names the service
 			// and member for whoever reports the abort.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetNewItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetNewItem", exception: faultException);
 			// Retry goes through this decorator again, not straight to WrappedService. Depth rises
 			// once more, and a second failure is handed to the fault handler again. This method
 			// sets no retry limit, so only the handler's answer ends a chain of failures. The
@@ -55,7 +55,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		{
 			// This runs on return, on rethrow, on abort and after a retry. Each entry into this
 			// member therefore lowers the depth exactly once, matching its single increment.
-			this.DecrementSiteDepth(methodName: "GetNewItem");
+			this.DecrementSiteDepth(siteName: "GetNewItem");
 		}
 	}
 	
@@ -66,17 +66,17 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.GetNewItem() {
 		// The depth label matches the one used by the other GetNewItem overload, so the two
 		// overloads cannot be told apart by name alone.
-		this.IncrementSiteDepth(methodName: "GetNewItem");
+		this.IncrementSiteDepth(siteName: "GetNewItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).GetNewItem();
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetNewItem", faultException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetNewItem", exception: faultException);
 			// The abort wraps the original exception, so callers catching specific service
 			// exceptions do not intercept a fault the handler chose to stop.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetNewItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetNewItem", exception: faultException);
 			// This retry re-enters through the decorator's own interface implementation, so it is
 			// tracked and handled again like a fresh call.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).GetNewItem();
@@ -87,7 +87,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "GetNewItem");
+			this.DecrementSiteDepth(siteName: "GetNewItem");
 		}
 	}
 	
@@ -98,7 +98,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.GetAllItems() {
 		// Depth is raised only for producing the sequence, not for enumerating it later.
-		this.IncrementSiteDepth(methodName: "GetAllItems");
+		this.IncrementSiteDepth(siteName: "GetAllItems");
 		try {
 			// The sequence is returned as is, neither copied nor enumerated here.
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).GetAllItems();
@@ -106,9 +106,9 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetAllItems", faultException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetAllItems", exception: faultException);
 			// An abort is raised only when the sequence itself could not be obtained.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetAllItems", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetAllItems", exception: faultException);
 			// A retry asks the decorator for a fresh sequence, and that request is tracked again.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).GetAllItems();
 			
@@ -116,7 +116,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "GetAllItems");
+			this.DecrementSiteDepth(siteName: "GetAllItems");
 		}
 	}
 	
@@ -125,7 +125,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// the wrapped service.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.GetMultipleItemsById(System.Collections.Generic.IEnumerable<int> ids) {
-		this.IncrementSiteDepth(methodName: "GetMultipleItemsById");
+		this.IncrementSiteDepth(siteName: "GetMultipleItemsById");
 		try {
 			// The same caveat about deferred sequences applies to this result: it may only be read
 			// after this method returns.
@@ -134,8 +134,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetMultipleItemsById", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetMultipleItemsById", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetMultipleItemsById", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetMultipleItemsById", exception: faultException);
 			// The retry sends the same ids sequence again. If that sequence can be read only once,
 			// the retry sees whatever state the first attempt left it in.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).GetMultipleItemsById(ids);
@@ -144,7 +144,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "GetMultipleItemsById");
+			this.DecrementSiteDepth(siteName: "GetMultipleItemsById");
 		}
 	}
 	
@@ -153,24 +153,24 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// the wrapped service.
 	/// </summary>
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.GetItemById(int id) {
-		this.IncrementSiteDepth(methodName: "GetItemById");
+		this.IncrementSiteDepth(siteName: "GetItemById");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).GetItemById(id);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetItemById", faultException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetItemById", exception: faultException);
 			// An abort here hides the original exception type from callers, so a not-found
 			// exception could not be caught by its own type.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetItemById", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetItemById", exception: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).GetItemById(id);
 			
 			throw;
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "GetItemById");
+			this.DecrementSiteDepth(siteName: "GetItemById");
 		}
 	}
 	
@@ -179,7 +179,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// overload with validation results.
 	/// </summary>
 	bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.DeleteItems(System.Collections.Generic.IEnumerable<int> items) {
-		this.IncrementSiteDepth(methodName: "DeleteItems");
+		this.IncrementSiteDepth(siteName: "DeleteItems");
 		try {
 			// Any deletions the wrapped service completed before it failed stay in place. The
 			// decorator does not undo them before it consults the handler.
@@ -188,8 +188,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItems", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "DeleteItems", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItems", exception: faultException);
 			// A retry resends the full id list, including any ids the failed attempt may already
 			// have deleted.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).DeleteItems(items);
@@ -198,7 +198,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "DeleteItems");
+			this.DecrementSiteDepth(siteName: "DeleteItems");
 		}
 	}
 	
@@ -207,7 +207,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// cannot tell them apart by name.
 	/// </summary>
 	bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.DeleteItems(System.Collections.Generic.IEnumerable<int> items, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults) {
-		this.IncrementSiteDepth(methodName: "DeleteItems");
+		this.IncrementSiteDepth(siteName: "DeleteItems");
 		try {
 			// The out value is assigned by the wrapped call. It reaches the caller only when that
 			// call returns normally.
@@ -216,8 +216,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItems", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "DeleteItems", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItems", exception: faultException);
 			// On retry, the out value comes from the nested call, so the caller sees the results
 			// of the last attempt only.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).DeleteItems(items, out validationResults);
@@ -228,7 +228,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "DeleteItems");
+			this.DecrementSiteDepth(siteName: "DeleteItems");
 		}
 	}
 	
@@ -237,17 +237,17 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// failing stay visible to a retry.
 	/// </summary>
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.InsertItem(VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction item) {
-		this.IncrementSiteDepth(methodName: "InsertItem");
+		this.IncrementSiteDepth(siteName: "InsertItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).InsertItem(item);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItem", faultException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "InsertItem", exception: faultException);
 			// The insert name appears in errorSource so an abort from an insert can be told apart
 			// from one raised by an update.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItem", exception: faultException);
 			// A retry inserts the same object again. If the first attempt partly stored it, a
 			// second copy may result, and that depends on the wrapped service.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).InsertItem(item);
@@ -256,7 +256,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "InsertItem");
+			this.DecrementSiteDepth(siteName: "InsertItem");
 		}
 	}
 	
@@ -265,15 +265,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// the out parameter.
 	/// </summary>
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.InsertItem(VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction item, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults) {
-		this.IncrementSiteDepth(methodName: "InsertItem");
+		this.IncrementSiteDepth(siteName: "InsertItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).InsertItem(item, out validationResults);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItem", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItem", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "InsertItem", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItem", exception: faultException);
 			// The validation results the caller receives come from the final attempt.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).InsertItem(item, out validationResults);
 			
@@ -281,7 +281,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "InsertItem");
+			this.DecrementSiteDepth(siteName: "InsertItem");
 		}
 	}
 	
@@ -290,15 +290,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// caveat applies to the returned items.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.InsertItems(System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> items) {
-		this.IncrementSiteDepth(methodName: "InsertItems");
+		this.IncrementSiteDepth(siteName: "InsertItems");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).InsertItems(items);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItems", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "InsertItems", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItems", exception: faultException);
 			// A retry resends the whole collection, including items the failed attempt may already
 			// have stored.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).InsertItems(items);
@@ -307,7 +307,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "InsertItems");
+			this.DecrementSiteDepth(siteName: "InsertItems");
 		}
 	}
 	
@@ -316,15 +316,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// first call or a retry.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.InsertItems(System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> items, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults) {
-		this.IncrementSiteDepth(methodName: "InsertItems");
+		this.IncrementSiteDepth(siteName: "InsertItems");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).InsertItems(items, out validationResults);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItems", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "InsertItems", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItems", exception: faultException);
 			// The nested retry assigns the out parameter before this call returns.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).InsertItems(items, out validationResults);
 			
@@ -332,7 +332,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "InsertItems");
+			this.DecrementSiteDepth(siteName: "InsertItems");
 		}
 	}
 	
@@ -341,15 +341,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// altered, object.
 	/// </summary>
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.UpdateItem(VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction item) {
-		this.IncrementSiteDepth(methodName: "UpdateItem");
+		this.IncrementSiteDepth(siteName: "UpdateItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).UpdateItem(item);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItem", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItem", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "UpdateItem", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItem", exception: faultException);
 			// If the handler chooses retry, the same item is sent again, and the update is tracked
 			// and handled as a new call.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).UpdateItem(item);
@@ -358,7 +358,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "UpdateItem");
+			this.DecrementSiteDepth(siteName: "UpdateItem");
 		}
 	}
 	
@@ -366,15 +366,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// Validation results are taken only from the attempt that finally returns.
 	/// </summary>
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.UpdateItem(VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction item, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults) {
-		this.IncrementSiteDepth(methodName: "UpdateItem");
+		this.IncrementSiteDepth(siteName: "UpdateItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).UpdateItem(item, out validationResults);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItem", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItem", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "UpdateItem", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItem", exception: faultException);
 			// The out parameter is assigned by the nested call, so the results come from the last
 			// attempt.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).UpdateItem(item, out validationResults);
@@ -383,7 +383,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "UpdateItem");
+			this.DecrementSiteDepth(siteName: "UpdateItem");
 		}
 	}
 	
@@ -391,15 +391,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// This overload comes before the plain UpdateItems. Both report the depth name "UpdateItems".
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.UpdateItems(System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> items, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults) {
-		this.IncrementSiteDepth(methodName: "UpdateItems");
+		this.IncrementSiteDepth(siteName: "UpdateItems");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).UpdateItems(items, out validationResults);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItems", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "UpdateItems", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItems", exception: faultException);
 			// A retry resends every item and returns only the results of the last attempt.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).UpdateItems(items, out validationResults);
 			
@@ -407,7 +407,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "UpdateItems");
+			this.DecrementSiteDepth(siteName: "UpdateItems");
 		}
 	}
 	
@@ -416,15 +416,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// validation results.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.UpdateItems(System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> items) {
-		this.IncrementSiteDepth(methodName: "UpdateItems");
+		this.IncrementSiteDepth(siteName: "UpdateItems");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).UpdateItems(items);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItems", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "UpdateItems", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItems", exception: faultException);
 			// Each retry enters this same member again through the interface, so depth and fault
 			// handling repeat for it.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).UpdateItems(items);
@@ -433,7 +433,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "UpdateItems");
+			this.DecrementSiteDepth(siteName: "UpdateItems");
 		}
 	}
 	
@@ -442,7 +442,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// itself as well as through IDeletingService.
 	/// </summary>
 	public void DeleteItem(int itemToDelete) {
-		this.IncrementSiteDepth(methodName: "DeleteItem");
+		this.IncrementSiteDepth(siteName: "DeleteItem");
 		// A void member has nothing to return. After the wrapped call succeeds, control simply
 		// leaves the try block and the finally block lowers the depth.
 		try {
@@ -451,10 +451,10 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItem", faultException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "DeleteItem", exception: faultException);
 			// The abort wraps the original error, as in the other members, so a failed delete
 			// cannot be caught by its specific exception type.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItem", exception: faultException);
 			// A void retry needs its own return. Without it, control would fall through to the
 			// rethrow after a successful retry.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) {
@@ -469,7 +469,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "DeleteItem");
+			this.DecrementSiteDepth(siteName: "DeleteItem");
 		}
 	}
 	
@@ -478,15 +478,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// method name for both.
 	/// </summary>
 	bool VALNEVIK.Huxley.API.Services.Core.IDeletingService.DeleteItem(int itemToDelete, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> results) {
-		this.IncrementSiteDepth(methodName: "DeleteItem");
+		this.IncrementSiteDepth(siteName: "DeleteItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this.WrappedService).DeleteItem(itemToDelete, out results);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItem", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItem", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "DeleteItem", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItem", exception: faultException);
 			// The retry goes through the interface and lands back on this explicit member, not on
 			// the public void overload.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
@@ -495,7 +495,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "DeleteItem");
+			this.DecrementSiteDepth(siteName: "DeleteItem");
 		}
 	}
 	
@@ -504,15 +504,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// the existence check itself.
 	/// </summary>
 	bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase.ItemExists(int id) {
-		this.IncrementSiteDepth(methodName: "ItemExists");
+		this.IncrementSiteDepth(siteName: "ItemExists");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this.WrappedService).ItemExists(id);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "ItemExists", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.ItemExists", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "ItemExists", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.ItemExists", exception: faultException);
 			// A retry repeats the lookup with the same id, and the repeated lookup is tracked as a
 			// new call.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
@@ -521,7 +521,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "ItemExists");
+			this.DecrementSiteDepth(siteName: "ItemExists");
 		}
 	}
 	
@@ -530,22 +530,22 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// service again.
 	/// </summary>
 	int VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase.ItemCount() {
-		this.IncrementSiteDepth(methodName: "ItemCount");
+		this.IncrementSiteDepth(siteName: "ItemCount");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this.WrappedService).ItemCount();
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "ItemCount", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.ItemCount", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "ItemCount", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.ItemCount", exception: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
 			
 			throw;
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "ItemCount");
+			this.DecrementSiteDepth(siteName: "ItemCount");
 		}
 	}
 	
@@ -557,17 +557,17 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		get {
 			// The name used here must match the one in finally and in the handler call. Otherwise
 			// depth tracking would record different entries for one access.
-			this.IncrementSiteDepth(methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
+			this.IncrementSiteDepth(siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
 			try {
 				return ((VALNEVIK.Huxley.API.Services.Core.IService)this.WrappedService).CompanyFile;
 			}catch(System.Exception faultException)
 	 		{
 				// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 				// original for fear the exception is being returned for business logic processing.
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", faultException: faultException);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception: faultException);
 				// For this property, errorSource joins the service path with the full interface
 				// name.
-				if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", innerException: faultException);
+				if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception: faultException);
 				// A retry reads the property again through the decorator, so that read is tracked
 				// and handled in turn.
 				if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
@@ -577,7 +577,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 				finally
 				{
 					// The depth drops even when the getter aborts or rethrows.
-					this.DecrementSiteDepth(methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
+					this.DecrementSiteDepth(siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
 				}
 			}
 		}
@@ -590,15 +590,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		get {
 			// The label must stay the same string used in the finally block, or the depth count
 			// would drift.
-			this.IncrementSiteDepth(methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
+			this.IncrementSiteDepth(siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
 			try {
 				return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this.WrappedService).Application;
 			}catch(System.Exception faultException)
 	 		{
 				// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 				// original for fear the exception is being returned for business logic processing.
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", faultException: faultException);
-				if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", innerException: faultException);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception: faultException);
+				if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception: faultException);
 				// A retried read goes through the decorator's own getter, not straight to the
 				// wrapped service.
 				if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
@@ -607,7 +607,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 				}
 				finally
 				{
-					this.DecrementSiteDepth(methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
+					this.DecrementSiteDepth(siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
 				}
 			}
 		}
@@ -617,7 +617,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// which overload failed.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity) {
-		this.IncrementSiteDepth(methodName: "Validate");
+		this.IncrementSiteDepth(siteName: "Validate");
 		try {
 			// The entity is passed as object. Type checks, if any, are done by the wrapped
 			// validator.
@@ -626,8 +626,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "Validate", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "Validate", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", exception: faultException);
 			// A retry validates the same entity again. Any state the failed attempt changed on it
 			// carries over.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
@@ -636,7 +636,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "Validate");
+			this.DecrementSiteDepth(siteName: "Validate");
 		}
 	}
 	
@@ -645,15 +645,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// rejected, by the wrapped validator.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity, string propertyName) {
-		this.IncrementSiteDepth(methodName: "Validate");
+		this.IncrementSiteDepth(siteName: "Validate");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.WrappedService).Validate(entity, propertyName);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "Validate", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "Validate", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", exception: faultException);
 			// The retry reuses both arguments unchanged.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 			
@@ -661,7 +661,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "Validate");
+			this.DecrementSiteDepth(siteName: "Validate");
 		}
 	}
 	
@@ -670,15 +670,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// validator gives for it.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> VALNEVIK.Huxley.API.Services.Core.IValidator.GetValidationRules(System.Type t) {
-		this.IncrementSiteDepth(methodName: "GetValidationRules");
+		this.IncrementSiteDepth(siteName: "GetValidationRules");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.WrappedService).GetValidationRules(t);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetValidationRules", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetValidationRules", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetValidationRules", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetValidationRules", exception: faultException);
 			// A retry asks again for the same type's rules, through the decorator.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 			
@@ -686,7 +686,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "GetValidationRules");
+			this.DecrementSiteDepth(siteName: "GetValidationRules");
 		}
 	}
 	
@@ -695,15 +695,15 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// a retry sees it after the first attempt has read it.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity, System.Collections.Generic.IEnumerable<string> propertyNames) {
-		this.IncrementSiteDepth(methodName: "Validate");
+		this.IncrementSiteDepth(siteName: "Validate");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.WrappedService).Validate(entity, propertyNames);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "Validate", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", innerException: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "Validate", exception: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", exception: faultException);
 			// The retry reuses the same entity and the same names sequence.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 			
@@ -711,7 +711,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(methodName: "Validate");
+			this.DecrementSiteDepth(siteName: "Validate");
 		}
 	}
 }

@@ -1,9 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Collections.Generic;
-using VALNEVIK.Huxley.UI.API.Factories;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Decorators.Attributes;
 using VALNEVIK.Huxley.API.Services.Banking;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities;

@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// Decorator implementation of VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingIGeneralAccountingService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService>, VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingIGeneralAccountingService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService>, VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService {
         
         /// <summary>
         /// Constructor - allows wrapping of specific instance

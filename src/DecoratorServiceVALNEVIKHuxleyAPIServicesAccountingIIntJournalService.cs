@@ -5,10 +5,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System;
 
-using VALNEVIK.Huxley.API.UI;
-using VALNEVIK.Huxley.UI.Utilities;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.UI.Utilities.Logging;
 
 
 using VALNEVIK.Huxley.API.Entities;

@@ -2,13 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using System.Diagnostics;
-using VALNEVIK.Huxley.API.Core.ExceptionHandling;
-using VALNEVIK.Huxley.API.Enums.ExceptionHandling;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Decorators.Utilities;
-using VALNEVIK.Huxley.UI.API.Events;
-using VALNEVIK.Huxley.UI.API.Core;
-using VALNEVIK.Huxley.UI.API.Utilities;
 using VALNEVIK.Huxley.UI.API.Base;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
@@ -17,7 +11,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// Decorator service for Decorator.Services.Accounting.PayBillEventService
 	/// </summary>
 	[DebuggerNonUserCode()]
-	public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingIIntPayBillEventService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Accounting.IIntPayBillEventService>, VALNEVIK.Huxley.API.Services.Accounting.IIntPayBillEventService
+	public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingIIntPayBillEventService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Accounting.IIntPayBillEventService>, VALNEVIK.Huxley.API.Services.Accounting.IIntPayBillEventService
 	{
 
         #region Constructors

@@ -9,7 +9,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-    using VALNEVIK.Huxley.UI.Decorators.Utility;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;

@@ -4,7 +4,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// Decorator class for service "VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService".
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCode]
-	public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingIIntSaleEventTemplateService : global::VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService>, global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService
+	public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingIIntSaleEventTemplateService : global::VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService>, global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService
 	{
 		/// <summary>
 		/// Service decorator class for global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService.

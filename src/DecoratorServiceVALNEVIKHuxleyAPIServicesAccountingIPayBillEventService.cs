@@ -323,7 +323,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // WrappedService must be cast to the generic interface because the member is
                 // reached through that interface, not directly through IPayBillEventService.
-                return ((API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).PreviewEvent(evt);
+                return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).PreviewEvent(evt);
             }
             catch (global::System.Exception e)
             {
@@ -335,7 +335,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The retry casts this to the same generic interface so that it lands back on
                     // this explicit implementation.
-                    return ((API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).PreviewEvent(evt);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).PreviewEvent(evt);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -358,14 +358,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The original event is passed unchanged to the wrapped service. Any reversal
                 // object comes from there.
-                return ((API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).GetReversal(originalEvent);
+                return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).GetReversal(originalEvent);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetReversal", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetReversal(originalEvent);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetReversal(originalEvent);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -387,14 +387,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try
             {
                 // Same cast-and-forward shape as PreviewEvent.
-                return ((API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).IsFinanciallyEditable(evt);
+                return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).IsFinanciallyEditable(evt);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "IsFinanciallyEditable", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).IsFinanciallyEditable(evt);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).IsFinanciallyEditable(evt);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -416,14 +416,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try
             {
                 // Same cast-and-forward shape as PreviewEvent.
-                return ((API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).IsFinanciallyDeletable(evt);
+                return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).IsFinanciallyDeletable(evt);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "IsFinanciallyDeletable", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).IsFinanciallyDeletable(evt);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).IsFinanciallyDeletable(evt);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -445,14 +445,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try
             {
                 // Same cast-and-forward shape, through IBusinessObjectService of IPayBillEvent.
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).GetNewItem();
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).GetNewItem();
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetNewItem", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetNewItem();
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetNewItem();
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -475,14 +475,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // As with PreviewEventMulticurrency, a deferred result escapes this try once it
                 // has been returned.
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).GetAllItems();
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).GetAllItems();
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetAllItems", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetAllItems();
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetAllItems();
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -504,14 +504,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try
             {
                 // The ids sequence is reused as is on a retry.
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).GetMultipleItemsById(ids);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).GetMultipleItemsById(ids);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetMultipleItemsById", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetMultipleItemsById(ids);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetMultipleItemsById(ids);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -533,14 +533,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try
             {
                 // Any int id is forwarded. The wrapped service decides what a missing id yields.
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).GetItemById(id);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).GetItemById(id);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetItemById", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetItemById(id);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetItemById(id);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -563,14 +563,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // This overload and the one with validation results below share the site name
                 // "DeleteItems". Depth counts and handler decisions cannot tell the two apart.
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).DeleteItems(items);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).DeleteItems(items);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "DeleteItems", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).DeleteItems(items);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).DeleteItems(items);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -598,7 +598,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // If the wrapped call throws part way through, validationResults is not returned
                 // to the caller, because the method exits by exception or by the retry's own
                 // assignment.
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).DeleteItems(items, out validationResults);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).DeleteItems(items, out validationResults);
             }
             catch (global::System.Exception e)
             {
@@ -607,7 +607,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // On retry the caller receives the validation results from the successful
                     // attempt, not from the failed one.
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).DeleteItems(items, out validationResults);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).DeleteItems(items, out validationResults);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -629,7 +629,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("InsertItem");
             try
             {
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).InsertItem(item);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).InsertItem(item);
             }
             catch (global::System.Exception e)
             {
@@ -638,7 +638,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // A retry calls InsertItem again with the same item instance. Any change the
                     // failed attempt made to that instance is carried into the retry.
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItem(item);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItem(item);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -660,14 +660,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("InsertItem");
             try
             {
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).InsertItem(item, out validationResults);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).InsertItem(item, out validationResults);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "InsertItem", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItem(item, out validationResults);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItem(item, out validationResults);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -690,14 +690,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("InsertItems");
             try
             {
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).InsertItems(items);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).InsertItems(items);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "InsertItems", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItems(items);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItems(items);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -719,14 +719,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("InsertItems");
             try
             {
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).InsertItems(items, out validationResults);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).InsertItems(items, out validationResults);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "InsertItems", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItems(items, out validationResults);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItems(items, out validationResults);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -749,14 +749,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("UpdateItem");
             try
             {
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).UpdateItem(item);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).UpdateItem(item);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItem", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItem(item);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItem(item);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -778,14 +778,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("UpdateItem");
             try
             {
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).UpdateItem(item, out validationResults);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).UpdateItem(item, out validationResults);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItem", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItem(item, out validationResults);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItem(item, out validationResults);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -808,14 +808,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("UpdateItems");
             try
             {
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).UpdateItems(items, out validationResults);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).UpdateItems(items, out validationResults);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItems", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItems(items, out validationResults);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItems(items, out validationResults);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {
@@ -837,14 +837,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("UpdateItems");
             try
             {
-                return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).UpdateItems(items);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this.WrappedService)).UpdateItems(items);
             }
             catch (global::System.Exception e)
             {
                 DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItems", e);
                 if ((a == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItems(items);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItems(items);
                 }
                 else if ((a == DecoratorFaultContinuationAction.Abort))
                 {

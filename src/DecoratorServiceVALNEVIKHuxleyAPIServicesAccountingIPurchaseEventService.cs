@@ -2,7 +2,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
     using System.Collections.Generic;
     using System;
-    using Base;
     using Exceptions;
     using UI.API.Base;
 

@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses")]
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingITransferMoneyEventService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Accounting.ITransferMoneyEventService>, VALNEVIK.Huxley.API.Services.Accounting.ITransferMoneyEventService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesAccountingITransferMoneyEventService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Accounting.ITransferMoneyEventService>, VALNEVIK.Huxley.API.Services.Accounting.ITransferMoneyEventService
     {
         /// <summary>
         /// Every call is delegated to serviceToWrap through WrappedService. This class adds only

@@ -4,7 +4,7 @@
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.API.Exceptions;
+	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 	using System;
 

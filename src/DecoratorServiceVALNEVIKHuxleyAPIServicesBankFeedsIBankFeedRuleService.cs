@@ -4,22 +4,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Windows;
-    using VALNEVIK.Huxley.UI.API.Helpers;
-    using VALNEVIK.Huxley.UI.Common;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.Commands;
     using System.Security.Principal;
 
     using VALNEVIK.Huxley.API.BankFeeds;
     using VALNEVIK.Huxley.API.Services.BankFeeds;
 
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Core.Actions;
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.API.Services.Core;
 
-    using VALNEVIK.Huxley.API.Core.Security;
 
     /// <summary>
     /// Decorator that forwards every member of the bank-feed rule service and its base interfaces

@@ -7,7 +7,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// debugger steps over this class.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCombineICombineAccountsService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Combine.ICombineAccountsService>, VALNEVIK.Huxley.API.Services.Combine.ICombineAccountsService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCombineICombineAccountsService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Combine.ICombineAccountsService>, VALNEVIK.Huxley.API.Services.Combine.ICombineAccountsService {
         
         public DecoratorServiceVALNEVIKHuxleyAPIServicesCombineICombineAccountsService(VALNEVIK.Huxley.API.Services.Combine.ICombineAccountsService serviceToWrap) : 
                 base(serviceToWrap) {

@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// combine wrappers. The debugger steps over this class.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCombineICombineCardsService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Combine.ICombineCardsService>, VALNEVIK.Huxley.API.Services.Combine.ICombineCardsService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCombineICombineCardsService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Combine.ICombineCardsService>, VALNEVIK.Huxley.API.Services.Combine.ICombineCardsService {
         
         public DecoratorServiceVALNEVIKHuxleyAPIServicesCombineICombineCardsService(VALNEVIK.Huxley.API.Services.Combine.ICombineCardsService serviceToWrap) : 
                 base(serviceToWrap) {

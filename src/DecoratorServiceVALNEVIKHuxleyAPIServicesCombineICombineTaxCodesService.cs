@@ -8,7 +8,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// breakpoint set here may not be hit.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCombineICombineTaxCodesService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Combine.ICombineTaxCodesService>, VALNEVIK.Huxley.API.Services.Combine.ICombineTaxCodesService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCombineICombineTaxCodesService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Combine.ICombineTaxCodesService>, VALNEVIK.Huxley.API.Services.Combine.ICombineTaxCodesService {
         
         /// <summary>
         /// The wrapped instance is handed to the base class, and every call below reaches it

@@ -5,9 +5,7 @@ using System.Resources;
 using VALNEVIK.Huxley.API.Services.CompanyFile;
 
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Decorators.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Decorators.Resources;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

@@ -1,40 +1,18 @@
-using Embrace.PDK.Logging.Interfaces;
-using Embrace.UI.API.Aspects;
-using Embrace.UI.API.Base;
-using Embrace.UI.API.Framework;
-using Embrace.UI.API.Service;
-using Embrace.VersionIndependent.Utilities.Helpers;
-using VALNEVIK.Huxley.API.Core.Exceptions;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Base.Attributes;
-using VALNEVIK.Huxley.UI.API.Base.Exceptions;
-using VALNEVIK.Huxley.UI.API.Base.Utility;
-using VALNEVIK.Huxley.UI.API.ControlActions;
-using VALNEVIK.Huxley.UI.API.Itinerary;
-using VALNEVIK.Huxley.UI.API.Itinerary.Generated;
-using VALNEVIK.Huxley.UI.API.ScreenFactory;
-using VALNEVIK.Huxley.UI.API.Style;
-using VALNEVIK.Huxley.UI.API.UINavigation.Exceptions;
-using VALNEVIK.Huxley.UI.API.UINavigation.Utility;
 using VALNEVIK.Huxley.UI.Decorators;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.UI.Decorators.Services;
-using VALNEVIK.Huxley.UI.Framework;
-using VALNEVIK.Huxley.UI.Framework.Services;
-using VALNEVIK.Huxley.UI.Framework.ViewModels.Windows;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
-using System.Resources.Tools;
 using System.ServiceModel;
 using System.Windows;
-using PDKLogger = Embrace.PDK.Logging.Services;
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
     // Debugger Hidden

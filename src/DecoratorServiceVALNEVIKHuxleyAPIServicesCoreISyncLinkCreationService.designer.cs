@@ -1,7 +1,7 @@
 namespace VALNEVIK.Huxley.UI.Decorators.Services 
 {
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCoreISyncLinkCreationService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.Core.ISyncLinkCreationService>, VALNEVIK.Huxley.API.Services.Core.ISyncLinkCreationService, VALNEVIK.Huxley.API.Services.Core.IServiceBase {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCoreISyncLinkCreationService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Core.ISyncLinkCreationService>, VALNEVIK.Huxley.API.Services.Core.ISyncLinkCreationService, VALNEVIK.Huxley.API.Services.Core.IServiceBase {
         
         public DecoratorServiceVALNEVIKHuxleyAPIServicesCoreISyncLinkCreationService(VALNEVIK.Huxley.API.Services.Core.ISyncLinkCreationService serviceToWrap) : 
                 base(serviceToWrap) {
@@ -25,7 +25,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.IsSyncEnabled", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.IsSyncEnabled", e);
                     }
 
                     throw;
@@ -54,7 +54,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.IsAutoSyncEnabled", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.IsAutoSyncEnabled", e);
                     }
 
                     throw;
@@ -87,7 +87,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.AddSyncLinkEntry", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.AddSyncLinkEntry", e);
                     }
 
                     throw;
@@ -116,7 +116,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetLocalFilePathForOnlineFile", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetLocalFilePathForOnlineFile", e);
                     }
 
                     throw;
@@ -145,7 +145,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetCompanyFileGuidForLocalFile", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetCompanyFileGuidForLocalFile", e);
                     }
 
                     throw;
@@ -174,7 +174,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetIntervalForOnlineFile", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetIntervalForOnlineFile", e);
                     }
 
                     throw;
@@ -203,7 +203,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetSyncLinkLocalFiles", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetSyncLinkLocalFiles", e);
                     }
 
                     throw;
@@ -232,7 +232,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.HasExistingSyncLinkEntry", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.HasExistingSyncLinkEntry", e);
                     }
 
                     throw;
@@ -261,7 +261,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetCompanyFileGuidForDataFileGuid", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetCompanyFileGuidForDataFileGuid", e);
                     }
 
                     throw;
@@ -294,7 +294,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.CheckOutOnlineFile", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.CheckOutOnlineFile", e);
                     }
 
                     throw;
@@ -327,7 +327,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.CheckInOnlineFile", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.CheckInOnlineFile", e);
                     }
 
                     throw;
@@ -360,7 +360,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.UndoCheckOutOnlineFile", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.UndoCheckOutOnlineFile", e);
                     }
 
                     throw;
@@ -389,7 +389,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.IsCompanyFileCheckedOut", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.IsCompanyFileCheckedOut", e);
                     }
 
                     throw;
@@ -422,7 +422,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.RemoveSyncLinkEntry", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.RemoveSyncLinkEntry", e);
                     }
 
                     throw;
@@ -455,7 +455,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.UpdateLastSynced", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.UpdateLastSynced", e);
                     }
 
                     throw;
@@ -488,7 +488,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.UpdateAutoSync", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.UpdateAutoSync", e);
                     }
 
                     throw;
@@ -517,7 +517,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetOnlineCompanyFileCheckOutStatus", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetOnlineCompanyFileCheckOutStatus", e);
                     }
 
                     throw;
@@ -546,7 +546,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetOnlineCompanyFileCheckOutRevision", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetOnlineCompanyFileCheckOutRevision", e);
                     }
 
                     throw;
@@ -575,7 +575,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.IsFileExistInOnlineFileLink", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.IsFileExistInOnlineFileLink", e);
                     }
 
                     throw;
@@ -604,7 +604,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetLastSyncedDate", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetLastSyncedDate", e);
                     }
 
                     throw;
@@ -633,7 +633,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetLastSyncedDate", e);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.GetLastSyncedDate", e);
                     }
 
                     throw;
@@ -663,7 +663,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                         if((serviceFaultAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                         {
-                            throw new VALNEVIK.Huxley.UI.API.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Core.ISyncLinkCreationService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                         }
 
                         throw;

@@ -8,7 +8,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.Framework.Messages;
     using VALNEVIK.Huxley.API.Services.EventTemplates;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;

@@ -1,5 +1,4 @@
 using System;
-using VALNEVIK.Huxley.API.Entities.Flare;
 using VALNEVIK.Huxley.API.Services.Flare;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;

@@ -3,7 +3,6 @@ using VALNEVIK.Huxley.UI.Decorators;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.API.Core.Validation.Attributes;
 using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Core;

@@ -6,13 +6,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     using Huxley.Utilities;
     using System.Collections.Generic;
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Core.Security.AuditLog;
     using VALNEVIK.Huxley.API.Core.Validation;
     using System.Diagnostics;
     using System.ServiceModel;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-    using CurrentContext = VALNEVIK.Huxley.UI.API.Base.BLAPIDataContext.CurrentContext;
 
     /// <summary>
     /// Every member follows the same pattern: raise the site depth, call the wrapped service, let

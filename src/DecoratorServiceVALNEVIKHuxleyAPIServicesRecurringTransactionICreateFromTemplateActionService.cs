@@ -6,7 +6,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Diagnostics;
     using VALNEVIK.Huxley.API.Services.RecurringTransaction;
     using Exceptions;
-    using Base;
     using API.Base;
 
     /// <summary>
@@ -15,7 +14,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// exception to InvokeServiceFault, whose answer picks retry, abort or rethrow.
     /// </summary>
     [DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreateFromTemplateActionService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateFromTemplateActionService>, VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateFromTemplateActionService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreateFromTemplateActionService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateFromTemplateActionService>, VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateFromTemplateActionService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
     {
         #region Constructor
         public DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreateFromTemplateActionService(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateFromTemplateActionService serviceToWrap)

@@ -3,8 +3,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Services.RecurringTransaction;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.BusinessObjectService;
-    using VALNEVIK.Huxley.UI.API.DataTransferObjects;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using System;
     using System.Collections.Generic;

@@ -2,24 +2,12 @@ using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.RecurringTransaction;
-using VALNEVIK.Huxley.UI.API.Core.Controller;
-using VALNEVIK.Huxley.UI.Framework.Controller;
-using VALNEVIK.Huxley.UI.API.Exceptions;
-using VALNEVIK.Huxley.UI.API.Core;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Base.Validation;
-using VALNEVIK.Huxley.UI.API.Framework.Validation.Internal;
-using VALNEVIK.Huxley.UI.API.Core.FaultPolicy;
 using System.ServiceModel;
 using VALNEVIK.Huxley.API.Core;
 using core = VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.UI.Decorators.ApplicationInterfaces;
-using VALNEVIK.Huxley.UI.API.Diagnostics.Impl.Framework;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Logging;
-using VALNEVIK.Huxley.UI.API.Setup;
-using VALNEVIK.Huxley.UI.Framework.DecoratorInfrastructure;
 using System.Diagnostics;
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

@@ -25,7 +25,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// <para>This Class is machine generated.</para>
     /// </summary>
     [DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreateSaleQuoteFromTemplateActionService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateSaleQuoteFromTemplateActionService>, VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateSaleQuoteFromTemplateActionService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreateSaleQuoteFromTemplateActionService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateSaleQuoteFromTemplateActionService>, VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateSaleQuoteFromTemplateActionService
     {
         /// <summary>
         ///     Initialises a new instance of the <see cref="DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreateSaleQuoteFromTemplateActionService" /> class.

@@ -6,16 +6,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using System.ServiceModel;
 	using VALNEVIK.Huxley.UI.API.Base;
 	using System.Diagnostics;
-	using Decorators.Base;
-	using Configuration;
-	using API.Services.RecurringTransaction;
+	using VALNEVIK.Huxley.API.Services.RecurringTransaction;
 	using Exceptions;
-	using API.Entities;
-	using API.Services;
-	using API.Core.Validation;
-	using API.Core;
-	using API.Services.Core;
-	using API.Logging.Impl.Banking.Formatter;
+	using VALNEVIK.Huxley.API.Entities;
+	using VALNEVIK.Huxley.API.Services;
+	using VALNEVIK.Huxley.API.Core.Validation;
+	using VALNEVIK.Huxley.API.Core;
+	using VALNEVIK.Huxley.API.Services.Core;
 	
 	/// <summary>
 	///	Decorator for VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntScheduleService

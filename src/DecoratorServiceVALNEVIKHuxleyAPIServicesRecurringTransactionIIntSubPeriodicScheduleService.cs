@@ -6,13 +6,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Collections.Generic;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using VALNEVIK.Huxley.UI.API.Base;	
-    using VALNEVIK.Huxley.UI.API.ComponentRegistration;
     using VALNEVIK.Huxley.API.Services.Core;	    
     using VALNEVIK.Huxley.API.Services;	    
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Core.Validation;
-    using VALNEVIK.Huxley.API.Filtering;
     using System.ServiceModel;
     using VALNEVIK.Huxley.API.Services.RecurringTransaction;
     

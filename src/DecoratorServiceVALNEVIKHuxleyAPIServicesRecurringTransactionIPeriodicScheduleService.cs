@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionIPeriodicScheduleService
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionIPeriodicScheduleService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IPeriodicScheduleService>, VALNEVIK.Huxley.API.Services.RecurringTransaction.IPeriodicScheduleService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionIPeriodicScheduleService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IPeriodicScheduleService>, VALNEVIK.Huxley.API.Services.RecurringTransaction.IPeriodicScheduleService {
         
         /// <summary>
         /// Constructor of DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionIPeriodicScheduleService

@@ -1,7 +1,6 @@
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.Decorators.API;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using System;
     using System.Collections.Generic;

@@ -36,7 +36,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// </summary>
     IPromptUserToCreateTransferMoneyFromTemplateAction IActionServiceBase<IPromptUserToCreateTransferMoneyFromTemplateAction>.GetNewItem(IPromptUserToCreateTransferMoneyFromTemplateAction action)
     {
-      this.IncrementSiteDepth(nameof (GetNewItem));
+      this.IncrementSiteDepth("GetNewItem");
       try
       {
         return ((IActionServiceBase<IPromptUserToCreateTransferMoneyFromTemplateAction>) this.WrappedService).GetNewItem(action);
@@ -73,13 +73,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         // throw and a rethrow. Each increment is therefore matched by exactly one decrement. The
         // increment sits before the try, so if it throws, no decrement runs for a depth that was
         // never raised.
-        this.DecrementSiteDepth(nameof (GetNewItem));
+        this.DecrementSiteDepth("GetNewItem");
       }
     }
 
     IPromptUserToCreateTransferMoneyFromTemplateAction IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.GetNewItem()
     {
-      this.IncrementSiteDepth(nameof (GetNewItem));
+      this.IncrementSiteDepth("GetNewItem");
       try
       {
         return ((IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>) this.WrappedService).GetNewItem();
@@ -98,13 +98,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (GetNewItem));
+        this.DecrementSiteDepth("GetNewItem");
       }
     }
 
     IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.GetAllItems()
     {
-      this.IncrementSiteDepth(nameof (GetAllItems));
+      this.IncrementSiteDepth("GetAllItems");
       try
       {
         // Only an exception thrown while GetAllItems itself runs is caught here. If the returned
@@ -126,13 +126,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (GetAllItems));
+        this.DecrementSiteDepth("GetAllItems");
       }
     }
 
     IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.GetMultipleItemsById(IEnumerable<int> ids)
     {
-      this.IncrementSiteDepth(nameof (GetMultipleItemsById));
+      this.IncrementSiteDepth("GetMultipleItemsById");
       try
       {
         // As with GetAllItems, the try only covers obtaining the sequence. Failures during later
@@ -154,13 +154,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (GetMultipleItemsById));
+        this.DecrementSiteDepth("GetMultipleItemsById");
       }
     }
 
     IPromptUserToCreateTransferMoneyFromTemplateAction IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.GetItemById(int id)
     {
-      this.IncrementSiteDepth(nameof (GetItemById));
+      this.IncrementSiteDepth("GetItemById");
       try
       {
         return ((IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>) this.WrappedService).GetItemById(id);
@@ -179,13 +179,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (GetItemById));
+        this.DecrementSiteDepth("GetItemById");
       }
     }
 
     bool IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.DeleteItems(IEnumerable<int> items)
     {
-      this.IncrementSiteDepth(nameof (DeleteItems));
+      this.IncrementSiteDepth("DeleteItems");
       try
       {
         // Retrying a delete, insert or update repeats the whole operation with the same arguments.
@@ -209,13 +209,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (DeleteItems));
+        this.DecrementSiteDepth("DeleteItems");
       }
     }
 
     bool IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.DeleteItems(IEnumerable<int> items, out IEnumerable<IValidationResult> validationResults)
     {
-      this.IncrementSiteDepth(nameof (DeleteItems));
+      this.IncrementSiteDepth("DeleteItems");
       try
       {
         // When the call succeeds, the out parameter is assigned by the wrapped service. On Retry
@@ -237,13 +237,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (DeleteItems));
+        this.DecrementSiteDepth("DeleteItems");
       }
     }
 
     IPromptUserToCreateTransferMoneyFromTemplateAction IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.InsertItem(IPromptUserToCreateTransferMoneyFromTemplateAction item)
     {
-      this.IncrementSiteDepth(nameof (InsertItem));
+      this.IncrementSiteDepth("InsertItem");
       try
       {
         return ((IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>) this.WrappedService).InsertItem(item);
@@ -262,13 +262,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (InsertItem));
+        this.DecrementSiteDepth("InsertItem");
       }
     }
 
     IPromptUserToCreateTransferMoneyFromTemplateAction IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.InsertItem(IPromptUserToCreateTransferMoneyFromTemplateAction item, out IEnumerable<IValidationResult> validationResults)
     {
-      this.IncrementSiteDepth(nameof (InsertItem));
+      this.IncrementSiteDepth("InsertItem");
       try
       {
         // Same out-parameter rule as DeleteItems: the out value comes from whichever call finally
@@ -289,13 +289,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (InsertItem));
+        this.DecrementSiteDepth("InsertItem");
       }
     }
 
     IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.InsertItems(IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> items)
     {
-      this.IncrementSiteDepth(nameof (InsertItems));
+      this.IncrementSiteDepth("InsertItems");
       try
       {
         return ((IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>) this.WrappedService).InsertItems(items);
@@ -314,13 +314,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (InsertItems));
+        this.DecrementSiteDepth("InsertItems");
       }
     }
 
     IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.InsertItems(IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> items, out IEnumerable<IValidationResult> validationResults)
     {
-      this.IncrementSiteDepth(nameof (InsertItems));
+      this.IncrementSiteDepth("InsertItems");
       try
       {
         return ((IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>) this.WrappedService).InsertItems(items, out validationResults);
@@ -341,13 +341,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (InsertItems));
+        this.DecrementSiteDepth("InsertItems");
       }
     }
 
     IPromptUserToCreateTransferMoneyFromTemplateAction IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.UpdateItem(IPromptUserToCreateTransferMoneyFromTemplateAction item)
     {
-      this.IncrementSiteDepth(nameof (UpdateItem));
+      this.IncrementSiteDepth("UpdateItem");
       try
       {
         return ((IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>) this.WrappedService).UpdateItem(item);
@@ -366,13 +366,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (UpdateItem));
+        this.DecrementSiteDepth("UpdateItem");
       }
     }
 
     IPromptUserToCreateTransferMoneyFromTemplateAction IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.UpdateItem(IPromptUserToCreateTransferMoneyFromTemplateAction item, out IEnumerable<IValidationResult> validationResults)
     {
-      this.IncrementSiteDepth(nameof (UpdateItem));
+      this.IncrementSiteDepth("UpdateItem");
       try
       {
         return ((IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>) this.WrappedService).UpdateItem(item, out validationResults);
@@ -391,13 +391,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (UpdateItem));
+        this.DecrementSiteDepth("UpdateItem");
       }
     }
 
     IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.UpdateItems(IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> items, out IEnumerable<IValidationResult> validationResults)
     {
-      this.IncrementSiteDepth(nameof (UpdateItems));
+      this.IncrementSiteDepth("UpdateItems");
       try
       {
         return ((IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>) this.WrappedService).UpdateItems(items, out validationResults);
@@ -416,13 +416,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (UpdateItems));
+        this.DecrementSiteDepth("UpdateItems");
       }
     }
 
     IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>.UpdateItems(IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> items)
     {
-      this.IncrementSiteDepth(nameof (UpdateItems));
+      this.IncrementSiteDepth("UpdateItems");
       try
       {
         return ((IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>) this.WrappedService).UpdateItems(items);
@@ -441,7 +441,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (UpdateItems));
+        this.DecrementSiteDepth("UpdateItems");
       }
     }
 
@@ -451,7 +451,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// </summary>
     public void DeleteItem(int itemToDelete)
     {
-      // Unlike the members above, this uses a literal instead of nameof. A rename of the method
+      // Like the members above, this uses a literal instead of nameof. A rename of the method
       // would not update the site name.
       this.IncrementSiteDepth("DeleteItem");
       try
@@ -639,7 +639,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// </summary>
     IEnumerable<IValidationResult> IValidator.Validate(object entity)
     {
-      this.IncrementSiteDepth(nameof (Validate));
+      this.IncrementSiteDepth("Validate");
       try
       {
         return ((IValidator) this.WrappedService).Validate(entity);
@@ -658,13 +658,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (Validate));
+        this.DecrementSiteDepth("Validate");
       }
     }
 
     IEnumerable<IValidationResult> IValidator.Validate(object entity, string propertyName)
     {
-      this.IncrementSiteDepth(nameof (Validate));
+      this.IncrementSiteDepth("Validate");
       try
       {
         return ((IValidator) this.WrappedService).Validate(entity, propertyName);
@@ -683,7 +683,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (Validate));
+        this.DecrementSiteDepth("Validate");
       }
     }
 
@@ -692,7 +692,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// </summary>
     IEnumerable<IBusinessRuleDescriptor> IValidator.GetValidationRules(Type t)
     {
-      this.IncrementSiteDepth(nameof (GetValidationRules));
+      this.IncrementSiteDepth("GetValidationRules");
       try
       {
         return ((IValidator) this.WrappedService).GetValidationRules(t);
@@ -711,13 +711,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (GetValidationRules));
+        this.DecrementSiteDepth("GetValidationRules");
       }
     }
 
     IEnumerable<IValidationResult> IValidator.Validate(object entity, IEnumerable<string> propertyNames)
     {
-      this.IncrementSiteDepth(nameof (Validate));
+      this.IncrementSiteDepth("Validate");
       try
       {
         return ((IValidator) this.WrappedService).Validate(entity, propertyNames);
@@ -736,7 +736,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       }
       finally
       {
-        this.DecrementSiteDepth(nameof (Validate));
+        this.DecrementSiteDepth("Validate");
       }
     }
   }

@@ -21,7 +21,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// whether to retry, abort or rethrow. The depth is always lowered again in a finally block.
     /// </summary>
     [DebuggerNonUserCode]
-	public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionISingleEventScheduleService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.RecurringTransaction.ISingleEventScheduleService>
+	public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionISingleEventScheduleService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.RecurringTransaction.ISingleEventScheduleService>
     	, VALNEVIK.Huxley.API.Services.RecurringTransaction.ISingleEventScheduleService
 {
         /// <summary>

@@ -8,7 +8,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Core;
 	using VALNEVIK.Huxley.API.Core.Validation;
 	using VALNEVIK.Huxley.API.Entities;
-	using VALNEVIK.Huxley.API.Services.ApplicationFramework;
 	using VALNEVIK.Huxley.API.Services.Core;
 	using VALNEVIK.Huxley.API.Services.RecurringTransaction;
 	using VALNEVIK.Huxley.UI.API.Base;
@@ -81,7 +80,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 					// Any answer the switch does not list, including future enum members, falls
 					// into the rethrow branch.
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						// A bare throw keeps the original stack trace of the wrapped service's
 						// exception. Writing "throw er" would reset it to this line.
@@ -124,7 +123,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Reschedule", erVALNEVIK_Huxley_API_Services_RecurringTransaction_SubPeriodicScheduleService_Reschedule_VALNEVIK_Huxley_API_Entities_SubPeriodicSchedule_schedule_System_DateTime_nextDueDate);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -165,7 +164,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetNewItem", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -204,7 +203,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetAllItems", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -241,7 +240,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetMultipleItemsById", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -275,7 +274,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetItemById", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -311,7 +310,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItems", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -349,7 +348,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItems", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -386,7 +385,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItem", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -421,7 +420,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItem", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -457,7 +456,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItems", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -492,7 +491,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItems", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -528,7 +527,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItem", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -563,7 +562,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItem", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -598,7 +597,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItems", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -633,7 +632,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItems", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -673,7 +672,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItem", erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -711,7 +710,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItem", erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete_out_System_Collections_Generic_IEnumerable_IValidationResult_results);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -747,7 +746,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.ItemExists", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -782,7 +781,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.ItemCount", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -823,7 +822,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							// the service name, unlike the method sites.
 							throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", er);
 
-						case DecoratorFaultContinuationAction.RethrowOriginalException:
+						case DecoratorFaultContinuationAction.Rethrow:
 						default:
 							throw;
 					}
@@ -863,7 +862,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						case DecoratorFaultContinuationAction.AbortOperationGracefully:
 							throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", er);
 
-						case DecoratorFaultContinuationAction.RethrowOriginalException:
+						case DecoratorFaultContinuationAction.Rethrow:
 						default:
 							throw;
 					}
@@ -901,7 +900,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Validate", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -936,7 +935,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Validate", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -971,7 +970,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetValidationRules", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -1006,7 +1005,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Validate", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -1048,7 +1047,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.PerformScheduleActions", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -1085,7 +1084,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.PerformScheduleAction", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -1120,7 +1119,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.PerformScheduleAction", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}
@@ -1157,7 +1156,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetNewItem", er);
 
-					case DecoratorFaultContinuationAction.RethrowOriginalException:
+					case DecoratorFaultContinuationAction.Rethrow:
 					default:
 						throw;
 				}

@@ -7,7 +7,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// UI lands in the wrapped service rather than in this pass-through code.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesTimeBillingIActivitySlipTransactionService : VALNEVIK.Huxley.UI.Decorators.Core.UIDecoratorService<VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService>, VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesTimeBillingIActivitySlipTransactionService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService>, VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService
     {
         
         /// <summary>

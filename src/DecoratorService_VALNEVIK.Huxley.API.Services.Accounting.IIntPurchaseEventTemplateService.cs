@@ -6,7 +6,6 @@ using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.EventTemplates;
 using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Decorators.Core;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using System;
 using System.Collections.Generic;

@@ -11,7 +11,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// members as non-user code, so breakpoints and stepping land in the wrapped service instead.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCoreIDefaultAccountSettingsService : VALNEVIK.Huxley.UI.Decorators.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Core.IDefaultAccountSettingsService>, VALNEVIK.Huxley.API.Services.Core.IDefaultAccountSettingsService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCoreIDefaultAccountSettingsService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Core.IDefaultAccountSettingsService>, VALNEVIK.Huxley.API.Services.Core.IDefaultAccountSettingsService
     {
         
         public DecoratorServiceVALNEVIKHuxleyAPIServicesCoreIDefaultAccountSettingsService(VALNEVIK.Huxley.API.Services.Core.IDefaultAccountSettingsService serviceToWrap) : 
@@ -474,7 +474,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// decorator wraps the service.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCoreIService : VALNEVIK.Huxley.UI.Decorators.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Core.IService>, VALNEVIK.Huxley.API.Services.Core.IService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCoreIService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Core.IService>, VALNEVIK.Huxley.API.Services.Core.IService
     {
         
         public DecoratorServiceVALNEVIKHuxleyAPIServicesCoreIService(VALNEVIK.Huxley.API.Services.Core.IService serviceToWrap) : 
@@ -565,7 +565,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// declares the member.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCoreIIntBusinessObjectServiceBase : VALNEVIK.Huxley.UI.Decorators.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase>, VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCoreIIntBusinessObjectServiceBase : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase>, VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase
     {
         
         public DecoratorServiceVALNEVIKHuxleyAPIServicesCoreIIntBusinessObjectServiceBase(VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase serviceToWrap) : 

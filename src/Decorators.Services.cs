@@ -6,28 +6,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Xml.Serialization;
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Core.Validation;
-    using VALNEVIK.Huxley.API.Core.XmlRpcServices;
     using VALNEVIK.Huxley.API.Entities;
-    using VALNEVIK.Huxley.API.Services.AccountsPayable;
-    using VALNEVIK.Huxley.API.Services.AccountsReceivable;
-    using VALNEVIK.Huxley.API.Services.Contact;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.API.Services.Cpl;
-    using VALNEVIK.Huxley.API.Services.Employee;
     using VALNEVIK.Huxley.API.Services.Entities;
-    using VALNEVIK.Huxley.API.Services.Finance;
-    using VALNEVIK.Huxley.API.Services.Inventory;
-    using VALNEVIK.Huxley.API.Services.JobManagement;
-    using VALNEVIK.Huxley.API.Services.Payments;
     using VALNEVIK.Huxley.API.Services.RecurringTransaction;
-    using VALNEVIK.Huxley.API.Services.Sale;
-    using VALNEVIK.Huxley.API.Services.ServiceCharge;
-    using VALNEVIK.Huxley.API.Services.TaxSystem;
-    using VALNEVIK.Huxley.API.Services.Utility;
     using VALNEVIK.Huxley.UI.API;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.Commands;
-    using VALNEVIK.Huxley.UI.API.Services;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
     /// <summary>

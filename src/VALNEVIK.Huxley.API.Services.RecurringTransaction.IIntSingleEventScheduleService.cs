@@ -9,7 +9,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// the wrapped service or the fault handler instead.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionIIntSingleEventScheduleService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService>, VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService
+	public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionIIntSingleEventScheduleService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService>, VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService
     {
         /// <summary>
         /// The wrapped service is handed to the base class, and every member below reaches it
