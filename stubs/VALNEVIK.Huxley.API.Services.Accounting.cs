@@ -120,20 +120,6 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
     public interface IIntJournalService : IService, IServiceBase, IJournalService, IBusinessObjectServiceBase
     {
         IEnumerable<IJournalTransaction> GetJournalTransactionsByJobId(int id);
-        void ConsolidateLinesIntoTransaction(IJournalTransaction transaction, IEnumerable<IJournalLine> newLines);
-        void ConsolidateLineIntoTransaction(IJournalTransaction journalTransaction, IJournalLine journalLine);
-        void ConsolidateLineIntoTransaction(IJournalTransaction journalTransaction, IJournalLine journalLine, bool consolidate);
-        void ConsolidateLineIntoJournalLines(IList<IJournalLine> journalLines, IJournalLine journalLine, bool consolidate);
-        void ConsolidateLinesIntoJournalLines(IList<IJournalLine> journalLines, IEnumerable<IJournalLine> newLines);
-        void AddLinesIntoTransaction(IJournalTransaction journalTransaction, IEnumerable<IJournalLine> journalLines);
-        void AddLineIntoTransaction(IJournalTransaction journalTransaction, IJournalLine journalLine);
-        void ValidateReconcile(DateTime reconciliationDate, out IEnumerable<IValidationResult> results);
-        void Reconcile(IEnumerable<IJournalTransactionLineSummary> summaries, DateTime reconciliationDate);
-        void ReconcileEmptyAccount(int reconcileAccountId, DateTime reconciliationDate);
-        void UndoReconciliation(int accountId, DateTime reconciliationDate);
-        void UpdateJournalLinesClearStatus(IEnumerable<IJournalTransaction> journalTransactions);
-        void UpdateJournalLinesClearStatus(int[] journalLineIds, bool isCleared);
-        void UpdateJournalLinesWithSettlementId(int[] businessEventIds, string settlementId);
     }
 
     public interface IIntPayBillEventService : IBusinessObjectService<IPayBillEvent>, IDeletingService, IBusinessObjectServiceBase, IService, IIntBusinessObjectServiceBase, IEventService<IPayBillEvent>, IPayBillEventService
@@ -356,7 +342,6 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
         ISettleSaleReturnEvent GetNewItem(ISaleEvent source);
         string GetNextEventId();
         IEnumerable<IJournalTransaction> PreviewEventMulticurrency(ISettleSaleReturnEvent accountingEvent, IDictionary<int, IEnumerable<IJournalTransaction>> transactions);
-        void DeleteItem(int itemToDelete);
     }
 
     public interface ITaxLocalOnlyService<T>

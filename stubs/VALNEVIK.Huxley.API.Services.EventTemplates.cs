@@ -54,7 +54,6 @@ namespace VALNEVIK.Huxley.API.Services.EventTemplates
         ISaleEventMiscellaneousLineTemplate GetNewMiscellaneousLine();
         ISaleEventProfessionalLineTemplate GetNewProfessionalLine();
         IEnumerable<IValidationResult> ValidateTemplateFromEvent(ISaleEvent evt);
-        void CopyEventToTemplate(ISaleEvent sourceEvent, ISaleEventTemplate destTemplate);
     }
 
     public interface ISaleQuoteTemplateService : IDeletingService, IService, IServiceBase, IBusinessObjectService<ISaleQuoteTemplate>, IBusinessObjectServiceBase

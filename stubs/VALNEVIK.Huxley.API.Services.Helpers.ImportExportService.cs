@@ -33,7 +33,6 @@ namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 
     public interface IIntEmptyImportService : IIntImportService
     {
-        void VerifyPropertyMappings(ImportSettings settings, IEnumerable<PropertyMapping> mappings);
     }
 
     public interface IIntImportService : IImportService, IService, IServiceBase

@@ -91,7 +91,6 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
         IList<IEventCreatedFromTemplate> PerformScheduleActions(DateTime dueDate, out int recordedCount, out int failCount, int userId, int batchCount, IList<int> actionTypes);
         int GetDueRecurringTransactionsCount(DateTime dueDate, int userId, IList<int> actionTypes);
         bool ValidateScheduleActions(DateTime dueDate, out IList<IValidationResult> results, int userId);
-        void DeleteItem(int itemToDelete);
     }
 
     public interface IPromptUserToCreateCashPaymentEventFromTemplateActionService : IActionServiceBase<IPromptUserToCreateCashPaymentEventFromTemplateAction>, IBusinessObjectService<IPromptUserToCreateCashPaymentEventFromTemplateAction>, IDeletingService, IBusinessObjectServiceBase, IService, IServiceBase, IValidator
