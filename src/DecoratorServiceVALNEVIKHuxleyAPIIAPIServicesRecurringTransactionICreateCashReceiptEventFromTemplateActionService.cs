@@ -16,6 +16,11 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// </summary>
 	public DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreateCashReceiptEventFromTemplateActionService(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService serviceToWrap) : base(serviceToWrap)  {}
 	
+	// The members below name their arguments methodName and faultException; these map them onto the base class.
+	private new void IncrementSiteDepth(string methodName) { base.IncrementSiteDepth(methodName); }
+	private new void DecrementSiteDepth(string methodName) { base.DecrementSiteDepth(methodName); }
+	private new VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction InvokeServiceFault(System.Type entity, string methodName, System.Exception faultException) { return base.InvokeServiceFault(entity, methodName, faultException); }
+	
 	/// <summary>
 	/// Explicit interface implementation keeps this overload reachable only through an
 	/// IActionServiceBase reference. That is why the retry below casts this to the same interface:
@@ -24,7 +29,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Entities.IActionServiceBase<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.GetNewItem(VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction action) {
 		// Depth is raised before the try. If raising it throws, no matching decrement runs, so the
 		// count stays balanced for this call.
-		this.IncrementSiteDepth(siteName: "GetNewItem");
+		this.IncrementSiteDepth(methodName: "GetNewItem");
 		try {
 			// The cast selects the exact interface member being decorated. Several interfaces here
 			// declare GetNewItem, and the wrapped service may implement them differently.
@@ -33,7 +38,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetNewItem", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetNewItem", faultException: faultException);
 			// When the handler returns BreakProcessing, the original exception travels only as the
 			// inner exception. A caller catching the original exception type will not match, so it
 			// cannot treat the fault as a business outcome. The errorSource text names the service
@@ -55,7 +60,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		{
 			// This runs on return, on rethrow, on abort and after a retry. Each entry into this
 			// member therefore lowers the depth exactly once, matching its single increment.
-			this.DecrementSiteDepth(siteName: "GetNewItem");
+			this.DecrementSiteDepth(methodName: "GetNewItem");
 		}
 	}
 	
@@ -66,14 +71,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.GetNewItem() {
 		// The depth label matches the one used by the other GetNewItem overload, so the two
 		// overloads cannot be told apart by name alone.
-		this.IncrementSiteDepth(siteName: "GetNewItem");
+		this.IncrementSiteDepth(methodName: "GetNewItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).GetNewItem();
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetNewItem", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetNewItem", faultException: faultException);
 			// The abort wraps the original exception, so callers catching specific service
 			// exceptions do not intercept a fault the handler chose to stop.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetNewItem", exception: faultException);
@@ -87,7 +92,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "GetNewItem");
+			this.DecrementSiteDepth(methodName: "GetNewItem");
 		}
 	}
 	
@@ -98,7 +103,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.GetAllItems() {
 		// Depth is raised only for producing the sequence, not for enumerating it later.
-		this.IncrementSiteDepth(siteName: "GetAllItems");
+		this.IncrementSiteDepth(methodName: "GetAllItems");
 		try {
 			// The sequence is returned as is, neither copied nor enumerated here.
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).GetAllItems();
@@ -106,7 +111,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetAllItems", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetAllItems", faultException: faultException);
 			// An abort is raised only when the sequence itself could not be obtained.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetAllItems", exception: faultException);
 			// A retry asks the decorator for a fresh sequence, and that request is tracked again.
@@ -116,7 +121,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "GetAllItems");
+			this.DecrementSiteDepth(methodName: "GetAllItems");
 		}
 	}
 	
@@ -125,7 +130,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// the wrapped service.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.GetMultipleItemsById(System.Collections.Generic.IEnumerable<int> ids) {
-		this.IncrementSiteDepth(siteName: "GetMultipleItemsById");
+		this.IncrementSiteDepth(methodName: "GetMultipleItemsById");
 		try {
 			// The same caveat about deferred sequences applies to this result: it may only be read
 			// after this method returns.
@@ -134,7 +139,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetMultipleItemsById", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetMultipleItemsById", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetMultipleItemsById", exception: faultException);
 			// The retry sends the same ids sequence again. If that sequence can be read only once,
 			// the retry sees whatever state the first attempt left it in.
@@ -144,7 +149,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "GetMultipleItemsById");
+			this.DecrementSiteDepth(methodName: "GetMultipleItemsById");
 		}
 	}
 	
@@ -153,14 +158,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// the wrapped service.
 	/// </summary>
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.GetItemById(int id) {
-		this.IncrementSiteDepth(siteName: "GetItemById");
+		this.IncrementSiteDepth(methodName: "GetItemById");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).GetItemById(id);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetItemById", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetItemById", faultException: faultException);
 			// An abort here hides the original exception type from callers, so a not-found
 			// exception could not be caught by its own type.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetItemById", exception: faultException);
@@ -170,7 +175,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "GetItemById");
+			this.DecrementSiteDepth(methodName: "GetItemById");
 		}
 	}
 	
@@ -179,7 +184,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// overload with validation results.
 	/// </summary>
 	bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.DeleteItems(System.Collections.Generic.IEnumerable<int> items) {
-		this.IncrementSiteDepth(siteName: "DeleteItems");
+		this.IncrementSiteDepth(methodName: "DeleteItems");
 		try {
 			// Any deletions the wrapped service completed before it failed stay in place. The
 			// decorator does not undo them before it consults the handler.
@@ -188,7 +193,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "DeleteItems", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItems", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItems", exception: faultException);
 			// A retry resends the full id list, including any ids the failed attempt may already
 			// have deleted.
@@ -198,7 +203,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "DeleteItems");
+			this.DecrementSiteDepth(methodName: "DeleteItems");
 		}
 	}
 	
@@ -207,7 +212,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// cannot tell them apart by name.
 	/// </summary>
 	bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.DeleteItems(System.Collections.Generic.IEnumerable<int> items, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults) {
-		this.IncrementSiteDepth(siteName: "DeleteItems");
+		this.IncrementSiteDepth(methodName: "DeleteItems");
 		try {
 			// The out value is assigned by the wrapped call. It reaches the caller only when that
 			// call returns normally.
@@ -216,7 +221,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "DeleteItems", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItems", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItems", exception: faultException);
 			// On retry, the out value comes from the nested call, so the caller sees the results
 			// of the last attempt only.
@@ -228,7 +233,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "DeleteItems");
+			this.DecrementSiteDepth(methodName: "DeleteItems");
 		}
 	}
 	
@@ -237,14 +242,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// failing stay visible to a retry.
 	/// </summary>
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.InsertItem(VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction item) {
-		this.IncrementSiteDepth(siteName: "InsertItem");
+		this.IncrementSiteDepth(methodName: "InsertItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).InsertItem(item);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "InsertItem", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItem", faultException: faultException);
 			// The insert name appears in errorSource so an abort from an insert can be told apart
 			// from one raised by an update.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItem", exception: faultException);
@@ -256,7 +261,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "InsertItem");
+			this.DecrementSiteDepth(methodName: "InsertItem");
 		}
 	}
 	
@@ -265,14 +270,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// the out parameter.
 	/// </summary>
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.InsertItem(VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction item, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults) {
-		this.IncrementSiteDepth(siteName: "InsertItem");
+		this.IncrementSiteDepth(methodName: "InsertItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).InsertItem(item, out validationResults);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "InsertItem", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItem", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItem", exception: faultException);
 			// The validation results the caller receives come from the final attempt.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).InsertItem(item, out validationResults);
@@ -281,7 +286,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "InsertItem");
+			this.DecrementSiteDepth(methodName: "InsertItem");
 		}
 	}
 	
@@ -290,14 +295,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// caveat applies to the returned items.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.InsertItems(System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> items) {
-		this.IncrementSiteDepth(siteName: "InsertItems");
+		this.IncrementSiteDepth(methodName: "InsertItems");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).InsertItems(items);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "InsertItems", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItems", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItems", exception: faultException);
 			// A retry resends the whole collection, including items the failed attempt may already
 			// have stored.
@@ -307,7 +312,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "InsertItems");
+			this.DecrementSiteDepth(methodName: "InsertItems");
 		}
 	}
 	
@@ -316,14 +321,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// first call or a retry.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.InsertItems(System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> items, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults) {
-		this.IncrementSiteDepth(siteName: "InsertItems");
+		this.IncrementSiteDepth(methodName: "InsertItems");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).InsertItems(items, out validationResults);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "InsertItems", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItems", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItems", exception: faultException);
 			// The nested retry assigns the out parameter before this call returns.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).InsertItems(items, out validationResults);
@@ -332,7 +337,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "InsertItems");
+			this.DecrementSiteDepth(methodName: "InsertItems");
 		}
 	}
 	
@@ -341,14 +346,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// altered, object.
 	/// </summary>
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.UpdateItem(VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction item) {
-		this.IncrementSiteDepth(siteName: "UpdateItem");
+		this.IncrementSiteDepth(methodName: "UpdateItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).UpdateItem(item);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "UpdateItem", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItem", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItem", exception: faultException);
 			// If the handler chooses retry, the same item is sent again, and the update is tracked
 			// and handled as a new call.
@@ -358,7 +363,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "UpdateItem");
+			this.DecrementSiteDepth(methodName: "UpdateItem");
 		}
 	}
 	
@@ -366,14 +371,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// Validation results are taken only from the attempt that finally returns.
 	/// </summary>
 	VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.UpdateItem(VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction item, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults) {
-		this.IncrementSiteDepth(siteName: "UpdateItem");
+		this.IncrementSiteDepth(methodName: "UpdateItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).UpdateItem(item, out validationResults);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "UpdateItem", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItem", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItem", exception: faultException);
 			// The out parameter is assigned by the nested call, so the results come from the last
 			// attempt.
@@ -383,7 +388,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "UpdateItem");
+			this.DecrementSiteDepth(methodName: "UpdateItem");
 		}
 	}
 	
@@ -391,14 +396,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// This overload comes before the plain UpdateItems. Both report the depth name "UpdateItems".
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.UpdateItems(System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> items, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> validationResults) {
-		this.IncrementSiteDepth(siteName: "UpdateItems");
+		this.IncrementSiteDepth(methodName: "UpdateItems");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).UpdateItems(items, out validationResults);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "UpdateItems", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItems", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItems", exception: faultException);
 			// A retry resends every item and returns only the results of the last attempt.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).UpdateItems(items, out validationResults);
@@ -407,7 +412,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "UpdateItems");
+			this.DecrementSiteDepth(methodName: "UpdateItems");
 		}
 	}
 	
@@ -416,14 +421,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// validation results.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>.UpdateItems(System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction> items) {
-		this.IncrementSiteDepth(siteName: "UpdateItems");
+		this.IncrementSiteDepth(methodName: "UpdateItems");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this.WrappedService).UpdateItems(items);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "UpdateItems", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItems", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItems", exception: faultException);
 			// Each retry enters this same member again through the interface, so depth and fault
 			// handling repeat for it.
@@ -433,7 +438,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "UpdateItems");
+			this.DecrementSiteDepth(methodName: "UpdateItems");
 		}
 	}
 	
@@ -442,7 +447,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// itself as well as through IDeletingService.
 	/// </summary>
 	public void DeleteItem(int itemToDelete) {
-		this.IncrementSiteDepth(siteName: "DeleteItem");
+		this.IncrementSiteDepth(methodName: "DeleteItem");
 		// A void member has nothing to return. After the wrapped call succeeds, control simply
 		// leaves the try block and the finally block lowers the depth.
 		try {
@@ -451,7 +456,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "DeleteItem", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItem", faultException: faultException);
 			// The abort wraps the original error, as in the other members, so a failed delete
 			// cannot be caught by its specific exception type.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItem", exception: faultException);
@@ -469,7 +474,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "DeleteItem");
+			this.DecrementSiteDepth(methodName: "DeleteItem");
 		}
 	}
 	
@@ -478,14 +483,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// method name for both.
 	/// </summary>
 	bool VALNEVIK.Huxley.API.Services.Core.IDeletingService.DeleteItem(int itemToDelete, out System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> results) {
-		this.IncrementSiteDepth(siteName: "DeleteItem");
+		this.IncrementSiteDepth(methodName: "DeleteItem");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this.WrappedService).DeleteItem(itemToDelete, out results);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "DeleteItem", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItem", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItem", exception: faultException);
 			// The retry goes through the interface and lands back on this explicit member, not on
 			// the public void overload.
@@ -495,7 +500,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "DeleteItem");
+			this.DecrementSiteDepth(methodName: "DeleteItem");
 		}
 	}
 	
@@ -504,14 +509,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// the existence check itself.
 	/// </summary>
 	bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase.ItemExists(int id) {
-		this.IncrementSiteDepth(siteName: "ItemExists");
+		this.IncrementSiteDepth(methodName: "ItemExists");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this.WrappedService).ItemExists(id);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "ItemExists", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "ItemExists", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.ItemExists", exception: faultException);
 			// A retry repeats the lookup with the same id, and the repeated lookup is tracked as a
 			// new call.
@@ -521,7 +526,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "ItemExists");
+			this.DecrementSiteDepth(methodName: "ItemExists");
 		}
 	}
 	
@@ -530,14 +535,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// service again.
 	/// </summary>
 	int VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase.ItemCount() {
-		this.IncrementSiteDepth(siteName: "ItemCount");
+		this.IncrementSiteDepth(methodName: "ItemCount");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this.WrappedService).ItemCount();
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "ItemCount", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "ItemCount", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.ItemCount", exception: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
 			
@@ -545,7 +550,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "ItemCount");
+			this.DecrementSiteDepth(methodName: "ItemCount");
 		}
 	}
 	
@@ -557,14 +562,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		get {
 			// The name used here must match the one in finally and in the handler call. Otherwise
 			// depth tracking would record different entries for one access.
-			this.IncrementSiteDepth(siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
+			this.IncrementSiteDepth(methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
 			try {
 				return ((VALNEVIK.Huxley.API.Services.Core.IService)this.WrappedService).CompanyFile;
 			}catch(System.Exception faultException)
 	 		{
 				// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 				// original for fear the exception is being returned for business logic processing.
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception: faultException);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", faultException: faultException);
 				// For this property, errorSource joins the service path with the full interface
 				// name.
 				if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception: faultException);
@@ -577,7 +582,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 				finally
 				{
 					// The depth drops even when the getter aborts or rethrows.
-					this.DecrementSiteDepth(siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
+					this.DecrementSiteDepth(methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
 				}
 			}
 		}
@@ -590,14 +595,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		get {
 			// The label must stay the same string used in the finally block, or the depth count
 			// would drift.
-			this.IncrementSiteDepth(siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
+			this.IncrementSiteDepth(methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
 			try {
 				return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this.WrappedService).Application;
 			}catch(System.Exception faultException)
 	 		{
 				// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 				// original for fear the exception is being returned for business logic processing.
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception: faultException);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", faultException: faultException);
 				if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception: faultException);
 				// A retried read goes through the decorator's own getter, not straight to the
 				// wrapped service.
@@ -607,7 +612,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 				}
 				finally
 				{
-					this.DecrementSiteDepth(siteName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
+					this.DecrementSiteDepth(methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
 				}
 			}
 		}
@@ -617,7 +622,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// which overload failed.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity) {
-		this.IncrementSiteDepth(siteName: "Validate");
+		this.IncrementSiteDepth(methodName: "Validate");
 		try {
 			// The entity is passed as object. Type checks, if any, are done by the wrapped
 			// validator.
@@ -626,7 +631,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "Validate", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "Validate", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", exception: faultException);
 			// A retry validates the same entity again. Any state the failed attempt changed on it
 			// carries over.
@@ -636,7 +641,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "Validate");
+			this.DecrementSiteDepth(methodName: "Validate");
 		}
 	}
 	
@@ -645,14 +650,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// rejected, by the wrapped validator.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity, string propertyName) {
-		this.IncrementSiteDepth(siteName: "Validate");
+		this.IncrementSiteDepth(methodName: "Validate");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.WrappedService).Validate(entity, propertyName);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "Validate", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "Validate", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", exception: faultException);
 			// The retry reuses both arguments unchanged.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
@@ -661,7 +666,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "Validate");
+			this.DecrementSiteDepth(methodName: "Validate");
 		}
 	}
 	
@@ -670,14 +675,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// validator gives for it.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> VALNEVIK.Huxley.API.Services.Core.IValidator.GetValidationRules(System.Type t) {
-		this.IncrementSiteDepth(siteName: "GetValidationRules");
+		this.IncrementSiteDepth(methodName: "GetValidationRules");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.WrappedService).GetValidationRules(t);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "GetValidationRules", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetValidationRules", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetValidationRules", exception: faultException);
 			// A retry asks again for the same type's rules, through the decorator.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
@@ -686,7 +691,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "GetValidationRules");
+			this.DecrementSiteDepth(methodName: "GetValidationRules");
 		}
 	}
 	
@@ -695,14 +700,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// a retry sees it after the first attempt has read it.
 	/// </summary>
 	System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity, System.Collections.Generic.IEnumerable<string> propertyNames) {
-		this.IncrementSiteDepth(siteName: "Validate");
+		this.IncrementSiteDepth(methodName: "Validate");
 		try {
 			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.WrappedService).Validate(entity, propertyNames);
 		}catch(System.Exception faultException)
 	 	{
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
-			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), siteName: "Validate", exception: faultException);
+			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "Validate", faultException: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", exception: faultException);
 			// The retry reuses the same entity and the same names sequence.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
@@ -711,7 +716,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 		}
 		finally
 		{
-			this.DecrementSiteDepth(siteName: "Validate");
+			this.DecrementSiteDepth(methodName: "Validate");
 		}
 	}
 }
