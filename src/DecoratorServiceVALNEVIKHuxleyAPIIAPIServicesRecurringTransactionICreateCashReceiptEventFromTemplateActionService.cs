@@ -16,6 +16,11 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 	/// </summary>
 	public DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreateCashReceiptEventFromTemplateActionService(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService serviceToWrap) : base(serviceToWrap)  {}
 	
+	// The members below name their arguments methodName and faultException; these map them onto the base class.
+	private new void IncrementSiteDepth(string methodName) { base.IncrementSiteDepth(methodName); }
+	private new void DecrementSiteDepth(string methodName) { base.DecrementSiteDepth(methodName); }
+	private new VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction InvokeServiceFault(System.Type entity, string methodName, System.Exception faultException) { return base.InvokeServiceFault(entity, methodName, faultException); }
+	
 	/// <summary>
 	/// Explicit interface implementation keeps this overload reachable only through an
 	/// IActionServiceBase reference. That is why the retry below casts this to the same interface:
@@ -38,7 +43,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// inner exception. A caller catching the original exception type will not match, so it
 			// cannot treat the fault as a business outcome. The errorSource text names the service
 			// and member for whoever reports the abort.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetNewItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetNewItem", exception: faultException);
 			// Retry goes through this decorator again, not straight to WrappedService. Depth rises
 			// once more, and a second failure is handed to the fault handler again. This method
 			// sets no retry limit, so only the handler's answer ends a chain of failures. The
@@ -76,7 +81,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetNewItem", faultException: faultException);
 			// The abort wraps the original exception, so callers catching specific service
 			// exceptions do not intercept a fault the handler chose to stop.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetNewItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetNewItem", exception: faultException);
 			// This retry re-enters through the decorator's own interface implementation, so it is
 			// tracked and handled again like a fresh call.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).GetNewItem();
@@ -108,7 +113,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetAllItems", faultException: faultException);
 			// An abort is raised only when the sequence itself could not be obtained.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetAllItems", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetAllItems", exception: faultException);
 			// A retry asks the decorator for a fresh sequence, and that request is tracked again.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).GetAllItems();
 			
@@ -135,7 +140,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetMultipleItemsById", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetMultipleItemsById", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetMultipleItemsById", exception: faultException);
 			// The retry sends the same ids sequence again. If that sequence can be read only once,
 			// the retry sees whatever state the first attempt left it in.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).GetMultipleItemsById(ids);
@@ -163,7 +168,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetItemById", faultException: faultException);
 			// An abort here hides the original exception type from callers, so a not-found
 			// exception could not be caught by its own type.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetItemById", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetItemById", exception: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).GetItemById(id);
 			
 			throw;
@@ -189,7 +194,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItems", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItems", exception: faultException);
 			// A retry resends the full id list, including any ids the failed attempt may already
 			// have deleted.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).DeleteItems(items);
@@ -217,7 +222,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItems", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItems", exception: faultException);
 			// On retry, the out value comes from the nested call, so the caller sees the results
 			// of the last attempt only.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).DeleteItems(items, out validationResults);
@@ -247,7 +252,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItem", faultException: faultException);
 			// The insert name appears in errorSource so an abort from an insert can be told apart
 			// from one raised by an update.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItem", exception: faultException);
 			// A retry inserts the same object again. If the first attempt partly stored it, a
 			// second copy may result, and that depends on the wrapped service.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).InsertItem(item);
@@ -273,7 +278,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItem", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItem", exception: faultException);
 			// The validation results the caller receives come from the final attempt.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).InsertItem(item, out validationResults);
 			
@@ -298,7 +303,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItems", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItems", exception: faultException);
 			// A retry resends the whole collection, including items the failed attempt may already
 			// have stored.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).InsertItems(items);
@@ -324,7 +329,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "InsertItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItems", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.InsertItems", exception: faultException);
 			// The nested retry assigns the out parameter before this call returns.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).InsertItems(items, out validationResults);
 			
@@ -349,7 +354,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItem", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItem", exception: faultException);
 			// If the handler chooses retry, the same item is sent again, and the update is tracked
 			// and handled as a new call.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).UpdateItem(item);
@@ -374,7 +379,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItem", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItem", exception: faultException);
 			// The out parameter is assigned by the nested call, so the results come from the last
 			// attempt.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).UpdateItem(item, out validationResults);
@@ -399,7 +404,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItems", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItems", exception: faultException);
 			// A retry resends every item and returns only the results of the last attempt.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).UpdateItems(items, out validationResults);
 			
@@ -424,7 +429,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "UpdateItems", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItems", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.UpdateItems", exception: faultException);
 			// Each retry enters this same member again through the interface, so depth and fault
 			// handling repeat for it.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICreateCashReceiptEventFromTemplateAction>)this).UpdateItems(items);
@@ -454,7 +459,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItem", faultException: faultException);
 			// The abort wraps the original error, as in the other members, so a failed delete
 			// cannot be caught by its specific exception type.
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItem", exception: faultException);
 			// A void retry needs its own return. Without it, control would fall through to the
 			// rethrow after a successful retry.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) {
@@ -486,7 +491,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "DeleteItem", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItem", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.DeleteItem", exception: faultException);
 			// The retry goes through the interface and lands back on this explicit member, not on
 			// the public void overload.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
@@ -512,7 +517,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "ItemExists", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.ItemExists", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.ItemExists", exception: faultException);
 			// A retry repeats the lookup with the same id, and the repeated lookup is tracked as a
 			// new call.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
@@ -538,7 +543,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "ItemCount", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.ItemCount", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.ItemCount", exception: faultException);
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
 			
 			throw;
@@ -567,7 +572,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", faultException: faultException);
 				// For this property, errorSource joins the service path with the full interface
 				// name.
-				if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", innerException: faultException);
+				if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception: faultException);
 				// A retry reads the property again through the decorator, so that read is tracked
 				// and handled in turn.
 				if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
@@ -598,7 +603,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 				// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 				// original for fear the exception is being returned for business logic processing.
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", faultException: faultException);
-				if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", innerException: faultException);
+				if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception: faultException);
 				// A retried read goes through the decorator's own getter, not straight to the
 				// wrapped service.
 				if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
@@ -627,7 +632,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "Validate", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", exception: faultException);
 			// A retry validates the same entity again. Any state the failed attempt changed on it
 			// carries over.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
@@ -653,7 +658,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "Validate", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", exception: faultException);
 			// The retry reuses both arguments unchanged.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 			
@@ -678,7 +683,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "GetValidationRules", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetValidationRules", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.GetValidationRules", exception: faultException);
 			// A retry asks again for the same type's rules, through the decorator.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 			
@@ -703,7 +708,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionICreat
 			// Raising any fault within the Decorated Service now wrapped in DecoratorAbortException which will prevent the caller from trying to catch any exceptions, including the
 			// original for fear the exception is being returned for business logic processing.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService), methodName: "Validate", faultException: faultException);
-			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(errorSource: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", innerException: faultException);
+			if(continuationAction == API.Base.DecoratorFaultContinuationAction.BreakProcessing) throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(message: "BLAPI.Services.RecurringTransaction.ICreateCashReceiptEventFromTemplateActionService.Validate", exception: faultException);
 			// The retry reuses the same entity and the same names sequence.
 			if(continuationAction == API.Base.DecoratorFaultContinuationAction.RetryLastRunDelegateWrapped) return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 			
