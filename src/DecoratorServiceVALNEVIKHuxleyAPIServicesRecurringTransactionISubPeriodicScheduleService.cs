@@ -80,7 +80,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 					// Any answer the switch does not list, including future enum members, falls
 					// into the rethrow branch.
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						// A bare throw keeps the original stack trace of the wrapped service's
 						// exception. Writing "throw er" would reset it to this line.
@@ -123,7 +123,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Reschedule", erVALNEVIK_Huxley_API_Services_RecurringTransaction_SubPeriodicScheduleService_Reschedule_VALNEVIK_Huxley_API_Entities_SubPeriodicSchedule_schedule_System_DateTime_nextDueDate);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -164,7 +164,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetNewItem", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -203,7 +203,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetAllItems", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -240,7 +240,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetMultipleItemsById", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -274,7 +274,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetItemById", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -310,7 +310,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItems", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -348,7 +348,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItems", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -385,7 +385,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItem", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -420,7 +420,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItem", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -456,7 +456,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItems", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -491,7 +491,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItems", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -527,7 +527,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItem", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -562,7 +562,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItem", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -597,7 +597,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItems", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -632,7 +632,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItems", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -672,7 +672,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItem", erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -710,7 +710,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItem", erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete_out_System_Collections_Generic_IEnumerable_IValidationResult_results);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -746,7 +746,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.ItemExists", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -781,7 +781,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.ItemCount", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -822,7 +822,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							// the service name, unlike the method sites.
 							throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", er);
 
-						case DecoratorFaultContinuationAction.Rethrow:
+						case DecoratorFaultContinuationAction.RethrowOriginalException:
 						default:
 							throw;
 					}
@@ -862,7 +862,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						case DecoratorFaultContinuationAction.AbortOperationGracefully:
 							throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", er);
 
-						case DecoratorFaultContinuationAction.Rethrow:
+						case DecoratorFaultContinuationAction.RethrowOriginalException:
 						default:
 							throw;
 					}
@@ -900,7 +900,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Validate", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -935,7 +935,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Validate", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -970,7 +970,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetValidationRules", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -1005,7 +1005,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Validate", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -1047,7 +1047,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.PerformScheduleActions", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -1084,7 +1084,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.PerformScheduleAction", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -1119,7 +1119,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.PerformScheduleAction", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}
@@ -1156,7 +1156,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.AbortOperationGracefully:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetNewItem", er);
 
-					case DecoratorFaultContinuationAction.Rethrow:
+					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
 						throw;
 				}

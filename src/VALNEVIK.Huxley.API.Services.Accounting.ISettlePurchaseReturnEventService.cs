@@ -57,7 +57,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// up by 2 before the outer finally runs. Both decrements then run as the calls
 				// unwind, leaving the depth where it started. This method places no limit on how
 				// many times a call is retried.
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					// The interface cast is needed because this member is an explicit
 					// implementation. Without the cast it cannot be called on this.
 					return ((VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService)(this)).GetNewPurchaseEventLine();
@@ -94,7 +94,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "GetNewPurchaseOrderLine", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService)(this)).GetNewPurchaseOrderLine();
 				}
 				else {
@@ -125,7 +125,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "GetNewItem", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					// The retry passes the same source reference again. Any changes the failed
 					// attempt made to that object are still present.
 					return ((VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService)(this)).GetNewItem(source);
@@ -155,7 +155,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "GetNextEventId", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService)(this)).GetNextEventId();
 				}
 				else {
@@ -185,7 +185,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "PreviewEventMulticurrency", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService)(this)).PreviewEventMulticurrency(accountingEvent, transactions);
 				}
 				else {
@@ -217,7 +217,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "PreviewEvent", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).PreviewEvent(evt);
 				}
 				else {
@@ -245,7 +245,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "GetReversal", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).GetReversal(originalEvent);
 				}
 				else {
@@ -273,7 +273,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "IsFinanciallyEditable", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).IsFinanciallyEditable(evt);
 				}
 				else {
@@ -301,7 +301,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "IsFinanciallyDeletable", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).IsFinanciallyDeletable(evt);
 				}
 				else {
@@ -329,7 +329,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "GetNewItem", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).GetNewItem();
 				}
 				else {
@@ -360,7 +360,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "GetAllItems", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).GetAllItems();
 				}
 				else {
@@ -388,7 +388,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "GetMultipleItemsById", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).GetMultipleItemsById(ids);
 				}
 				else {
@@ -416,7 +416,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "GetItemById", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).GetItemById(id);
 				}
 				else {
@@ -447,7 +447,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "DeleteItems", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).DeleteItems(items);
 				}
 				else {
@@ -479,7 +479,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "DeleteItems", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					// After a retry, validationResults holds what the successful nested attempt
 					// produced. Nothing from the failed attempt is kept.
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).DeleteItems(items, out validationResults);
@@ -511,7 +511,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "InsertItem", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).InsertItem(item);
 				}
 				else {
@@ -539,7 +539,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "InsertItem", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).InsertItem(item, out validationResults);
 				}
 				else {
@@ -567,7 +567,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "InsertItems", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).InsertItems(items);
 				}
 				else {
@@ -595,7 +595,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "InsertItems", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).InsertItems(items, out validationResults);
 				}
 				else {
@@ -623,7 +623,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "UpdateItem", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).UpdateItem(item);
 				}
 				else {
@@ -651,7 +651,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "UpdateItem", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).UpdateItem(item, out validationResults);
 				}
 				else {
@@ -679,7 +679,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "UpdateItems", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).UpdateItems(items, out validationResults);
 				}
 				else {
@@ -707,7 +707,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "UpdateItems", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettlePurchaseReturnEvent>)(this)).UpdateItems(items);
 				}
 				else {
@@ -738,7 +738,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "DeleteItem", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					// The method returns nothing, so after a successful retry control falls out of
 					// the catch. The finally block then undoes this frame's increment.
 					this.@DeleteItem(itemToDelete);
@@ -769,7 +769,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "DeleteItem", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
 				}
 				else {
@@ -797,7 +797,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "ItemExists", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
 				}
 				else {
@@ -825,7 +825,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "ItemCount", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemCount();
 				}
 				else {
@@ -857,7 +857,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (Exception e) {
 					DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-					if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+					if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 						// The retry reads the property again through this decorator, so the read
 						// is tracked and handled a second time.
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
@@ -891,7 +891,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (Exception e) {
 					DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-					if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+					if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
 					}
 					else {
@@ -922,7 +922,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "Validate", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
 				}
 				else {
@@ -950,7 +950,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "Validate", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
 				}
 				else {
@@ -980,7 +980,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "GetValidationRules", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
 				}
 				else {
@@ -1008,7 +1008,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e) {
 				DecoratorFaultContinuationAction cAction = this.@InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.ISettlePurchaseReturnEventService), "Validate", e);
-				if ((cAction == DecoratorFaultContinuationAction.@Retry)) {
+				if ((cAction == DecoratorFaultContinuationAction.@DecoratorRetry)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
 				}
 				else {

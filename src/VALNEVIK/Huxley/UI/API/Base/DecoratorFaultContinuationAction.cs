@@ -32,6 +32,7 @@ namespace VALNEVIK.Huxley.UI.API.Base
         DecoratorContinueProceedWithReplacementResult = TryAgain,
         DecoratorFaultContinuationActionRetry = TryAgain,
         DecoratorFaultRetryAction = TryAgain,
+        DecoratorRetry = TryAgain,
         Default = TryAgain,
         DismissException = TryAgain,
         DoRetry = TryAgain,
@@ -77,7 +78,6 @@ namespace VALNEVIK.Huxley.UI.API.Base
         Restart = TryAgain,
         Resume = TryAgain,
         ResumeWithLastValue = TryAgain,
-        RethrowOriginalException = TryAgain,
         Retry = TryAgain,
         RetryAction = TryAgain,
         RetryAfterTransparentRecovery = TryAgain,
@@ -260,6 +260,7 @@ namespace VALNEVIK.Huxley.UI.API.Base
 
         Rethrow = 3,
         RethrowFault = 4,
-        StandardRethrow = 5
+        StandardRethrow = 5,
+        RethrowOriginalException = 6
     }
 }
