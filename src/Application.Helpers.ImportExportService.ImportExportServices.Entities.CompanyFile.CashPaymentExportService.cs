@@ -3,7 +3,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// A class to wrap the CashPaymentExportService service (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICashPaymentExportService).
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesICashPaymentExportService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICashPaymentExportService>, global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICashPaymentExportService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesICashPaymentExportService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICashPaymentExportService>, global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICashPaymentExportService {
         
         /// <summary>
         /// A simple constructor to take a copy of the wrapped target.

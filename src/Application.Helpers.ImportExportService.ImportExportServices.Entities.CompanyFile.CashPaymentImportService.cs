@@ -3,7 +3,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// A class to wrap the CashPaymentImportService service (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICashPaymentImportService).
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesICashPaymentImportService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICashPaymentImportService>, global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICashPaymentImportService {
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesICashPaymentImportService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICashPaymentImportService>, global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICashPaymentImportService {
         
         /// <summary>
         /// A simple constructor to take a copy of the wrapped target.

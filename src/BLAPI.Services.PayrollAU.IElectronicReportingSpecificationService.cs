@@ -12,7 +12,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Services.PayrollAU;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-    using VALNEVIK.Huxley.UI.Framework;
     #endregion
 
     /// <summary>

@@ -4,7 +4,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// This class is designed to wrap a real service in extra functionality defined in a service decorator.
 	/// </summary>
 	[System.Diagnostics.DebuggerNonUserCode()]
-	public  class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntSuperannuationDeductionAfterTaxPayrollCategoryService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationDeductionAfterTaxPayrollCategoryService>, VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationDeductionAfterTaxPayrollCategoryService
+	public  class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntSuperannuationDeductionAfterTaxPayrollCategoryService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationDeductionAfterTaxPayrollCategoryService>, VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationDeductionAfterTaxPayrollCategoryService
 	{
 
 		/// <summary>

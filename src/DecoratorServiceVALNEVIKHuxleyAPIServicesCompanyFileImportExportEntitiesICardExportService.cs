@@ -5,9 +5,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Diagnostics;
     using System.Collections.Generic;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.Utilities.Logging;
-    using VALNEVIK.Huxley.UI.Decorators.Services.Base;
-    using VALNEVIK.Huxley.UI.Decorators.Services.Data;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;

@@ -1,9 +1,7 @@
     using System;
-    using VALNEVIK.Huxley.UI.API.Connectivity;
     using VALNEVIK.Huxley.UI.API;
     using System.Reflection;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.Services;
     using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
     using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities;
     using VALNEVIK.Huxley.API.Services.Core;
@@ -18,7 +16,7 @@
         /// <para>Summary: The company file card import service</para>
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesICardImportService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICardImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICardImportService
+        public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesICardImportService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICardImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICardImportService
         {
             /// <summary>
             /// Every member forwards to serviceToWrap through WrappedService, so this decorator

@@ -14,7 +14,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// the wrapped service.
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCode]
-	public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesICardSupplierImportServices : global::VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICardSupplierImportServices>, global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICardSupplierImportServices
+	public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesICardSupplierImportServices : global::VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICardSupplierImportServices>, global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICardSupplierImportServices
 	{
 		/// <summary>
 		/// The wrapped instance is handed to the base class and read back through WrappedService on

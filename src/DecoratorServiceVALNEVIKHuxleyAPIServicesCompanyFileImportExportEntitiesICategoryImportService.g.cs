@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using instance = VALNEVIK.Huxley.UI.Decorator_Instance.Services;
-using API = VALNEVIK.Huxley.UI.API.Services;
-using VALNEVIK.Huxley.UI.Decorator_API;
-using VALNEVIK.Huxley.UI.Decorators.Base;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Services.Helpers.ImportExportService;
@@ -16,7 +12,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
     public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesICategoryImportService :
-            global::VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICategoryImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICategoryImportService {
+            global::VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICategoryImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICategoryImportService {
         
         public DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesICategoryImportService(
                     VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ICategoryImportService serviceToWrap) : 

@@ -8,7 +8,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// into the wrapped service.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesIGeneralJournalImportService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService, VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesIGeneralJournalImportService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService, VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
     {
         /// <summary>
         /// The wrapped instance goes to the base class and is read back through WrappedService on

@@ -4,19 +4,12 @@ using System.Diagnostics;
 using System.IO;
 using System.Runtime.Versioning;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.Query;
-using VALNEVIK.Huxley.API.Data;
-using VALNEVIK.Huxley.API.Data.TypeDefinitions;
-using VALNEVIK.Huxley.API.Data.Exceptions;
 using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
 using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.Utilities;
-using VALNEVIK.Huxley.Utilities.Perf;
-using VALNEVIK.Huxley.Utilities.Tracing;
-using VALNEVIK.Huxley.Utilities.Validation;
 using VALNEVIK.Huxley.VersionIndependent.Utilities;
 
 

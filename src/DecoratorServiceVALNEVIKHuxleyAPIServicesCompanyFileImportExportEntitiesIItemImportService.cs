@@ -69,7 +69,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType");
 					try
 					{
-						((WrappedService.MainType) = value);
+						WrappedService.MainType = value;
 						// Once the set succeeds, this return skips the retry path, and the finally
 						// still runs.
 						return;
@@ -126,7 +126,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType");
 					try
 					{
-						((WrappedService.SubType) = value);
+						WrappedService.SubType = value;
 						return;
 					}
 					catch (Exception e)
@@ -208,7 +208,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache");
 					try
 					{
-						((WrappedService.Cache) = value);
+						WrappedService.Cache = value;
 						return;
 					}
 					catch (Exception e)

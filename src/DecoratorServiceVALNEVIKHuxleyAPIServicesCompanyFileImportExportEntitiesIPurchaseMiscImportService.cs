@@ -1,15 +1,11 @@
 using System;
 using System.Diagnostics;
 using System.Diagnostics.Contracts;
-using VALNEVIK.Huxley.UI.API.Decorators;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Decorators.WrapperElements.Nodes;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Services.CompanyFile;
 using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
 using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities;
-using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Helpers;
-using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.PersonalDetails;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Helpers.ImportExportService;
 using VALNEVIK.Huxley.UI.API.Base;

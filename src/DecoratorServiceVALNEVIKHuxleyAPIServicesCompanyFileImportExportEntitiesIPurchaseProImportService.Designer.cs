@@ -3,7 +3,7 @@ using System;
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
     [System.Diagnostics.DebuggerNonUserCode()]
-	public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesIPurchaseProImportService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseProImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseProImportService
+	public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesIPurchaseProImportService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseProImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseProImportService
     {
         
         public DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesIPurchaseProImportService(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseProImportService serviceToWrap) : 

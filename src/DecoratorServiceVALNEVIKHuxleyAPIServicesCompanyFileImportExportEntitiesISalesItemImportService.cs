@@ -3,13 +3,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
-    using VALNEVIK.Huxley.UI.Decorators.DebugSupport;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Data;
-    using VALNEVIK.Huxley.API.MVP;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.API.Services.Reporting;
     using VALNEVIK.Huxley.API.Services.Helpers.ImportExportService;
     using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
 
@@ -19,7 +15,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// and lowers the depth again in a finally block.
     /// </summary>
     [DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesISalesItemImportService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesItemImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesItemImportService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesISalesItemImportService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesItemImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesItemImportService
     {
         /// <summary>
         /// The wrapped service is handed to the base class, which exposes it as WrappedService for

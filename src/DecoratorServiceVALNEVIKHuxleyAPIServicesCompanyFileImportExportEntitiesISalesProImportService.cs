@@ -7,7 +7,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     ///   Generated proxy for Service [SalesProImportService]
     /// </summary>
     [DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesISalesProImportService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService, VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesISalesProImportService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService>, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService, VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService, VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService, VALNEVIK.Huxley.API.Services.Core.IService, VALNEVIK.Huxley.API.Services.Core.IServiceBase
     {
         /// <summary>
         ///   Initializes a new instance of the <see cref="DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesISalesProImportService"/> class.

@@ -3,7 +3,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
-    using EnumServiceType = VALNEVIK.Huxley.IAPI.Service.EnumServiceType;
     using FaultException = System.ServiceModel.FaultException;
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;

@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// Code on, stepping goes through it into the wrapped service.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesITaxCodeExportService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService>, global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesITaxCodeExportService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService>, global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService
     {
         
         /// <summary>

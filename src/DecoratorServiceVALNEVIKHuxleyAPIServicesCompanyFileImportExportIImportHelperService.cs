@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 
-using API.AFW.Application.IaaS.Business;
-using API.AFW.Application.IaaS.Business.CompanyFile;
-using API.AFW.Application.IaaS.Business.TransferService;
 using System.ServiceModel;
 using System.Globalization;
 using VALNEVIK.Huxley.UI.API.Base;
 using System.Diagnostics;
 using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
 using System.IO;
-using Helper = VALNEVIK.Huxley.API.Licensing.Helper;
 using VALNEVIK.Huxley.API.Services.Helpers.ImportExportService;
 using VALNEVIK.Huxley.API.Core.Validation;
 

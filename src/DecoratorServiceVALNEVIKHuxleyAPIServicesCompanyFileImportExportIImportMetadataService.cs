@@ -1,13 +1,9 @@
 using System;
 
-using API.AFW.Application.IaaS.Business;
-using API.AFW.Application.IaaS.Business.CompanyFile;
-using API.AFW.Application.IaaS.Business.TransferService;
 using System.ServiceModel;
 using VALNEVIK.Huxley.UI.API.Base;
 using System.Diagnostics;
 using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
-using Helper = VALNEVIK.Huxley.API.Licensing.Helper;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services {
    using API = VALNEVIK.Huxley.API;

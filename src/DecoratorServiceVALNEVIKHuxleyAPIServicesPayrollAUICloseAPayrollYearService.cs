@@ -6,7 +6,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System.Linq.Expressions;
     
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API.Exceptions;
     using VALNEVIK.Huxley.UI.Decorators;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     

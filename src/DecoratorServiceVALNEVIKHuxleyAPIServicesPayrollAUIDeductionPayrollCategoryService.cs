@@ -4,23 +4,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using System.Collections.Generic;
 	
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.API.Services;
-	using VALNEVIK.Huxley.UI.Attributes;
-	using VALNEVIK.Huxley.UI.Attributes.Captions;
 	
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 	
-	using VALNEVIK.HUXLEY.UTILS.Diagnostics;
-	using VALNEVIK.HUXLEY.UTILS.Exceptions;
 	
 	using VALNEVIK.Huxley.API.Services.PayrollAU;
-	using VALNEVIK.Huxley.API.Services.PayrollAU.Payroll;
 	using VALNEVIK.Huxley.API.Entities.PayrollAU;
 	using VALNEVIK.Huxley.API.ValueObjects;
-	using VALNEVIK.Huxley.API.ValueObjects.PayrollAU;
 	using VALNEVIK.Huxley.API.Core.Validation;
-	using VALNEVIK.Huxley.API.DataParameters.PayrollAU;
-	using VALNEVIK.Huxley.API.DataParameters.PayrollAU.Employee;
 	
 	
 	/// <summary>

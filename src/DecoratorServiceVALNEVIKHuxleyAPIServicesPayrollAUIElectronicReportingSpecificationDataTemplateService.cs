@@ -4,7 +4,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// Implements a decorator for the wrapped service.  Overrides methods to invoke UI decorators where appropriate.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIElectronicReportingSpecificationDataTemplateService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IElectronicReportingSpecificationDataTemplateService>, VALNEVIK.Huxley.API.Services.PayrollAU.IElectronicReportingSpecificationDataTemplateService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIElectronicReportingSpecificationDataTemplateService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IElectronicReportingSpecificationDataTemplateService>, VALNEVIK.Huxley.API.Services.PayrollAU.IElectronicReportingSpecificationDataTemplateService
     {
         /// <summary>
         /// Initializes an instance of <see cref="DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIElectronicReportingSpecificationDataTemplateService"/>

@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// so stepping lands in the wrapped service rather than in this boilerplate.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIEmployeePaymentEventService : VALNEVIK.Huxley.UI.Decorators.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService>, VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIEmployeePaymentEventService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService>, VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService
     {
         
         /// <summary>

@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// service or the caller rather than in this pass-through code.
 	/// </summary>
 	[System.Diagnostics.DebuggerNonUserCode()]
-	public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIEmployeePayrollDetailsService : VALNEVIK.Huxley.UI.Decorators.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollDetailsService>, VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollDetailsService
+	public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIEmployeePayrollDetailsService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollDetailsService>, VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollDetailsService
 	{
 		/// <summary>
 		/// The wrapped service is handed straight to the base class and is read back through

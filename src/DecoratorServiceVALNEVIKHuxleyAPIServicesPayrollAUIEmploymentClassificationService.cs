@@ -8,7 +8,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// step over these frames, so stepping lands in the wrapped service instead.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIEmploymentClassificationService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService>, VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIEmploymentClassificationService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService>, VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService
     {
         
         /// <summary>

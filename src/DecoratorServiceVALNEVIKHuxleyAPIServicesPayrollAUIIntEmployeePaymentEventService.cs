@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.UI.Framework;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
@@ -18,7 +17,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 /// straight into the wrapped service. Faults still reach InvokeServiceFault as usual.
 /// </summary>
 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePaymentEventService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService>, VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService {
+public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePaymentEventService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService>, VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService {
 
 	/// <summary>
 	/// The wrapped instance is handed to the base class and read back through WrappedService. This

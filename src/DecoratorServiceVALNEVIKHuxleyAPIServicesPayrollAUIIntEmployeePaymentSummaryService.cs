@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.API.Services.Convenience;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Core;

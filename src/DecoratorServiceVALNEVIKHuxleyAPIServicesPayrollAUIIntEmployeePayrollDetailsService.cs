@@ -1,15 +1,12 @@
 using System;
 using System.Diagnostics;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Common;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.ValueObjects;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.Utilities.Types;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
-using VALNEVIK.Huxley.UI.Decorators.Core;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Core;

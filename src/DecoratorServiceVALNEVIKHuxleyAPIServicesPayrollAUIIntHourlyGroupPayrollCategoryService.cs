@@ -5,7 +5,6 @@ using System.Diagnostics;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.API.Messaging;
 using VALNEVIK.Huxley.UI.Decorators;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 

@@ -8,7 +8,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// member, or the counts drift.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntIBoxSuperannuationFundService : VALNEVIK.Huxley.UI.Decorators.Services.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntIBoxSuperannuationFundService>,
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntIBoxSuperannuationFundService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntIBoxSuperannuationFundService>,
        
         VALNEVIK.Huxley.API.Services.PayrollAU.IIntIBoxSuperannuationFundService
     {

@@ -5,7 +5,6 @@ using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
-using VALNEVIK.Huxley.UI.API.Services;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

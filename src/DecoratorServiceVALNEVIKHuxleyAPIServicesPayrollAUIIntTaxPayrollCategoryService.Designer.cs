@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.Decorators.Wrappers;
 
 using VALNEVIK.Huxley.API.Services.PayrollAU;
 

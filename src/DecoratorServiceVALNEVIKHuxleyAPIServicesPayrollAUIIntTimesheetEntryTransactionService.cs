@@ -8,14 +8,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using System.Diagnostics;
 
 	using VALNEVIK.Huxley.API.Core;
-	using VALNEVIK.Huxley.API.Reporting;
-	using VALNEVIK.Huxley.IAPI.Core;
-	using LogCategory = VALNEVIK.Huxley.IAPI.Core.Category;
 
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.API.Services;
-	using VALNEVIK.Huxley.UI.API.Configuration;
-	using VALNEVIK.Huxley.UI.Decorators.Decoration;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 

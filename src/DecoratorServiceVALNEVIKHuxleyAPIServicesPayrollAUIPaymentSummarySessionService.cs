@@ -9,7 +9,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	/// finally.
 	/// </summary>
 	[global::System.Diagnostics.DebuggerNonUserCode]
-	public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIPaymentSummarySessionService : VALNEVIK.Huxley.UI.Decorators.Services.Base.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.PayrollAU.IPaymentSummarySessionService>, global::VALNEVIK.Huxley.API.Services.PayrollAU.IPaymentSummarySessionService
+	public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIPaymentSummarySessionService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<global::VALNEVIK.Huxley.API.Services.PayrollAU.IPaymentSummarySessionService>, global::VALNEVIK.Huxley.API.Services.PayrollAU.IPaymentSummarySessionService
 	{
 		/// <summary>
 		/// The instance passed in receives every call. Members that belong to base interfaces cast

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using VALNEVIK.Huxley.UI.API.Base;
-using VALNEVIK.Huxley.UI.AttributesAndSettings;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

@@ -5,7 +5,6 @@ using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
 using VALNEVIK.Huxley.API.ValueObjects;
 using VALNEVIK.Huxley.UI.Decorators;
-using VALNEVIK.Huxley.UI.Framework;
 using System.Collections.Generic;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

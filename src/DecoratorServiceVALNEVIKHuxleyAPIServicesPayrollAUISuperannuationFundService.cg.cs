@@ -7,11 +7,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     
     using API = VALNEVIK.Huxley.API;
     using BL = VALNEVIK.Huxley.ApplicationServices;   
-    using UIF = VALNEVIK.Huxley.UI.Framework;
-    using VALNEVIK.Huxley.UI.API.Compatibility;
 
     using VALNEVIK.Huxley.API.Services.PayrollAU;
-    using VALNEVIK.Huxley.UI.Framework.Services;
     using VALNEVIK.Huxley.UI.API;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.VersionIndependent.Utilities;

@@ -6,14 +6,12 @@ using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Search;
 using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
 using System.Diagnostics;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.Decorators.Util;
 using VALNEVIK.Huxley.VersionIndependent.Utilities;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services

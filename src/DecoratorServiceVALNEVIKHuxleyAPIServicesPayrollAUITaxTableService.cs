@@ -13,11 +13,7 @@ using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
-using VALNEVIK.Huxley.API.Enums.Report;
-using VALNEVIK.Huxley.API.Enums.PayrollAU;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.Messaging;
-using VALNEVIK.Huxley.API.Core.Identity;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.UI.API.Base;
@@ -26,7 +22,7 @@ using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUITaxTableService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.ITaxTableService>, VALNEVIK.Huxley.API.Services.PayrollAU.ITaxTableService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUITaxTableService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.ITaxTableService>, VALNEVIK.Huxley.API.Services.PayrollAU.ITaxTableService
     {
 
         public DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUITaxTableService(VALNEVIK.Huxley.API.Services.PayrollAU.ITaxTableService serviceToWrap)

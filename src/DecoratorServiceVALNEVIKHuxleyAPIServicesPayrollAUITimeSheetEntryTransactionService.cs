@@ -18,7 +18,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Services.Core;
 	using VALNEVIK.Huxley.API.Services.PayrollAU;
 	using VALNEVIK.Huxley.UI.API.Base;
-	using VALNEVIK.Huxley.UI.API.Services;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 	
 	/// <summary>

@@ -12,7 +12,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Services.PayrollAU;
     using VALNEVIK.Huxley.UI.API;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.Framework.Services;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 
     /// <summary>

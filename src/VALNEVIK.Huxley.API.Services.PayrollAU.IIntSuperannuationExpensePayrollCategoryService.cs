@@ -5,14 +5,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	
 	using VALNEVIK.Huxley.UI.API.Base;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-	using VALNEVIK.Huxley.UI.Decorators.Services.Utils;
-	using VALNEVIK.Huxley.UI.Decorators.Delegates;
-	using VALNEVIK.Huxley.UI.Decorators.Services.Logger;
 	using VALNEVIK.Huxley.Utilities;
-	using VALNEVIK.Huxley.Utilities.Logger;
 	
 	using VALNEVIK.Huxley.API.Core;
-	using VALNEVIK.Huxley.API.Core.AccessControl;
 	using VALNEVIK.Huxley.API.Core.Validation;
 	using VALNEVIK.Huxley.API.Entities.PayrollAU;
 	using VALNEVIK.Huxley.API.Services.PayrollAU;

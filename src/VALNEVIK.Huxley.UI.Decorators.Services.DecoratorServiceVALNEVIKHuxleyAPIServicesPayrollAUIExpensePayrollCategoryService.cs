@@ -6,7 +6,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// Service Decorator that advertises <see cref="VALNEVIK.Huxley.API.Services.PayrollAU.IExpensePayrollCategoryService"/> and wraps another service instance.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIExpensePayrollCategoryService : VALNEVIK.Huxley.UI.API.Base.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IExpensePayrollCategoryService>, VALNEVIK.Huxley.API.Services.PayrollAU.IExpensePayrollCategoryService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIExpensePayrollCategoryService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<VALNEVIK.Huxley.API.Services.PayrollAU.IExpensePayrollCategoryService>, VALNEVIK.Huxley.API.Services.PayrollAU.IExpensePayrollCategoryService
     {
         
         /// <summary>

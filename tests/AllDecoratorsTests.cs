@@ -131,7 +131,7 @@ namespace Huxley.UI.Decorators.Tests
                     problems.Add(method.Name + ": fault args " + args0.DecoratedType?.Name + " " + args0.SiteName + " " + args0.RetryAttempts + " against " + firstSite);
                 }
             }
-            CheckSites(method, problems, "TryAgain");
+            CheckSites(method, problems, "TryAgain", 2);
 
             // AbortAndThrow: DecoratorAbortException keeping the original.
             (service, decorated) = Decorate(decoratorType, contract, 1, fault);
@@ -157,10 +157,10 @@ namespace Huxley.UI.Decorators.Tests
         }
 
         /// <summary>
-        /// Each before-site is matched by an after-site of the same name and depth, innermost first, and
-        /// the call started at depth 1.
+        /// Each before-site is matched by an after-site of the same name and depth, innermost first, the
+        /// call started at depth 1, and the decorator was entered once per call (a retry enters it again).
         /// </summary>
-        private static void CheckSites(MethodInfo method, List<string> problems, string scenario)
+        private static void CheckSites(MethodInfo method, List<string> problems, string scenario, int calls = 1)
         {
             var open = new Stack<string>();
             var log = RecordingBehaviour.Log.ToList();
@@ -180,6 +180,7 @@ namespace Huxley.UI.Decorators.Tests
                 }
             }
             if (open.Count != 0) problems.Add(method.Name + " (" + scenario + "): " + open.Count + " sites never left");
+            if (log.Count(e => e.StartsWith("before ")) != calls) problems.Add(method.Name + " (" + scenario + "): the decorator was entered " + log.Count(e => e.StartsWith("before ")) + " times");
         }
 
         private static (RecordingService, IUIDecorator) Decorate(Type decoratorType, Type contract, int failures, Exception fault)
