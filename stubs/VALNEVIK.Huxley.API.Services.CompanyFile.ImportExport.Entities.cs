@@ -1,5 +1,4 @@
 // Stand-in for the business layer's contract assemblies: declarations only, derived from the decorators that wrap them.
-using System.Collections.Generic;
 using VALNEVIK.Huxley.API.AuditHistory;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Helpers.ImportExportService;
@@ -8,7 +7,6 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 {
     public interface IAccountBudgetExportService : IExportService, IService, IServiceBase
     {
-        event ExportProgress ExportProgress;
     }
 
     public interface IAccountBudgetImportService : IIntImportService, IImportService, IService, IServiceBase
@@ -33,7 +31,6 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 
     public interface IActivitySlipExportService : IExportService
     {
-        event ExportProgress ExportProgress;
     }
 
     public interface IActivitySlipImportService : IIntImportService
@@ -46,7 +43,6 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 
     public interface ICardExportService : IExportService
     {
-        event ExportProgress ExportProgress;
     }
 
     public interface ICardImportService : IIntImportService, IImportService, IService, IServiceBase
@@ -55,7 +51,6 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 
     public interface ICardPersonalImportServices : IIntImportService
     {
-        void VerifyPropertyMappings(ImportSettings settings, IEnumerable<PropertyMapping> mappings);
     }
 
     public interface ICardSupplierImportServices : IIntImportService, IAuditableService
@@ -64,7 +59,6 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 
     public interface ICashPaymentExportService : IExportService
     {
-        event ExportProgress ExportProgress;
     }
 
     public interface ICashPaymentImportService : IIntImportService
@@ -73,7 +67,6 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 
     public interface ICashReceiptExportService : IExportService
     {
-        event ExportProgress ExportProgress;
     }
 
     public interface ICashReceiptImportService : IIntImportService, IImportService, IService, IServiceBase
@@ -86,7 +79,6 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 
     public interface IContactLogExportService : IExportService
     {
-        event ExportProgress ExportProgress;
     }
 
     public interface IContactLogImportService : IIntImportService, IImportService, IService, IServiceBase
@@ -116,7 +108,6 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 
     public interface IInventoryAdjustmentImportService : IIntImportService
     {
-        void VerifyPropertyMappings(ImportSettings settings, IEnumerable<PropertyMapping> mappings);
     }
 
     public interface IItemExportService : IExportService
@@ -165,12 +156,10 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 
     public interface ISaleExportService : IExportService, IService, IServiceBase
     {
-        event ExportProgress ExportProgress;
     }
 
     public interface ISalesItemImportService : IIntImportService
     {
-        void VerifyPropertyMappings(ImportSettings settings, IEnumerable<PropertyMapping> mappings);
     }
 
     public interface ISalesMiscImportService : IIntImportService, IImportService, IService, IServiceBase
@@ -179,12 +168,10 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 
     public interface ISalesProImportService : IIntImportService, IImportService, IService, IServiceBase
     {
-        void VerifyPropertyMappings(ImportSettings settings, IEnumerable<PropertyMapping> mappings);
     }
 
     public interface ISalesServiceImportService : IIntImportService
     {
-        void VerifyPropertyMappings(ImportSettings settings, IEnumerable<PropertyMapping> mappings);
     }
 
     public interface ISalesTimebillingImportService : IIntImportService, IImportService, IService, IServiceBase
@@ -203,7 +190,6 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 
     public interface ITimeSheetExportService : IExportService, IService, IServiceBase
     {
-        event ExportProgress ExportProgress;
     }
 
     public interface ITimesheetImportService : IIntImportService, IImportService, IService, IServiceBase
@@ -212,7 +198,6 @@ namespace VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities
 
     public interface ITransactionJournalExportService : IExportService
     {
-        event ExportProgress ExportProgress;
     }
 
     public interface ITransactionJournalImportService : IIntImportService
