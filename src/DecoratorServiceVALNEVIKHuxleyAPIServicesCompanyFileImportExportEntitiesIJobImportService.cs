@@ -99,7 +99,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                 throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", s);
               }
-            throw;
+              else throw;
           }
           finally
           {
@@ -161,7 +161,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                 throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", s);
               }
-            throw;
+              else throw;
           }
           finally
           {
@@ -263,7 +263,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                 throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", s);
               }
-            throw;
+              else throw;
           }
           finally
           {

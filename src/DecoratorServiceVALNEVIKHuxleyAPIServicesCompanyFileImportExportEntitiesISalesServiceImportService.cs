@@ -122,9 +122,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                             throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesServiceImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
                         }
                         // This point is reached when the handler asks to let the original error
-                        // through, and also after the replacement write above. In both cases the
-                        // original exception propagates with its stack intact.
-                        throw;
+                        // through; the original exception propagates with its stack intact.
+                        else throw;
                     }
                     finally
                     {
@@ -194,8 +193,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (Exception exception)
                     {
                         DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
-                        // On replacement, the write is attempted again through this decorator. The
-                        // original exception still propagates afterwards through the throw below.
+                        // On replacement, the write is attempted again through this decorator.
                         if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
                         {
                             ((IIntImportService)this).SubType = value;
@@ -204,7 +202,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         {
                             throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesServiceImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
                         }
-                        throw;
+                        else throw;
                     }
                     finally
                     {
@@ -322,7 +320,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         {
                             throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesServiceImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
                         }
-                        throw;
+                        else throw;
                     }
                     finally
                     {

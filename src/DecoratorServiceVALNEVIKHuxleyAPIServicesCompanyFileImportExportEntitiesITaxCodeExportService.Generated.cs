@@ -96,7 +96,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                                     "y.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportServiceIsConsolid" +
                                     "ated", t2);
                         }
-                        throw;
+                        else throw;
                     }
                     finally
                     {

@@ -61,14 +61,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", caughtException);
                         // On Execute, the retry re-enters this setter, which compares against the
                         // wrapped value again. If the failed set already applied the value, the
-                        // retry does nothing. Unlike the getter, this branch falls through to the
-                        // throw below once the retry returns, so the original exception is still
-                        // rethrown after a successful retry.
+                        // retry does nothing.
                         if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) ((BLAPI.Services.Helpers.ImportExportService.IIntImportService)this).MainType = value;
                         else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", caughtException);
-                        // This is reached after both Execute and any unmatched action, because
-                        // only Abort leaves through its own throw.
-                        throw;
+                        // Any action other than Execute or Abort rethrows the original.
+                        else throw;
                     }
                     finally { DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType"); }
                 }
@@ -102,12 +99,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (global::System.Exception caughtException)
                     {
                         var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", caughtException);
-                        // As with MainType, a successful Execute retry is followed by a rethrow of
-                        // the original exception.
                         if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) ((BLAPI.Services.Helpers.ImportExportService.IIntImportService)this).SubType = value;
                         else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", caughtException);
-                        // This is reached after both Execute and any unmatched action.
-                        throw;
+                        else throw;
                     }
                     finally { DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType"); }
                 }
@@ -160,10 +154,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (global::System.Exception caughtException)
                     {
                         var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", caughtException);
-                        // A successful Execute retry still ends in the rethrow below.
                         if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) ((BLAPI.Services.CompanyFile.ImportExport.IImportService)this).Cache = value;
                         else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", caughtException);
-                        throw;
+                        else throw;
                     }
                     finally { DecrementSiteDepth("VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache"); }
                 }
@@ -234,8 +227,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception caughtException)
             {
                 var _decoratorFaultContinuationAction = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService), "VerifyPropertyMappings", caughtException);
-                // Unlike the setters, an Execute retry that succeeds completes normally without a
-                // rethrow, because the throw is in an else branch.
+                // An Execute retry that succeeds completes normally without a rethrow, because the
+                // throw is in an else branch.
                 if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Execute) this.VerifyPropertyMappings(settings, mappings);
                 else if(_decoratorFaultContinuationAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort) throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IInventoryAdjustmentImportService.VerifyPropertyMappings", caughtException);
                 else throw;

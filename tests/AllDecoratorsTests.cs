@@ -82,6 +82,7 @@ namespace Huxley.UI.Decorators.Tests
         private static void CheckMember(Type decoratorType, Type contract, MethodInfo method, List<string> problems)
         {
             var fault = new InvalidOperationException("fault in " + method.Name);
+            RecordingService.GuardRead = method.IsSpecialName ? method.DeclaringType.GetProperties().FirstOrDefault(p => p.SetMethod == method)?.GetMethod : null;
 
             // Forwarding: same member and arguments reach the service; its result and out values come back.
             var (service, decorated) = Decorate(decoratorType, contract, 0, fault);
