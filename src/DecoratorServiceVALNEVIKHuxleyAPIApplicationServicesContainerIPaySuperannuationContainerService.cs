@@ -10,7 +10,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Enums;
 	using VALNEVIK.Huxley.API.Services.Core;
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
-	using VALNEVIK.Huxley.UI.API;
 	using VALNEVIK.Huxley.UI.API.Base;
 	using System.Diagnostics.CodeAnalysis;
 	using System.Security.Authentication;

@@ -8,7 +8,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Entities.Lines;
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Security;
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     

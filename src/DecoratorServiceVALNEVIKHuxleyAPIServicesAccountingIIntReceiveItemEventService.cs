@@ -2,7 +2,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
 	using System;
 	using System.Collections.Generic;
-	using VALNEVIK.Huxley;
 
 	/// <summary>
 	/// Decorator over IIntReceiveItemEventService that forwards every member to the wrapped service

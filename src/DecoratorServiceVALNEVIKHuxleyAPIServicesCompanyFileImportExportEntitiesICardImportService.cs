@@ -1,5 +1,4 @@
     using System;
-    using VALNEVIK.Huxley.UI.API;
     using System.Reflection;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;

@@ -1,5 +1,4 @@
 using System;
-using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 

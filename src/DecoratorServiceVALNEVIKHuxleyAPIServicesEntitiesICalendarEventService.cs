@@ -1,5 +1,4 @@
 using System;
-using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Services.Core;

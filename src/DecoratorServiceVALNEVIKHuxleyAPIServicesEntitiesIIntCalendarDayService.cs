@@ -8,7 +8,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Services.Entities;
-    using VALNEVIK.Huxley.UI.API;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using VALNEVIK.Huxley.UI.Decorators;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Exceptions = VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Core.Validation;

@@ -8,7 +8,6 @@ using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using System.Diagnostics;

@@ -12,9 +12,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.API.Services.Entities;
     using System.ServiceModel;
-    using VALNEVIK.Huxley.UI.API;
     using VALNEVIK.Huxley.Utilities;
-    using VALNEVIK.Huxley.Report.API;
     using VALNEVIK.Huxley.Report.API.Services;
     using VALNEVIK.Huxley.UI.Decorators;
     using VALNEVIK.Huxley.UI.API.Base;

@@ -11,7 +11,6 @@ using VALNEVIK.Huxley.API.Services.PayrollAU;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
-using VALNEVIK.Huxley.API.ApplicationServices;
 
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;

@@ -11,7 +11,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using System;                      
     using System.Diagnostics;
     using VALNEVIK.Huxley.UI.API.Base;
-    using VALNEVIK.Huxley.UI.API;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     
     

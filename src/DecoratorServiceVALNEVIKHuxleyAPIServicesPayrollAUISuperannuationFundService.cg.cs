@@ -9,7 +9,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using BL = VALNEVIK.Huxley.ApplicationServices;   
 
     using VALNEVIK.Huxley.API.Services.PayrollAU;
-    using VALNEVIK.Huxley.UI.API;
     using VALNEVIK.Huxley.UI.API.Base;
     using VALNEVIK.Huxley.VersionIndependent.Utilities;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;  

@@ -13,7 +13,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Services.PayrollAU;
 	using VALNEVIK.Huxley.API.ValueObjects;
 	
-	using VALNEVIK.Huxley.UI.API;
 	using VALNEVIK.Huxley.UI.API.Base;
 	using VALNEVIK.Huxley.UI.Decorators;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;

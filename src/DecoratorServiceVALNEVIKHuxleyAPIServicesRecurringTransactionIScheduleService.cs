@@ -9,7 +9,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.API.Services.RecurringTransaction;
-    using API;
 
     /// <summary>
     /// The DecoratorServiceVALNEVIKHuxleyAPIServicesRecurringTransactionIScheduleService decorator class decorates VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleService

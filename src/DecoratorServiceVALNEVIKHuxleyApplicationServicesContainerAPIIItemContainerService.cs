@@ -7,7 +7,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Core;
 	using VALNEVIK.Huxley.API.Core.Validation;
 	using VALNEVIK.Huxley.API.Services.Core;
-	using VALNEVIK.Huxley.API.Security;
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
 	using VALNEVIK.Huxley.UI.API.Base;
 	using VALNEVIK.Huxley.UI.Decorators.Exceptions;

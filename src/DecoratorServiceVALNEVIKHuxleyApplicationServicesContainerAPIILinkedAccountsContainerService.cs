@@ -1,6 +1,5 @@
 namespace VALNEVIK.Huxley.UI.Decorators.Services {
 using VALNEVIK.Huxley.Utilities;
-using VALNEVIK.Huxley.UI;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.ApplicationServices.API;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;

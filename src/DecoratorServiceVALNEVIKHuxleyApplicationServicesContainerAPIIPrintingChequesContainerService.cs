@@ -1,4 +1,3 @@
-using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using System;

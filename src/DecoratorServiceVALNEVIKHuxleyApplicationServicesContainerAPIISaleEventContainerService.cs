@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 namespace VALNEVIK.Huxley.UI.Decorators.Services {

@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;

@@ -3,7 +3,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
   using System;
   using System.Collections.Generic;
   using System.Diagnostics;
-  using Huxley.ApplicationServices;
   using Huxley.ApplicationServices.Container.API;
   using Huxley.UI.API.Base;
   using VALNEVIK.Huxley.API.Core;

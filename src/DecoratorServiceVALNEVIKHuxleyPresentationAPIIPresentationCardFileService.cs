@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.Security.Permissions;
 using VALNEVIK.Huxley.UI.Decorators;
-using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.Decorators.Services;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.Presentation.API;

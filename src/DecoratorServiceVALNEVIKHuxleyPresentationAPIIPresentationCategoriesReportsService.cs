@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.Report.API;
 using Contracts = System.Diagnostics.Contracts;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.VersionIndependent.Utilities;

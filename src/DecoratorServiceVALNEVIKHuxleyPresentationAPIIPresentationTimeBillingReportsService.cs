@@ -6,7 +6,6 @@ using System.Diagnostics;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using VALNEVIK.Huxley.API.Configuration;
-using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
 using Presentation.API;
 

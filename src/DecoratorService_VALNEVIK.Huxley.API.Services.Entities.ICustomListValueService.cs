@@ -10,7 +10,6 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	using VALNEVIK.Huxley.API.Entities;
 	using VALNEVIK.Huxley.API.Services.Core;
 	using VALNEVIK.Huxley.API.Services.Entities;
-	using VALNEVIK.Huxley.UI.API;
 
 	#endregion
 

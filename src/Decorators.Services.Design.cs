@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
-using VALNEVIK.Huxley.UI.API;
 using Exceptions=VALNEVIK.Huxley.UI.Decorators.Exceptions;
 using IAPI=VALNEVIK.Huxley.API;
 using VALNEVIK.Huxley.UI.API.Base;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics;
-using VALNEVIK.Huxley.UI.API;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {

@@ -8,7 +8,6 @@ using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.API.Services.Banking;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.UI.API;
 using VALNEVIK.Huxley.UI.API.Base;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
