@@ -184,7 +184,8 @@ namespace Huxley.UI.Decorators.Tests
                 }
             }
             if (open.Count != 0) problems.Add(method.Name + " (" + scenario + "): " + open.Count + " sites never left");
-            if (log.Count(e => e.StartsWith("before ")) != calls) problems.Add(method.Name + " (" + scenario + "): the decorator was entered " + log.Count(e => e.StartsWith("before ")) + " times");
+            var entered = log.Count(e => e.StartsWith("before "));
+            if (entered != calls) problems.Add(method.Name + " (" + scenario + "): the decorator was entered " + entered + " times");
         }
 
         private static (RecordingService, IUIDecorator) Decorate(Type decoratorType, Type contract, int failures, Exception fault)
