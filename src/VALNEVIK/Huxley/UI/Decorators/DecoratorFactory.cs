@@ -13,9 +13,9 @@ namespace VALNEVIK.Huxley.UI.Decorators
     /// </summary>
     public static class DecoratorFactory
     {
-        private static readonly IDictionary<Type, ConstructorInfo> ServiceConstructorCache = new Dictionary<Type, ConstructorInfo>();
+        private static readonly IDictionary<Type, ConstructorInfo> ServiceConstructorCache = new ConcurrentDictionary<Type, ConstructorInfo>();
         private static readonly Object ServiceConstructorLock = new Object();
-        private static readonly IDictionary<Type, ConstructorInfo> EntityConstructorCache = new Dictionary<Type, ConstructorInfo>();
+        private static readonly IDictionary<Type, ConstructorInfo> EntityConstructorCache = new ConcurrentDictionary<Type, ConstructorInfo>();
         private static readonly Object EntityConstructorLock = new Object();
         private static readonly ConcurrentDictionary<string, IUIDecoratorBehaviour> Behaviours = new ConcurrentDictionary<string, IUIDecoratorBehaviour>();
 
