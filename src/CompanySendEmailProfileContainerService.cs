@@ -43,10 +43,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // same decorator logic. It raises the site depth again while this frame's
                         // finally is still pending, and asks the fault handler again if the retry
                         // fails. Nothing here caps the retries, so the handler alone decides when
-                        // Handled stops being returned.
+                        // TryAgain stops being returned.
                         switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "GetCompanySendEmailProfileByDefaultEmailSenderId", exception))
                         {
-                            case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+                            case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
                                 return ((ICompanySendEmailProfileContainerService)this).GetCompanySendEmailProfileByDefaultEmailSenderId(defaultSenderId);
                             // Abort wraps the original exception as the inner exception, so
                             // callers catching DecoratorAbortException can still reach the
@@ -83,7 +83,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "GetCompanySendEmailProfiles", exception))
                         {
-                            case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+                            case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
                                 return ((ICompanySendEmailProfileContainerService)this).GetCompanySendEmailProfiles();
                             case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort: 
                                 throw new DecoratorAbortException("BLAPI.ApplicationServices.Container.ICompanySendEmailProfileContainerService.GetCompanySendEmailProfiles", exception);
@@ -108,7 +108,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "GetCompanyDefaultSendEmailProfile", exception))
                         {
-                            case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+                            case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
                                 return ((ICompanySendEmailProfileContainerService)this).GetCompanyDefaultSendEmailProfile();
                             case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort: 
                                 throw new DecoratorAbortException("BLAPI.ApplicationServices.Container.ICompanySendEmailProfileContainerService.GetCompanyDefaultSendEmailProfile", exception);
@@ -140,7 +140,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// same service as its own methods.
 				switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "GetCompositeObjectById", exception))
 				{
-					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
 						return ((IObjectContainerBusinessService<ICompanySendEmailProfileContainer>)this).GetCompositeObjectById(objectSetVersions, id);
 					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort: 
 						throw new DecoratorAbortException("BLAPI.ApplicationServices.Container.ICompanySendEmailProfileContainerService.GetCompositeObjectById", exception);
@@ -165,7 +165,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "GetContainerObjectById", exception))
 				{
-					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
 						return ((IObjectContainerBusinessService<ICompanySendEmailProfileContainer>)this).GetContainerObjectById(id);
 					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort: 
 						throw new DecoratorAbortException("BLAPI.ApplicationServices.Container.ICompanySendEmailProfileContainerService.GetContainerObjectById", exception);
@@ -190,7 +190,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "GetCompositeObjectNewContainer", exception))
 				{
-					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
 						return ((IObjectContainerBusinessService<ICompanySendEmailProfileContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
 					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort: 
 						throw new DecoratorAbortException("BLAPI.ApplicationServices.Container.ICompanySendEmailProfileContainerService.GetCompositeObjectNewContainer", exception);
@@ -215,7 +215,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "GetNewContainer", exception))
 				{
-					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
 						return ((IObjectContainerBusinessService<ICompanySendEmailProfileContainer>)this).GetNewContainer();
 					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort: 
 						throw new DecoratorAbortException("BLAPI.ApplicationServices.Container.ICompanySendEmailProfileContainerService.GetNewContainer", exception);
@@ -248,7 +248,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// tracking and the fault handler cannot tell them apart.
 				switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "ProcessContainer", exception))
 				{
-					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
 						return ((IObjectContainerProcessService<ICompanySendEmailProfileContainer>)this).ProcessContainer(container, out results);
 					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort: 
 						throw new DecoratorAbortException("BLAPI.ApplicationServices.Container.ICompanySendEmailProfileContainerService.ProcessContainer", exception);
@@ -280,7 +280,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "ProcessContainer", exception))
 				{
-					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
 						((IObjectContainerProcessService<ICompanySendEmailProfileContainer>)this).ProcessContainer(container);
 						return;
 					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort: 
@@ -312,7 +312,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "GetCompositeObject", exception))
 				{
-					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
 						return ((IObjectContainerService<ICompanySendEmailProfileContainer>)this).GetCompositeObject(setVersions);
 					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort: 
 						throw new DecoratorAbortException("BLAPI.ApplicationServices.Container.ICompanySendEmailProfileContainerService.GetCompositeObject", exception);
@@ -337,7 +337,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "GetCompositeObject", exception))
 				{
-					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
 						return ((IObjectContainerService<ICompanySendEmailProfileContainer>)this).GetCompositeObject();
 					case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort: 
 						throw new DecoratorAbortException("BLAPI.ApplicationServices.Container.ICompanySendEmailProfileContainerService.GetCompositeObject", exception);
@@ -369,8 +369,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception))
 					{
-						case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
-							// A Handled fault re-reads the property through this decorator, so the
+						case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
+							// A TryAgain fault re-reads the property through this decorator, so the
 							// getter is tracked and fault-checked again.
 							return ((IService)this).CompanyFile;
 						case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort: 
@@ -406,7 +406,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					switch (InvokeServiceFault(typeof(ICompanySendEmailProfileContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception))
 					{
-						case Huxley.UI.API.Base.DecoratorFaultContinuationAction.Handled:
+						case Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain:
 							// The retry reads through this, not WrappedService, so repeated
 							// failures keep reaching the fault handler.
 							return ((IServiceBase)this).Application;

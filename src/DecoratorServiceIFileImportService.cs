@@ -48,9 +48,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 var faultAction = InvokeServiceFault(typeof(IFileImportService), "InitiateImportRequest", exception);
 
-                if (faultAction == DecoratorFaultContinuationAction.Swallow)
+                if (faultAction == DecoratorFaultContinuationAction.TryAgain)
                 {
-                    // Swallow starts the import request again with the same object. If the first
+                    // TryAgain starts the import request again with the same object. If the first
                     // attempt started an import before failing, a second import may begin.
                     return ((IFileImportService)this).InitiateImportRequest(request);
                 }
@@ -93,7 +93,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 var faultAction = InvokeServiceFault(typeof(IFileImportService), "GetImportProgress", exception);
 
-                if (faultAction == DecoratorFaultContinuationAction.Swallow)
+                if (faultAction == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Polling progress has no side effects visible here, so a retry only asks
                     // again for the same token.
@@ -136,7 +136,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 var faultAction = InvokeServiceFault(typeof(IFileImportService), "GetImportProgressSince", exception);
 
-                if (faultAction == DecoratorFaultContinuationAction.Swallow)
+                if (faultAction == DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((IFileImportService)this).GetImportProgressSince(token, lastCheck);
                 }
@@ -177,7 +177,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 var faultAction = InvokeServiceFault(typeof(IFileImportService), "CancelImport", exception);
 
-                if (faultAction == DecoratorFaultContinuationAction.Swallow)
+                if (faultAction == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // A retried cancel runs again for the same token. Its result reflects only the
                     // last attempt.
@@ -222,7 +222,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     var faultAction = InvokeServiceFault(typeof(IFileImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 
-                    if (faultAction == DecoratorFaultContinuationAction.Swallow)
+                    if (faultAction == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // The retry goes through the interface on this instance, not directly to
                         // WrappedService.
@@ -268,7 +268,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     var faultAction = InvokeServiceFault(typeof(IFileImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 
-                    if (faultAction == DecoratorFaultContinuationAction.Swallow)
+                    if (faultAction == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // The retry passes back through this decorator, so the fault handling
                         // applies again.

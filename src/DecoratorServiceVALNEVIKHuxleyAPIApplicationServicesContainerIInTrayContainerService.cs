@@ -78,7 +78,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// runs. Each finally then lowers its own level, so the count returns to where
 					// it started. The retry's result or exception becomes this call's result or
 					// exception.
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).GetCompositeObjectForUnlinkedDocuments(objectSetVersions);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -125,7 +125,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// The void members follow the same fault protocol as the value-returning ones.
 					// The only difference is that a retry has nothing to hand back.
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "InsertLinkedDocument", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					{
 					   ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).InsertLinkedDocument(documentId);
 					   // Without this return, control would fall through to the rethrow below
@@ -174,7 +174,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "BeginInTrayS3DocumentUpload", ex);
 					// A retry calls BeginInTrayS3DocumentUpload again from scratch. It may open a
 					// second upload instead of resuming the first.
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).BeginInTrayS3DocumentUpload();
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -212,7 +212,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "EndInTrayS3DocumentUpload", ex);
 					// The retry resends the same key and filename. Whether ending the same upload
 					// twice is accepted is decided by the wrapped service.
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).EndInTrayS3DocumentUpload(key, filename);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -250,7 +250,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "GetDocumentMetadata", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).GetDocumentMetadata(documentId);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -290,7 +290,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "GetDocumentMetadata", ex);
 					// The retry reuses the same documentIds sequence. A sequence that can be
 					// enumerated only once may already have been consumed by the failed attempt.
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).GetDocumentMetadata(documentIds);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -327,7 +327,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "GetLinkedDocumentByEventLifecycleUid", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).GetLinkedDocumentByEventLifecycleUid(eventLifecycleUid);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -366,7 +366,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "LinkDocument", ex);
 					// The retry sends the same document object again. Any state the failed attempt
 					// left on that object carries over into the retry.
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).LinkDocument(documentToLink);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -403,7 +403,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "UnlinkDocument", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).UnlinkDocument(documentToUnlink);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -444,7 +444,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// If the failed attempt had already removed the document, the retry asks for a
 					// second delete of the same id. The wrapped service decides how that is
 					// answered.
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					{
 					   ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).DeleteDocument(documentId);
 					   // This stops control falling through to the rethrow after a successful
@@ -482,7 +482,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "GetUniqueEmailAddress", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).GetUniqueEmailAddress();
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -517,7 +517,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "RegenerateUniqueEmailAddress", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).RegenerateUniqueEmailAddress();
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -551,7 +551,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "GetInTrayDocumentsCount", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService)this).GetInTrayDocumentsCount();
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -595,7 +595,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "GetCompositeObjectById", ex);
 					// The retry casts this decorator to the base interface so the second attempt
 					// goes back through this explicit implementation.
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetCompositeObjectById(objectSetVersions, id);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -632,7 +632,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "GetContainerObjectById", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetContainerObjectById(id);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -668,7 +668,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "GetCompositeObjectNewContainer", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -702,7 +702,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "GetNewContainer", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetNewContainer();
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -743,7 +743,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "ProcessContainer", ex);
 					// On retry, results is assigned by the re-entered call. The caller receives
 					// the validation results of the retry, not those of the failed attempt.
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).ProcessContainer(container, out results);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -782,7 +782,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// The site name matches the out-parameter overload, so a handler cannot tell
 					// the two overloads apart from the name.
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "ProcessContainer", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					{
 					   ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).ProcessContainer(container);
 					   // This keeps a successful retry from falling through to the rethrow.
@@ -823,7 +823,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "GetCompositeObject", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetCompositeObject(setVersions);
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -857,7 +857,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "GetCompositeObject", ex);
-					if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+					if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 					   return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetCompositeObject();
 					else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 					{
@@ -917,7 +917,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
 						// The retry reads the property again through this decorator's own IService
 						// implementation.
-						if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+						if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 						   return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 						else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 						{
@@ -976,7 +976,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 						// The retry reads Application again through this decorator, so a second
 						// failure reaches the fault handler too.
-						if (continuationAction == DecoratorFaultContinuationAction.CallServiceFaultAndRethrowDecorator)
+						if (continuationAction == DecoratorFaultContinuationAction.TryAgain)
 						   return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 						else if (continuationAction == DecoratorFaultContinuationAction.AbortCall)
 						{

@@ -49,9 +49,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (System.Exception exc_Renamed)
 			{
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "SendNotification", exc_Renamed);
-				if ( action == DecoratorFaultContinuationAction.Swallow)
+				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
-					// Swallow sends the same container again, so a send that failed partway may be
+					// TryAgain sends the same container again, so a send that failed partway may be
 					// delivered twice.
 					return ((VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService)this).SendNotification(container);
 				}
@@ -84,7 +84,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (System.Exception exc_Renamed)
 			{
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "GetFileUploadCredential", exc_Renamed);
-				if ( action == DecoratorFaultContinuationAction.Swallow)
+				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// Each retry goes back through this decorator and raises the site depth one
 					// more level.
@@ -118,7 +118,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (System.Exception exc_Renamed)
 				{
 					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc_Renamed);
-					if ( action == DecoratorFaultContinuationAction.Swallow)
+					if ( action == DecoratorFaultContinuationAction.TryAgain)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
@@ -151,7 +151,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (System.Exception exc_Renamed)
 				{
 					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc_Renamed);
-					if ( action == DecoratorFaultContinuationAction.Swallow)
+					if ( action == DecoratorFaultContinuationAction.TryAgain)
 					{
 						// The retry reads the property again through the interface on this
 						// decorator.

@@ -58,12 +58,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The fault handler sees the exception and chooses how to continue. It is given
 				// the service interface type and the member name, not the argument.
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetBPayDetails", exc_Renamed);
-				if ( action == DecoratorFaultContinuationAction.Swallow)
+				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
-					// Swallow does not return a default value. It calls this decorator again
+					// TryAgain calls this decorator again
 					// through the interface with the same argument, so the whole call is retried
 					// and the depth goes one level deeper. The retry repeats for as long as the
-					// handler keeps choosing Swallow.
+					// handler keeps choosing TryAgain.
 					return ((VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService)this).GetBPayDetails(popeyeApiBPayInfo);
 				}
 				else if ( action == DecoratorFaultContinuationAction.Propagate)
@@ -100,9 +100,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (System.Exception exc_Renamed)
 			{
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetOnlineInvoiceURL", exc_Renamed);
-				if ( action == DecoratorFaultContinuationAction.Swallow)
+				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
-					// A retry after Swallow runs the full lookup again, so any side effects in the
+					// A retry after TryAgain runs the full lookup again, so any side effects in the
 					// wrapped service can happen more than once.
 					return ((VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService)this).GetOnlineInvoiceURL(popeyeAPIInvoiceURLInfo);
 				}
@@ -133,7 +133,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (System.Exception exc_Renamed)
 			{
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetOnlineInvoiceCopyLink", exc_Renamed);
-				if ( action == DecoratorFaultContinuationAction.Swallow)
+				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService)this).GetOnlineInvoiceCopyLink(popeyeAPIOnlineInvoiceCopyLinkInfo);
 				}
@@ -168,7 +168,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (System.Exception exc_Renamed)
 				{
 					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc_Renamed);
-					if ( action == DecoratorFaultContinuationAction.Swallow)
+					if ( action == DecoratorFaultContinuationAction.TryAgain)
 					{
 						// The retry reads the property again through this decorator, which wraps
 						// it again.
@@ -207,7 +207,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (System.Exception exc_Renamed)
 				{
 					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc_Renamed);
-					if ( action == DecoratorFaultContinuationAction.Swallow)
+					if ( action == DecoratorFaultContinuationAction.TryAgain)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
@@ -242,7 +242,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (System.Exception exc_Renamed)
 			{
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "Validate", exc_Renamed);
-				if ( action == DecoratorFaultContinuationAction.Swallow)
+				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// The retry reuses the same entity object. Any changes the failed attempt made
 					// to it carry over into the next attempt.
@@ -273,7 +273,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (System.Exception exc_Renamed)
 			{
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "Validate", exc_Renamed);
-				if ( action == DecoratorFaultContinuationAction.Swallow)
+				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// The retry keeps the same overload, so propertyName still narrows the check.
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
@@ -305,7 +305,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (System.Exception exc_Renamed)
 			{
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetValidationRules", exc_Renamed);
-				if ( action == DecoratorFaultContinuationAction.Swallow)
+				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// The retry calls again through the IValidator interface so that this wrapper
 					// is applied once more.
@@ -338,7 +338,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (System.Exception exc_Renamed)
 			{
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "Validate", exc_Renamed);
-				if ( action == DecoratorFaultContinuationAction.Swallow)
+				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 				}

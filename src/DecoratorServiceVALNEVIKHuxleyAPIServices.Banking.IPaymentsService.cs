@@ -47,9 +47,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// The out parameters are then assigned by the retried call.
 					return ((VALNEVIK.Huxley.API.Services.Banking.IPaymentsService)this).ProcessPayment(paymentEvent, bankProcessingDate, transmissionDate, systemProcessingDate, bankFileFormatOptions, generateBankFile, out bankFileBuffer, out validationResults);
 				}
-				if (result == DecoratorFaultContinuationAction.Return)
+				if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
-					// Return is surfaced as a DecoratorAbortException that wraps the original
+					// AbortAndThrow is surfaced as a DecoratorAbortException that wraps the original
 					// fault. It is not a normal return, because there is no value to hand back and
 					// the out parameters would be unassigned.
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IPaymentsService.ProcessPayment", exception);
@@ -83,7 +83,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Banking.IPaymentsService)this).ProcessPayment(paymentEvent, bankProcessingDate, transmissionDate, systemProcessingDate, bankFileFormatOptions, generateBankFile, out bankFileBuffer);
 				}
-				if (result == DecoratorFaultContinuationAction.Return)
+				if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IPaymentsService.ProcessPayment", exception);
 				}
@@ -112,7 +112,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Banking.IPaymentsService)this).GetBankFormatOptions(paymentEvent);
 				}
-				if (result == DecoratorFaultContinuationAction.Return)
+				if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IPaymentsService.GetBankFormatOptions", exception);
 				}
@@ -138,7 +138,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Banking.IPaymentsService)this).GetOnlineBankFormatOption();
 				}
-				if (result == DecoratorFaultContinuationAction.Return)
+				if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IPaymentsService.GetOnlineBankFormatOption", exception);
 				}
@@ -166,7 +166,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Banking.IPaymentsService)this).Validate(paymentEvent, bankProcessingDate, transmissionDate, systemProcessingDate, bankFileFormatOptions);
 				}
-				if (result == DecoratorFaultContinuationAction.Return)
+				if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IPaymentsService.Validate", exception);
 				}
@@ -194,7 +194,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Banking.IPaymentsService)this).OnlineProcess(sessionToken, paymentEvent, bankProcessingDate, systemProcessingDate);
 				}
-				if (result == DecoratorFaultContinuationAction.Return)
+				if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IPaymentsService.OnlineProcess", exception);
 				}
@@ -220,7 +220,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Banking.IPaymentsService)this).RecreateBankFile(paymentEvent, bankProcessingDate, systemProcessingDate, bankFileFormatOptions);
 				}
-				if (result == DecoratorFaultContinuationAction.Return)
+				if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IPaymentsService.RecreateBankFile", exception);
 				}
@@ -254,7 +254,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
-					if (result == DecoratorFaultContinuationAction.Return)
+					if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 					{
 						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IPaymentsService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					}
@@ -286,7 +286,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					if (result == DecoratorFaultContinuationAction.Return)
+					if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 					{
 						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IPaymentsService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					}

@@ -40,7 +40,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// that array is carried into the retry.
 					return ((VALNEVIK.Huxley.API.Services.Banking.IStatementImportService)this).ImportStatement(data);
 				}
-				if (result == DecoratorFaultContinuationAction.Return)
+				if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IStatementImportService.ImportStatement", exception);
 				}
@@ -66,7 +66,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Banking.IStatementImportService)this).ImportTransactionsFromFile(data);
 				}
-				if (result == DecoratorFaultContinuationAction.Return)
+				if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IStatementImportService.ImportTransactionsFromFile", exception);
 				}
@@ -102,7 +102,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// which is decorated again and nests its own depth.
 					return;
 				}
-				if (result == DecoratorFaultContinuationAction.Return)
+				if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IStatementImportService.ClearForReconciliation", exception);
 				}
@@ -150,7 +150,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
-					if (result == DecoratorFaultContinuationAction.Return)
+					if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 					{
 						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IStatementImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					}
@@ -182,7 +182,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					if (result == DecoratorFaultContinuationAction.Return)
+					if (result == DecoratorFaultContinuationAction.AbortAndThrow)
 					{
 						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Banking.IStatementImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					}

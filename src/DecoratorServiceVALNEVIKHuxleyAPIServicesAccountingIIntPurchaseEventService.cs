@@ -72,7 +72,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     // DecoratorAbortException carries the original exception as its inner
                     // exception. Callers that inspect the cause must look one level down.
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.IsDuplicateSupplierInvoice", exc); }
                     // Any other handler answer, including values not named here, falls to a bare
                     // rethrow.
@@ -114,7 +114,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // the input, the handler decides whether to keep retrying.
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IIntPurchaseEventService)this).IsDuplicatePurchaseEvent(poNumber);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.IsDuplicatePurchaseEvent", exc); }
                     default:
                         throw;
@@ -149,7 +149,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IIntPurchaseEventService)this).GetPurchasesIdByEventId(purchaseNumber);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetPurchasesIdByEventId", exc); }
                     default:
                         throw;
@@ -181,7 +181,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IIntPurchaseEventService)this).GetPurchasesIdByReferenceForCard(supplierNumber);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetPurchasesIdByReferenceForCard", exc); }
                     default:
                         throw;
@@ -215,7 +215,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((VALNEVIK.Huxley.API.Services.Accounting.IIntPurchaseEventService)this).GetPurchaseEventIdListBySourcePurchaseOrderIdList(purchaseOrderIdList);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetPurchaseEventIdListBySourcePurchaseOrderIdList", exc); }
                     default:
                         throw;
@@ -253,7 +253,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // the wrapped service's, so that the depth and handler logic apply again.
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).GetNewItem();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewItem", exc); }
                     default:
                         throw;
@@ -285,7 +285,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).GetAllItems();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetAllItems", exc); }
                     default:
                         throw;
@@ -317,7 +317,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).GetMultipleItemsById(ids);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetMultipleItemsById", exc); }
                     default:
                         throw;
@@ -349,7 +349,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).GetItemById(id);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetItemById", exc); }
                     default:
                         throw;
@@ -383,7 +383,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).DeleteItems(items);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.DeleteItems", exc); }
                     default:
                         throw;
@@ -420,7 +420,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // parameter.
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).DeleteItems(items, out validationResults);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.DeleteItems", exc); }
                     default:
                         throw;
@@ -453,7 +453,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).InsertItem(item);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.InsertItem", exc); }
                     default:
                         throw;
@@ -485,7 +485,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).InsertItem(item, out validationResults);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.InsertItem", exc); }
                     default:
                         throw;
@@ -517,7 +517,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).InsertItems(items);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.InsertItems", exc); }
                     default:
                         throw;
@@ -549,7 +549,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).InsertItems(items, out validationResults);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.InsertItems", exc); }
                     default:
                         throw;
@@ -580,7 +580,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).UpdateItem(item);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.UpdateItem", exc); }
                     default:
                         throw;
@@ -612,7 +612,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).UpdateItem(item, out validationResults);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.UpdateItem", exc); }
                     default:
                         throw;
@@ -644,7 +644,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).UpdateItems(items, out validationResults);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.UpdateItems", exc); }
                     default:
                         throw;
@@ -675,7 +675,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectService<API.Entities.IPurchaseEvent>)this).UpdateItems(items);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.UpdateItems", exc); }
                     default:
                         throw;
@@ -712,7 +712,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // Control then goes to the finally block, and the method returns normally.
                         break;
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.DeleteItem", exc); }
                     default:
                         throw;
@@ -746,7 +746,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.DeleteItem", exc); }
                     default:
                         throw;
@@ -778,7 +778,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.ItemExists", exc); }
                     default:
                         throw;
@@ -810,7 +810,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.ItemCount", exc); }
                     default:
                         throw;
@@ -851,7 +851,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         }
                         // The abort message appends the qualified name to the service prefix, so
                         // the interface path appears twice in the message.
-                        case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                        case DecoratorFaultContinuationAction.AbortAndThrow:
                         { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc); }
                         default:
                             throw;
@@ -887,7 +887,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         {
                             return ((API.Services.Core.IServiceBase)this).Application;
                         }
-                        case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                        case DecoratorFaultContinuationAction.AbortAndThrow:
                         { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc); }
                         default:
                             throw;
@@ -922,7 +922,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IValidator)this).Validate(entity);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.Validate", exc); }
                     default:
                         throw;
@@ -953,7 +953,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IValidator)this).Validate(entity, propertyName);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.Validate", exc); }
                     default:
                         throw;
@@ -984,7 +984,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IValidator)this).GetValidationRules(t);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetValidationRules", exc); }
                     default:
                         throw;
@@ -1016,7 +1016,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.Validate", exc); }
                     default:
                         throw;
@@ -1050,7 +1050,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.ItemExists", exc); }
                     default:
                         throw;
@@ -1081,7 +1081,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IEventService<API.Entities.IPurchaseEvent>)this).PreviewEvent(evt);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.PreviewEvent", exc); }
                     default:
                         throw;
@@ -1112,7 +1112,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IEventService<API.Entities.IPurchaseEvent>)this).GetReversal(originalEvent);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetReversal", exc); }
                     default:
                         throw;
@@ -1144,7 +1144,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IEventService<API.Entities.IPurchaseEvent>)this).IsFinanciallyEditable(evt);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.IsFinanciallyEditable", exc); }
                     default:
                         throw;
@@ -1176,7 +1176,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Core.IEventService<API.Entities.IPurchaseEvent>)this).IsFinanciallyDeletable(evt);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.IsFinanciallyDeletable", exc); }
                     default:
                         throw;
@@ -1207,7 +1207,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNewLine();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewLine", exc); }
                     default:
                         throw;
@@ -1238,7 +1238,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNewItemLine();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewItemLine", exc); }
                     default:
                         throw;
@@ -1269,7 +1269,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNewFreightLine();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewFreightLine", exc); }
                     default:
                         throw;
@@ -1300,7 +1300,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNewSubTotalLine();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewSubTotalLine", exc); }
                     default:
                         throw;
@@ -1331,7 +1331,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNewHeaderLine();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewHeaderLine", exc); }
                     default:
                         throw;
@@ -1363,7 +1363,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetPurchaseEvent(purchaseOrder);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetPurchaseEvent", exc); }
                     default:
                         throw;
@@ -1395,7 +1395,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetPurchaseEvent(purchaseQuote);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetPurchaseEvent", exc); }
                     default:
                         throw;
@@ -1427,7 +1427,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetPurchaseEvents(cardId, from, to, status);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetPurchaseEvents", exc); }
                     default:
                         throw;
@@ -1458,7 +1458,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetPurchaseReturns(cardId);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetPurchaseReturns", exc); }
                     default:
                         throw;
@@ -1489,7 +1489,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNewMiscellaneousLine();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewMiscellaneousLine", exc); }
                     default:
                         throw;
@@ -1520,7 +1520,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNewProfessionalLine();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewProfessionalLine", exc); }
                     default:
                         throw;
@@ -1551,7 +1551,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNewHistoricalLine();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewHistoricalLine", exc); }
                     default:
                         throw;
@@ -1582,7 +1582,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).SetTax(purchaseEvent, lineIndex, taxCode);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.SetTax", exc); }
                     default:
                         throw;
@@ -1614,7 +1614,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).SetTax(purchaseEvent, lineIndex, taxCode, taxInclusiveAmount);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.SetTax", exc); }
                     default:
                         throw;
@@ -1646,7 +1646,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNextEventId();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNextEventId", exc); }
                     default:
                         throw;
@@ -1677,7 +1677,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNextMiscEventId();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNextMiscEventId", exc); }
                     default:
                         throw;
@@ -1709,7 +1709,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNewDiscount(orginalPurchase, discountGiven);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewDiscount", exc); }
                     default:
                         throw;
@@ -1740,7 +1740,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNewDiscount(orginalOrder, discountGiven);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewDiscount", exc); }
                     default:
                         throw;
@@ -1771,7 +1771,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.IPurchaseEventService)this).GetNewFinanceCharge();
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.GetNewFinanceCharge", exc); }
                     default:
                         throw;
@@ -1808,7 +1808,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // normally once the finally block has run.
                         break;
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.ReimburseExpenses", exc); }
                     default:
                         throw;
@@ -1841,7 +1841,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // Same break handling as ReimburseExpenses.
                         break;
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.UnReimburseExpenses", exc); }
                     default:
                         throw;
@@ -1875,7 +1875,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // Leaves the switch after the retry completes.
                         break;
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.UpdateDocumentAction", exc); }
                     default:
                         throw;
@@ -1907,7 +1907,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.ITaxLocalOnlyService<API.Entities.IPurchaseEvent>)this).SetTaxLocally(aggregateEvent, lineIndex, taxCode, taxCodeMetaData);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.SetTaxLocally", exc); }
                     default:
                         throw;
@@ -1939,7 +1939,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         return ((API.Services.Accounting.ITaxLocalOnlyService<API.Entities.IPurchaseEvent>)this).SetTaxLocally(aggregateEvent, lineIndex, taxCode, taxInclusiveAmount, taxCodeMetaData);
                     }
-                    case DecoratorFaultContinuationAction.EvaluateFaultHandler:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                     { throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntPurchaseEventService.SetTaxLocally", exc); }
                     default:
                         throw;

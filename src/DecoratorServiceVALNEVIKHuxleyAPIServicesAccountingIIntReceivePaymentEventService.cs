@@ -56,12 +56,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetNewItem", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// A dismissed fault retries by calling the member again through this
 						// decorator, not the wrapped service. The retry therefore raises the depth
 						// again, so one retry leaves GetNewItem at depth 2 while it runs. The
 						// retry also reaches the handler again if it fails, so retries go on for
-						// as long as the handler keeps answering DismissException.
+						// as long as the handler keeps answering TryAgain.
 						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).GetNewItem();
 					case DecoratorFaultContinuationAction.AbortException:
 						// The abort message names the operation by this fixed string, not the
@@ -101,7 +101,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetAllItems", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// Retrying a query calls the wrapped service again from scratch. Whatever
 						// the first attempt returned is never kept.
 						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).GetAllItems();
@@ -134,7 +134,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetMultipleItemsById", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// The same ids sequence is passed to the retry. If it can only be
 						// enumerated once and the failed call had already read it, the retry sees
 						// what is left of it.
@@ -168,7 +168,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetItemById", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).GetItemById(id);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.GetItemById", e);
@@ -203,7 +203,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "DeleteItems", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// Retrying a delete repeats it in full. Any items the failed attempt had
 						// already removed are requested again.
 						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).DeleteItems(items);
@@ -242,7 +242,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "DeleteItems", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// The failed attempt may already have written to validationResults,
 						// because an out argument refers to the caller's variable. Clearing it
 						// before the retry means only the retry's results reach the caller.
@@ -280,7 +280,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "InsertItem", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// A retried insert is sent to the wrapped service again. If the failed
 						// attempt had already stored the item before throwing, this call inserts
 						// it a second time.
@@ -314,7 +314,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "InsertItem", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// Results from the failed insert are cleared so the caller never sees them
 						// mixed with the retry's results.
 						validationResults = default(IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>);
@@ -351,7 +351,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "InsertItems", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).InsertItems(items);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.InsertItems", e);
@@ -382,7 +382,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "InsertItems", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// Clearing before the retry means validationResults only ever holds the
 						// outcome of the last attempt.
 						validationResults = default(IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>);
@@ -419,7 +419,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "UpdateItem", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).UpdateItem(item);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.UpdateItem", e);
@@ -450,7 +450,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "UpdateItem", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// Clearing before the retry means validationResults only ever holds the
 						// outcome of the last attempt.
 						validationResults = default(IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>);
@@ -488,7 +488,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "UpdateItems", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// Clearing before the retry means validationResults only ever holds the
 						// outcome of the last attempt.
 						validationResults = default(IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>);
@@ -522,7 +522,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "UpdateItems", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).UpdateItems(items);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.UpdateItems", e);
@@ -562,7 +562,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					// Casting to IDeletingService makes the retry bind to the same interface
 					// member, not to an overload.
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						((IDeletingService)this).DeleteItem(itemToDelete);
 						return;
 					case DecoratorFaultContinuationAction.AbortException:
@@ -598,7 +598,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "DeleteItem", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// Clearing before the retry means results only ever holds the outcome of
 						// the last attempt.
 						results = default(IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>);
@@ -640,7 +640,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "ItemExists", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IBusinessObjectServiceBase)this).ItemExists(id);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.ItemExists", e);
@@ -675,7 +675,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "ItemCount", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IBusinessObjectServiceBase)this).ItemCount();
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.ItemCount", e);
@@ -714,7 +714,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					    "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e); 
 					switch(continuationAction)
 					{
-						case DecoratorFaultContinuationAction.DismissException:
+						case DecoratorFaultContinuationAction.TryAgain:
 							// A retry reads the property again through this decorator, so it goes
 							// through the fault handler again.
 							return ((IService)this).CompanyFile;
@@ -757,7 +757,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					    "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e); 
 					switch(continuationAction)
 					{
-						case DecoratorFaultContinuationAction.DismissException:
+						case DecoratorFaultContinuationAction.TryAgain:
 							return ((IServiceBase)this).Application;
 						case DecoratorFaultContinuationAction.AbortException:
 							throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
@@ -796,7 +796,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "Validate", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IValidator)this).Validate(entity);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.Validate", e);
@@ -830,7 +830,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "Validate", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IValidator)this).Validate(entity, propertyName);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.Validate", e);
@@ -864,7 +864,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetValidationRules", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IValidator)this).GetValidationRules(t);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.GetValidationRules", e);
@@ -899,7 +899,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "Validate", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IValidator)this).Validate(entity, propertyNames);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.Validate", e);
@@ -936,7 +936,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "ItemExists", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.ItemExists", e);
@@ -973,7 +973,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "PreviewEvent", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// A preview retry produces a fresh set of journal transactions. Nothing
 						// from the failed attempt is carried over.
 						return ((IEventService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).PreviewEvent(evt);
@@ -1006,7 +1006,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetReversal", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// The original event is passed unchanged to the retry. Any change the
 						// failed attempt made to the object is still there.
 						return ((IEventService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).GetReversal(originalEvent);
@@ -1039,7 +1039,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "IsFinanciallyEditable", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// A failed check never defaults to false. The caller gets an answer from a
 						// retry, or else an exception.
 						return ((IEventService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).IsFinanciallyEditable(evt);
@@ -1072,7 +1072,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "IsFinanciallyDeletable", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// A failed check never defaults to false. The caller gets an answer from a
 						// retry, or else an exception.
 						return ((IEventService<VALNEVIK.Huxley.API.Entities.IReceivePaymentEvent>)this).IsFinanciallyDeletable(evt);
@@ -1109,7 +1109,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetNewPaymentDetails", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IReceivePaymentEventService)this).GetNewPaymentDetails();
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.GetNewPaymentDetails", e);
@@ -1140,7 +1140,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetNewSaleEventLine", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IReceivePaymentEventService)this).GetNewSaleEventLine();
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.GetNewSaleEventLine", e);
@@ -1171,7 +1171,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetNewSaleOrderLine", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IReceivePaymentEventService)this).GetNewSaleOrderLine();
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.GetNewSaleOrderLine", e);
@@ -1202,7 +1202,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetNextEventId", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// A retry asks the wrapped service for the next id again. Whether the
 						// failed attempt already used up an id depends on that service.
 						return ((IReceivePaymentEventService)this).GetNextEventId();
@@ -1235,7 +1235,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "IsLinkedToConvertedDeposit", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IReceivePaymentEventService)this).IsLinkedToConvertedDeposit(evt);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.IsLinkedToConvertedDeposit", e);
@@ -1270,7 +1270,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "UpdateReceiptAlreadyPrinted", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						((IReceivePaymentEventService)this).UpdateReceiptAlreadyPrinted(eventIds, receiptNumbers);
 						// Reached only after the retry through this decorator has finished without
 						// throwing.
@@ -1308,7 +1308,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "PreviewEventMulticurrency", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IReceivePaymentEventService)this).PreviewEventMulticurrency(accountingEvent, transactions);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.PreviewEventMulticurrency", e);
@@ -1343,7 +1343,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "UpdateDocumentAction", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						((IReceivePaymentEventService)this).UpdateDocumentAction(eventIds, documentActionPerformed);
 						return;
 					case DecoratorFaultContinuationAction.AbortException:
@@ -1375,7 +1375,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetPaymentsBySaleEventId", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IReceivePaymentEventService)this).GetPaymentsBySaleEventId(saleEventId);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.GetPaymentsBySaleEventId", e);
@@ -1409,7 +1409,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    "GetCashPaymentEventsByPaymentIds", e); 
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.DismissException:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((IReceivePaymentEventService)this).GetCashPaymentEventsByPaymentIds(paymentIds);
 					case DecoratorFaultContinuationAction.AbortException:
 						throw new DecoratorAbortException("BLAPI.Services.Accounting.IIntReceivePaymentEventService.GetCashPaymentEventsByPaymentIds", e);

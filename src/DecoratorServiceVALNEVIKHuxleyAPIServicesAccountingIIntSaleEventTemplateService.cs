@@ -33,11 +33,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The fault handler gets the service interface type, the site name and the caught
 				// exception, and picks what happens next.
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetNewLine", e);
-				// On Ignore the call is made again through this decorator rather than straight on
+				// On TryAgain the call is made again through this decorator rather than straight on
 				// the wrapped service. The repeat therefore raises the depth a second time and
-				// goes through fault handling again. If the handler keeps answering Ignore, the
+				// goes through fault handling again. If the handler keeps answering TryAgain, the
 				// calls keep nesting.
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService).GetNewLine();
 				// On Abort the original exception becomes the inner exception of a
 				// DecoratorAbortException, so callers can catch one type and still reach the
@@ -77,7 +77,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"CreateTemplateFromEvent", e);
 				// The repeat casts to the generic event template interface, so it goes back
 				// through the explicit implementation in this class.
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.IEventTemplateService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate, global::VALNEVIK.Huxley.API.Entities.ISaleEvent>).CreateTemplateFromEvent(actualEvent);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.CreateTemplateFromEvent", e);
@@ -108,7 +108,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// If the wrapped service changed the template before failing, a repeated call
 				// starts from that changed state.
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"CreateEventFromTemplate", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.IEventTemplateService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate, global::VALNEVIK.Huxley.API.Entities.ISaleEvent>).CreateEventFromTemplate(template);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.CreateEventFromTemplate", e);
@@ -134,7 +134,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetNewItemLine", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService).GetNewItemLine();
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetNewItemLine", e);
@@ -165,7 +165,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The handler cannot tell the two GetNewItem overloads apart from the name alone.
 				// Only the exception distinguishes them.
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetNewItem", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.IEventTemplateService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate, global::VALNEVIK.Huxley.API.Entities.ISaleEvent>).GetNewItem(template);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetNewItem", e);
@@ -192,7 +192,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetNewTimeBillingLine", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService).GetNewTimeBillingLine();
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetNewTimeBillingLine", e);
@@ -219,7 +219,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetNewFreightLine", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService).GetNewFreightLine();
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetNewFreightLine", e);
@@ -246,7 +246,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetNewHeaderLine", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService).GetNewHeaderLine();
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetNewHeaderLine", e);
@@ -273,7 +273,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetNewSubTotalLine", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService).GetNewSubTotalLine();
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetNewSubTotalLine", e);
@@ -300,7 +300,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetNewMiscellaneousLine", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService).GetNewMiscellaneousLine();
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetNewMiscellaneousLine", e);
@@ -327,7 +327,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetNewProfessionalLine", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService).GetNewProfessionalLine();
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetNewProfessionalLine", e);
@@ -359,7 +359,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Only exceptions thrown while this call runs reach the handler.
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"ValidateTemplateFromEvent", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.EventTemplates.ISaleEventTemplateService).ValidateTemplateFromEvent(evt);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.ValidateTemplateFromEvent", e);
@@ -392,10 +392,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Void methods use an if/else chain because no value has to be returned.
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"CopyEventToTemplate", e);
-				// On Ignore the repeat goes through the interface cast and re-enters this public
+				// On TryAgain the repeat goes through the interface cast and re-enters this public
 				// method. When the repeat finishes, control falls out of the catch and the method
 				// ends normally.
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					(this as global::VALNEVIK.Huxley.API.Services.EventTemplates.IEventTemplateService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate, global::VALNEVIK.Huxley.API.Entities.ISaleEvent>).CopyEventToTemplate(sourceEvent, destTemplate);
 				else if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.CopyEventToTemplate", e);
@@ -426,7 +426,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetNewItem", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).GetNewItem();
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetNewItem", e);
@@ -454,7 +454,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetAllItems", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).GetAllItems();
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetAllItems", e);
@@ -482,10 +482,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (global::System.Exception e)
 			{
-				// On Ignore the same ids object is passed again. A sequence that can be read only
+				// On TryAgain the same ids object is passed again. A sequence that can be read only
 				// once may already be used up.
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetMultipleItemsById", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).GetMultipleItemsById(ids);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetMultipleItemsById", e);
@@ -513,7 +513,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetItemById", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).GetItemById(id);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetItemById", e);
@@ -542,7 +542,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"DeleteItems", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).DeleteItems(items);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.DeleteItems", e);
@@ -576,7 +576,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"DeleteItems", e);
 				// A repeated call assigns validationResults again, through this decorator.
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).DeleteItems(items, out validationResults);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.DeleteItems", e);
@@ -605,9 +605,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"InsertItem", e);
-				// On Ignore the insert runs a second time. If the first attempt had already stored
+				// On TryAgain the insert runs a second time. If the first attempt had already stored
 				// something before failing, this decorator does not undo it.
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).InsertItem(item);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.InsertItem", e);
@@ -637,7 +637,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"InsertItem", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).InsertItem(item, out validationResults);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.InsertItem", e);
@@ -667,7 +667,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Same handler path as the single-item insert.
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"InsertItems", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).InsertItems(items);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.InsertItems", e);
@@ -697,7 +697,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"InsertItems", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).InsertItems(items, out validationResults);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.InsertItems", e);
@@ -725,7 +725,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"UpdateItem", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).UpdateItem(item);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.UpdateItem", e);
@@ -755,7 +755,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"UpdateItem", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).UpdateItem(item, out validationResults);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.UpdateItem", e);
@@ -785,7 +785,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"UpdateItems", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).UpdateItems(items, out validationResults);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.UpdateItems", e);
@@ -813,7 +813,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"UpdateItems", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.ISaleEventTemplate>).UpdateItems(items);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.UpdateItems", e);
@@ -844,9 +844,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Both DeleteItem overloads report to the handler under the same name.
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"DeleteItem", e);
-				// On Ignore the repeat goes through the deleting service interface and re-enters
+				// On TryAgain the repeat goes through the deleting service interface and re-enters
 				// this method.
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					(this as global::VALNEVIK.Huxley.API.Services.Core.IDeletingService).DeleteItem(itemToDelete);
 				else if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.DeleteItem", e);
@@ -876,7 +876,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"DeleteItem", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IDeletingService).DeleteItem(itemToDelete, out results);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.DeleteItem", e);
@@ -904,7 +904,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"ItemExists", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase).ItemExists(id);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.ItemExists", e);
@@ -931,7 +931,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"ItemCount", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase).ItemCount();
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.ItemCount", e);
@@ -963,7 +963,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (global::System.Exception e)
 				{
 					var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-					if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+					if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 						return (this as global::VALNEVIK.Huxley.API.Services.Core.IService).CompanyFile;
 					if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
@@ -993,7 +993,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (global::System.Exception e)
 				{
 					var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-					if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+					if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 						return (this as global::VALNEVIK.Huxley.API.Services.Core.IServiceBase).Application;
 					if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
@@ -1024,7 +1024,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"Validate", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IValidator).Validate(entity);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.Validate", e);
@@ -1053,7 +1053,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"Validate", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IValidator).Validate(entity, propertyName);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.Validate", e);
@@ -1081,7 +1081,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"GetValidationRules", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IValidator).GetValidationRules(t);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.GetValidationRules", e);
@@ -1110,7 +1110,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"Validate", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IValidator).Validate(entity, propertyNames);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.Validate", e);
@@ -1142,7 +1142,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (global::System.Exception e)
 			{
 				var thisAction = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Accounting.IIntSaleEventTemplateService), @"ItemExists", e);
-				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					return (this as global::VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase).ItemExists(ds, id);
 				if (thisAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntSaleEventTemplateService.ItemExists", e);

@@ -45,12 +45,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 UI.API.Base.DecoratorFaultContinuationAction result =
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "GetNewItem", ex);
 
-                // Ignore does not swallow the error. It retries the whole call through the
+                // TryAgain retries the whole call through the
                 // interface, so the retry re-enters this decorator as a new nested frame. For
                 // example, one failure then a success goes to depth 2 on the retry, back to 1 as
                 // the retry returns, then to 0 in this frame's finally. Retries continue only
-                // while the handler keeps answering Ignore.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                // while the handler keeps answering TryAgain.
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // The call goes through the explicit interface cast because the member is an
                     // explicit implementation and cannot be called as this.GetNewItem(). Calling
@@ -106,7 +106,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 // Retrying re-enters this decorator, adding one nesting level for each further
                 // attempt.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).GetAllItems();
@@ -141,7 +141,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try
             {
                 // If ids is a one-pass or lazily computed sequence, the wrapped service may
-                // consume it. A retry after Ignore then passes the same object again, which may
+                // consume it. A retry after TryAgain then passes the same object again, which may
                 // already be consumed.
                 return WrappedService.GetMultipleItemsById(ids);
             }
@@ -152,7 +152,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "GetMultipleItemsById", ex);
 
                 // The retry re-enters this decorator with the same ids argument.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).GetMultipleItemsById(ids);
@@ -197,7 +197,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "GetItemById", ex);
 
                 // The retry uses the same id and re-enters this decorator.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).GetItemById(id);
@@ -242,7 +242,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 // A retry calls delete again with the same items. Whether repeating a partly
                 // finished delete is harmless depends on the wrapped service.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).DeleteItems(items);
@@ -289,10 +289,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 // Retrying passes the same out variable, so the retry's results are the ones the
                 // caller receives.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // The out parameter is forwarded into the recursive call. This is what
-                    // satisfies definite assignment on the Ignore path.
+                    // satisfies definite assignment on the TryAgain path.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).DeleteItems(items, out validationResults);
                 }
@@ -338,7 +338,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 // A retry inserts the same item again. If the first attempt partly succeeded, the
                 // result depends on the wrapped service.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).InsertItem(item);
@@ -384,7 +384,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 // The retry forwards the out parameter, so the caller receives the results of the
                 // last attempt.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).InsertItem(item, out validationResults);
@@ -432,7 +432,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 // A retry passes the same items sequence again, which may already have been
                 // consumed by the failed attempt.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).InsertItems(items);
@@ -477,7 +477,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "InsertItems", ex);
 
                 // The retry assigns validationResults through the forwarded out parameter.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).InsertItems(items, out validationResults);
@@ -521,7 +521,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "UpdateItem", ex);
 
                 // A retry sends the same item again and re-enters this decorator.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).UpdateItem(item);
@@ -566,7 +566,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "UpdateItem", ex);
 
                 // The retry forwards the out parameter to assign it.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).UpdateItem(item, out validationResults);
@@ -611,7 +611,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "UpdateItems", ex);
 
                 // The retry passes the same items and assigns the out parameter.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).UpdateItems(items, out validationResults);
@@ -657,7 +657,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "UpdateItems", ex);
 
                 // A retry passes the same items sequence again.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISettleSaleReturnEvent>)this
                     ).UpdateItems(items);
@@ -707,7 +707,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 // The retry calls DeleteItem(int) through IDeletingService, which re-enters the
                 // decorator's DeleteItem and adds one nesting level.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(
                         itemToDelete
@@ -760,7 +760,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "DeleteItem", ex);
 
                 // Retrying re-enters through IDeletingService and forwards the out parameter.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // This is the only path in the catch block that returns normally, so it is
                     // where results gets its value.
@@ -813,7 +813,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "ItemExists", ex);
 
                 // The retry asks again through IBusinessObjectServiceBase.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Re-enters this decorator's explicit ItemExists(int).
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(
@@ -858,7 +858,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "ItemCount", ex);
 
                 // The retry re-enters this decorator.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Calls through the interface, because the member is an explicit
                     // implementation.
@@ -909,7 +909,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     // The retry reads the property again through IService, re-entering this
                     // getter.
-                    if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                    if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     {
                         // The explicit interface cast is required, because the property is
                         // explicitly implemented.
@@ -960,7 +960,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 
                     // The retry reads the property again through IServiceBase.
-                    if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                    if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     {
                         // The explicit interface cast is required, because the property is
                         // explicitly implemented.
@@ -1012,7 +1012,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "Validate", ex);
 
                 // The retry re-enters this decorator with the same entity.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Calls through IValidator, because the overload is explicitly implemented.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(
@@ -1065,7 +1065,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "Validate", ex);
 
                 // The retry uses the same entity and property name.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Calls through IValidator, because the overload is explicitly implemented.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(
@@ -1112,7 +1112,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "GetValidationRules", ex);
 
                 // The retry re-enters this decorator with the same type.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this
                     ).GetValidationRules(t);
@@ -1163,7 +1163,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "Validate", ex);
 
                 // A retry passes the same propertyNames sequence again.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Calls through IValidator, because the overload is explicitly implemented.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(
@@ -1219,7 +1219,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "ItemExists", ex);
 
                 // The retry uses the same data session and id.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Calls through IIntBusinessObjectServiceBase, so it resolves to this overload
                     // rather than the id-only one.
@@ -1272,7 +1272,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "PreviewEvent", ex);
 
                 // The retry previews the same event again through IEventService.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // The explicit interface cast is required, because the member is explicitly
                     // implemented.
@@ -1323,7 +1323,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "GetReversal", ex);
 
                 // The retry uses the same original event.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // The explicit interface cast is required, because the member is explicitly
                     // implemented.
@@ -1374,7 +1374,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "IsFinanciallyEditable", ex);
 
                 // The retry asks again with the same event.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // The explicit interface cast is required, because the member is explicitly
                     // implemented.
@@ -1425,7 +1425,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "IsFinanciallyDeletable", ex);
 
                 // The retry asks again with the same event.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     // The explicit interface cast is required, because the member is explicitly
                     // implemented.
@@ -1473,7 +1473,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 // The retry goes through ISettleSaleReturnEventService, re-entering this
                 // decorator.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Accounting.ISettleSaleReturnEventService)this
                     ).GetNewSaleEventLine();
@@ -1518,7 +1518,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 // The retry goes through ISettleSaleReturnEventService, re-entering this
                 // decorator.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Accounting.ISettleSaleReturnEventService)this
                     ).GetNewSaleOrderLine();
@@ -1569,7 +1569,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 // The cast to ISettleSaleReturnEventService selects this one-argument overload for
                 // the retry.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Accounting.ISettleSaleReturnEventService)this).GetNewItem(
                         source
@@ -1614,7 +1614,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntSettleSaleReturnEventService), "GetNextEventId", ex);
 
                 // A retry asks the wrapped service for an id again through this decorator.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Accounting.ISettleSaleReturnEventService)this).GetNextEventId(
                     );
@@ -1668,7 +1668,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 // The retry passes the same event and the same dictionary instance, including any
                 // changes the failed attempt made to it.
-                if (result == UI.API.Base.DecoratorFaultContinuationAction.Ignore)
+                if (result == UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Accounting.ISettleSaleReturnEventService)this).PreviewEventMulticurrency(
                         accountingEvent, 

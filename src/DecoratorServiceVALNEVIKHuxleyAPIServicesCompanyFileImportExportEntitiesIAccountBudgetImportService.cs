@@ -45,7 +45,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                                 typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                                 "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", 
                                 e);
-                    if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                    if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                         // A repeat goes through this decorator again rather than straight to the
                         // wrapped service, so the retry gets its own depth increment and fault
                         // handling. The outer depth count is still held at that point, because the
@@ -95,7 +95,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                         // After a repeat the setter falls through to the finally block. The depth
                         // is decremented once for this attempt, and the nested attempt handles its
                         // own count.
-                        if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                        if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                             ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).MainType = value;
                         }
                         else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {
@@ -127,7 +127,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                                 typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                                 "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", 
                                 e);
-                    if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                    if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).SubType;
                     }
                     else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {
@@ -156,7 +156,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                                     typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                                     "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", 
                                     e);
-                        if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                        if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                             ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).SubType = value;
                         }
                         else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {
@@ -186,7 +186,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                             typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                             "IsSameType", 
                             e);
-                if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).IsSameType(mainType, subType);
                 }
                 else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {
@@ -216,7 +216,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                                 typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                                 "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", 
                                 e);
-                    if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                    if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).Cache;
                     }
                     else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {
@@ -245,7 +245,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                                     typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                                     "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", 
                                     e);
-                        if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                        if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                             ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).Cache = value;
                         }
                         else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {
@@ -277,7 +277,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                                 typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                                 "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", 
                                 e);
-                    if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                    if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).RecordFormat;
                     }
                     else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {
@@ -308,7 +308,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                             typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                             "GetProperties", 
                             e);
-                if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).GetProperties();
                 }
                 else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {
@@ -335,7 +335,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                             typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                             "GetTypeIdentifiers", 
                             e);
-                if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).GetTypeIdentifiers();
                 }
                 else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {
@@ -370,7 +370,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                             e);
                 // On a repeat there is no return value to pass back. Control reaches the finally
                 // block once the nested call completes.
-                if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).VerifyPropertyMappings(settings, mappings);
                 }
                 else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {
@@ -399,7 +399,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                             typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                             "ImportData", 
                             e);
-                if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     // The retry reuses the same rows, settings and mappings arguments. A sequence
                     // that can only be enumerated once may already be partly consumed by the
                     // failed attempt.
@@ -432,7 +432,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                                 typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                                 "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", 
                                 e);
-                    if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                    if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
                     else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {
@@ -464,7 +464,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                                 typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IAccountBudgetImportService), 
                                 "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", 
                                 e);
-                    if ((action == DecoratorFaultContinuationAction.AbortRepeatCall)) {
+                    if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     else if ((action == DecoratorFaultContinuationAction.AbortUndecorated)) {

@@ -40,7 +40,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // The fault policy gets the service interface type, the site key and the
                     // original exception, and returns how to go on.
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportServiceisODBCImport", exception);
-                    if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                    if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // This reads the property through this decorator's own explicit
                         // implementation, not the wrapped service. The guarded getter therefore
@@ -94,7 +94,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // In the skip branch the value is assigned through this decorator's own
                         // setter. That reads the wrapped value again and, if it still differs,
                         // repeats the guarded assignment.
-                        if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                        if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                         {
                             ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService)this).isODBCImport = value;
                         }
@@ -142,7 +142,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (System.Exception exception)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
-                    if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                    if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // Re-enters this decorator's MainType getter, which raises the depth again
                         // and retries the wrapped read.
@@ -181,7 +181,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         // Same site key as the MainType getter.
                         DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
-                        if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                        if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                         {
                             ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).MainType = value;
                         }
@@ -222,7 +222,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (System.Exception exception)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
-                    if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                    if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).SubType;
                     }
@@ -258,7 +258,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (System.Exception exception)
                     {
                         DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
-                        if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                        if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                         {
                             ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).SubType = value;
                         }
@@ -297,7 +297,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception exception)
             {
                 DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "IsSameType", exception);
-                if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // The skip branch calls IsSameType on this decorator with the same arguments,
                     // so the wrapped method is tried again under a deeper site count.
@@ -340,7 +340,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (System.Exception exception)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
-                    if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                    if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                     {
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).Cache;
                     }
@@ -376,7 +376,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (System.Exception exception)
                     {
                         DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
-                        if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                        if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                         {
                             ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).Cache = value;
                         }
@@ -416,7 +416,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (System.Exception exception)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", exception);
-                    if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                    if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // Re-enters this getter through the interface, repeating the wrapped read
                         // under a deeper site count.
@@ -459,7 +459,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception exception)
             {
                 DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "GetProperties", exception);
-                if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Calling through the interface lands back in this explicit implementation, so
                     // the wrapped call is retried.
@@ -498,7 +498,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception exception)
             {
                 DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "GetTypeIdentifiers", exception);
-                if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).GetTypeIdentifiers();
                 }
@@ -538,7 +538,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "VerifyPropertyMappings", exception);
                 // In the skip branch, the cast to IImportService resolves to this same public
                 // method, so verification runs again through the guard.
-                if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                 {
                     ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).VerifyPropertyMappings(settings, mappings);
                     // The explicit return keeps the void method from reaching the rethrow branches
@@ -580,7 +580,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception exception)
             {
                 DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "ImportData", exception);
-                if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Skipping retries the full import with the same settings, mappings and rows.
                     // A rows sequence that can be enumerated only once may already be partly
@@ -624,7 +624,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (System.Exception exception)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
-                    if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                    if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // Re-enters this getter, so a persistent fault keeps recursing for as long
                         // as the policy keeps choosing to skip.
@@ -669,7 +669,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (System.Exception exception)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IGeneralJournalImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
-                    if (faultContinuationAction == DecoratorFaultContinuationAction.ContinueAndSkipOperation)
+                    if (faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // Re-enters this getter through IServiceBase, raising the site depth for
                         // each retry.

@@ -57,7 +57,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // caught exception. Its answer decides which of the three exits below is
                     // taken.
                     DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
-                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         // Casting to the interface is required because the member is implemented
                         // explicitly and is not reachable through this alone. The call re-enters
@@ -111,7 +111,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // this setter through the interface. That re-entry repeats the equality
                         // check against the wrapped service before writing again.
                         DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
-                        if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                        if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                         {
                             ((IIntImportService)this).MainType = value;
                         }
@@ -157,7 +157,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception exception)
                 {
                     DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
-                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         // This re-enters the explicit SubType getter on this decorator. The depth
                         // rises by one for the nested call until that call finishes.
@@ -194,7 +194,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
                         // On replacement, the write is attempted again through this decorator.
-                        if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                        if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                         {
                             ((IIntImportService)this).SubType = value;
                         }
@@ -234,7 +234,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "IsSameType", exception);
-                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     // This re-enters IsSameType with the same arguments through the interface. The
                     // result of that nested call, not the failed one, is returned.
@@ -278,7 +278,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception exception)
                 {
                     DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
-                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IImportService)this).Cache; // calls the "replacement" service, this one, not the wrapped service
                     }
@@ -312,7 +312,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (Exception exception)
                     {
                         DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
-                        if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                        if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                         {
                             ((IImportService)this).Cache = value;
                         }
@@ -352,7 +352,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception exception)
                 {
                     DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", exception);
-                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IImportService)this).RecordFormat; // calls the "replacement" service, this one, not the wrapped service
                     }
@@ -393,7 +393,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "GetProperties", exception);
-                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     // This re-enters GetProperties through the interface, so the replacement
                     // result comes from another pass through this decorator.
@@ -432,7 +432,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "GetTypeIdentifiers", exception);
-                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((IImportService)this).GetTypeIdentifiers(); // calls the "replacement" service, this one, not the wrapped service
                 }
@@ -469,7 +469,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "VerifyPropertyMappings", exception);
-                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     // This re-runs the verification through this decorator. If the nested call
                     // completes, no exception leaves this method: control falls out of the catch
@@ -518,7 +518,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "ImportData", exception);
-                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     // The replacement call receives the same row sequence again. If that sequence
                     // can only be enumerated once, the second pass may see nothing or only part of
@@ -562,7 +562,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception exception)
                 {
                     DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
-                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IService)this).CompanyFile; // calls the "replacement" service, this one, not the wrapped service
                     }
@@ -604,7 +604,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception exception)
                 {
                     DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ISalesServiceImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
-                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IServiceBase)this).Application; // calls the "replacement" service, this one, not the wrapped service
                     }

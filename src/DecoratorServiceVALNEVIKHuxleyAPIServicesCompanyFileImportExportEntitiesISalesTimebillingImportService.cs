@@ -65,9 +65,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
-                            // PerformOriginalAction does not re-run the call here. It ends the
+                            // AbortAndThrow does not re-run the call here. It ends the
                             // call with a DecoratorAbortException that carries a BLAPI-prefixed
                             // site name and keeps the original exception as the inner one.
                             throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", re);
@@ -119,7 +119,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         {
                             // Same choice as in the getter: abort with a wrapped exception, or
                             // fall through to a plain rethrow.
-                            if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                            if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                             {
                                 throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", re);
                             }
@@ -158,7 +158,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
                             throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", re);
                         }
@@ -194,7 +194,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         }
                         else
                         {
-                            if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                            if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                             {
                                 throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", re);
                             }
@@ -234,7 +234,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                    if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
                         throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.IsSameType", re);
                     }
@@ -272,7 +272,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
                             throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", re);
                         }
@@ -310,7 +310,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         }
                         else
                         {
-                            if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                            if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                             {
                                 throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", re);
                             }
@@ -349,7 +349,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
                             throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", re);
                         }
@@ -389,7 +389,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                    if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
                         throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.GetProperties", re);
                     }
@@ -425,7 +425,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                    if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
                         throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.GetTypeIdentifiers", re);
                     }
@@ -463,7 +463,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                    if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
                         throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VerifyPropertyMappings", re);
                     }
@@ -505,7 +505,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                    if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
                         throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.ImportData", re);
                     }
@@ -543,7 +543,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
                             throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", re);
                         }
@@ -582,7 +582,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.PerformOriginalAction)
+                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
                             throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", re);
                         }

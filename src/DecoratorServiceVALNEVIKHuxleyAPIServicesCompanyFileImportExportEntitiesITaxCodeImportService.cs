@@ -44,9 +44,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // whichever of the implemented interfaces declares the member, so one handler
                     // decides for the whole decorator.
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeImportServiceIsConsolidated", faultException);
-                    // Only ParameterlessRecall and ThrowDecoratorAbortException are handled here.
+                    // Only TryAgain and ThrowDecoratorAbortException are handled here.
                     // Any other action falls through to the rethrow below.
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         // The retry re-enters this getter through the decorator. It gets its own
                         // depth bracket and fault handling while the outer bracket is still open,
@@ -90,7 +90,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (Exception faultException)
                     {
                         DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeImportServiceIsConsolidated", faultException);
-                        if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                        if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                         {
                             ((ITaxCodeImportService)(this)).IsConsolidated = value;
                         }
@@ -132,7 +132,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception faultException)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", faultException);
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IIntImportService)(this)).MainType;
                     }
@@ -162,7 +162,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (Exception faultException)
                     {
                         DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", faultException);
-                        if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                        if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                         {
                             ((IIntImportService)(this)).MainType = value;
                         }
@@ -195,7 +195,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception faultException)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", faultException);
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IIntImportService)(this)).SubType;
                     }
@@ -225,7 +225,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (Exception faultException)
                     {
                         DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", faultException);
-                        if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                        if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                         {
                             ((IIntImportService)(this)).SubType = value;
                         }
@@ -260,7 +260,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception faultException)
             {
                 DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "IsSameType", faultException);
-                if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     // The retry passes the same mainType and subType again. The values do not
                     // change, so the wrapped call only succeeds if its failure was transient.
@@ -290,7 +290,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception faultException)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", faultException);
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IImportService)(this)).Cache;
                     }
@@ -322,7 +322,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (Exception faultException)
                     {
                         DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", faultException);
-                        if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                        if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                         {
                             ((IImportService)(this)).Cache = value;
                         }
@@ -358,7 +358,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception faultException)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", faultException);
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IImportService)(this)).RecordFormat;
                     }
@@ -390,7 +390,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception faultException)
             {
                 DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "GetProperties", faultException);
-                if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((IImportService)(this)).GetProperties();
                 }
@@ -420,7 +420,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception faultException)
             {
                 DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "GetTypeIdentifiers", faultException);
-                if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((IImportService)(this)).GetTypeIdentifiers();
                 }
@@ -453,7 +453,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception faultException)
             {
                 DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VerifyPropertyMappings", faultException);
-                if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     ((IImportService)(this)).VerifyPropertyMappings(settings, mappings);
                 }
@@ -486,7 +486,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception faultException)
             {
                 DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "ImportData", faultException);
-                if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     // The retry passes the same rows argument again. If rows is a sequence that
                     // can only be enumerated once, the retry sees whatever is left after the
@@ -520,7 +520,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception faultException)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", faultException);
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IService)(this)).CompanyFile;
                     }
@@ -554,7 +554,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception faultException)
                 {
                     DecoratorFaultContinuationAction faultContinuationAction = this.InvokeServiceFault(typeof(ITaxCodeImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", faultException);
-                    if ((faultContinuationAction == DecoratorFaultContinuationAction.ParameterlessRecall))
+                    if ((faultContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IServiceBase)(this)).Application;
                     }

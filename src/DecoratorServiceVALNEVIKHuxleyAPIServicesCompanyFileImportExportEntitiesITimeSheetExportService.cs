@@ -13,7 +13,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// <summary>
     /// Wraps a timesheet export service for the user-interface layer. Every member passes through
     /// to WrappedService, raising the site depth before the call and lowering it again in a finally
-    /// block. A failure goes to the fault handler, which picks Replace, Abort or rethrow.
+    /// block. A failure goes to the fault handler, which picks TryAgain, Abort or rethrow.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode]
     public class DecoratorServiceVALNEVIKHuxleyAPIServicesCompanyFileImportExportEntitiesITimeSheetExportService : UIDecoratorService<VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimeSheetExportService>
@@ -47,10 +47,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimeSheetExportService),  @"GetProperties", ex);
                 switch (action)
                 {
-                    case DecoratorFaultContinuationAction.Replace:
-                        // Replace calls this same decorator member again, not WrappedService
+                    case DecoratorFaultContinuationAction.TryAgain:
+                        // TryAgain calls this same decorator member again, not WrappedService
                         // directly. The retry therefore nests one depth level deeper and goes
-                        // through the fault handler again. If the handler keeps answering Replace,
+                        // through the fault handler again. If the handler keeps answering TryAgain,
                         // this recursion has no bound.
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportService)this).GetProperties();
                     case DecoratorFaultContinuationAction.Abort:
@@ -66,7 +66,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             finally
             {   
-                // This runs on success, on Abort and on rethrow alike. A Replace retry does its
+                // This runs on success, on Abort and on rethrow alike. A TryAgain retry does its
                 // own increment and decrement inside this one.
                 DecrementSiteDepth("GetProperties");
             }
@@ -89,7 +89,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimeSheetExportService),  @"ExportData", ex);
                 switch (action)
                 {
-                    case DecoratorFaultContinuationAction.Replace:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         // The retry passes the same arguments again. Any state the failed call
                         // already changed, such as a partly read mappings sequence, is not undone.
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportService)this).ExportData(dataFormat, mappings, parameters);
@@ -122,7 +122,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimeSheetExportService),  @"ExportData", ex);
                 switch (action)
                 {
-                    case DecoratorFaultContinuationAction.Replace:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportService)this).ExportData(dataFormat, mappings, parameters, criterias, filename, fields);
                     case DecoratorFaultContinuationAction.Abort:
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.Services.CompanyFile.ImportExport.Entities.ITimeSheetExportService.ExportData", ex);
@@ -167,8 +167,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimeSheetExportService),  "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
                     switch (action)
                     {
-                        case DecoratorFaultContinuationAction.Replace:
-                            // Replace reads the property again through this decorator, so the
+                        case DecoratorFaultContinuationAction.TryAgain:
+                            // TryAgain reads the property again through this decorator, so the
                             // retry nests and can recurse exactly as the method retries do.
                             return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                         case DecoratorFaultContinuationAction.Abort:
@@ -201,7 +201,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimeSheetExportService),  "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
                     switch (action)
                     {
-                        case DecoratorFaultContinuationAction.Replace:
+                        case DecoratorFaultContinuationAction.TryAgain:
                             return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                         case DecoratorFaultContinuationAction.Abort:
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITimeSheetExportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);

@@ -49,7 +49,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", ex);
                     switch (action)
                     {
-                        case DecoratorFaultContinuationAction.Replace:
+                        case DecoratorFaultContinuationAction.TryAgain:
                             return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).MainType;
                         case DecoratorFaultContinuationAction.Abort:
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", ex);
@@ -83,9 +83,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", ex);
                         switch (action)
                         {
-                            case DecoratorFaultContinuationAction.Replace:
+                            case DecoratorFaultContinuationAction.TryAgain:
                                 ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).MainType = value;
-                                // After a successful Replace retry, the break falls through to the
+                                // After a successful TryAgain retry, the break falls through to the
                                 // finally block, and the setter completes without an exception.
                                 break;
                             case DecoratorFaultContinuationAction.Abort:
@@ -119,7 +119,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", ex);
                     switch (action)
                     {
-                        case DecoratorFaultContinuationAction.Replace:
+                        case DecoratorFaultContinuationAction.TryAgain:
                             return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).SubType;
                         case DecoratorFaultContinuationAction.Abort:
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", ex);
@@ -149,7 +149,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", ex);
                         switch (action)
                         {
-                            case DecoratorFaultContinuationAction.Replace:
+                            case DecoratorFaultContinuationAction.TryAgain:
                                 ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).SubType = value;
                                 break;
                             case DecoratorFaultContinuationAction.Abort:
@@ -183,7 +183,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  @"IsSameType", ex);
                 switch (action)
                 {
-                    case DecoratorFaultContinuationAction.Replace:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         // The retry passes the same mainType and subType values again.
                         return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).IsSameType(mainType, subType);
                     case DecoratorFaultContinuationAction.Abort:
@@ -214,7 +214,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", ex);
                     switch (action)
                     {
-                        case DecoratorFaultContinuationAction.Replace:
+                        case DecoratorFaultContinuationAction.TryAgain:
                             return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).Cache;
                         case DecoratorFaultContinuationAction.Abort:
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", ex);
@@ -245,7 +245,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", ex);
                         switch (action)
                         {
-                            case DecoratorFaultContinuationAction.Replace:
+                            case DecoratorFaultContinuationAction.TryAgain:
                                 ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).Cache = value;
                                 break;
                             case DecoratorFaultContinuationAction.Abort:
@@ -279,7 +279,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", ex);
                     switch (action)
                     {
-                        case DecoratorFaultContinuationAction.Replace:
+                        case DecoratorFaultContinuationAction.TryAgain:
                             return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).RecordFormat;
                         case DecoratorFaultContinuationAction.Abort:
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", ex);
@@ -313,7 +313,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  @"GetProperties", ex);
                 switch (action)
                 {
-                    case DecoratorFaultContinuationAction.Replace:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).GetProperties();
                     case DecoratorFaultContinuationAction.Abort:
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService.GetProperties", ex);
@@ -345,7 +345,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  @"GetTypeIdentifiers", ex);
                 switch (action)
                 {
-                    case DecoratorFaultContinuationAction.Replace:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).GetTypeIdentifiers();
                     case DecoratorFaultContinuationAction.Abort:
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService.GetTypeIdentifiers", ex);
@@ -379,7 +379,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  @"VerifyPropertyMappings", ex);
                 switch (action)
                 {
-                    case DecoratorFaultContinuationAction.Replace:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).VerifyPropertyMappings(settings, mappings);
                         // After a successful retry, the break ends the switch and the method
                         // returns normally. The original exception is dropped.
@@ -405,7 +405,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try
             {
                 // The rows sequence is passed on once. If it can be enumerated only once, a
-                // Replace retry will pass a sequence the failed attempt may already have used up.
+                // TryAgain retry will pass a sequence the failed attempt may already have used up.
                 return WrappedService.ImportData(settings, mappings, rows);
             }
             catch (System.Exception ex)
@@ -413,7 +413,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  @"ImportData", ex);
                 switch (action)
                 {
-                    case DecoratorFaultContinuationAction.Replace:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         // The retry reuses the same settings, mappings and rows. Any records the
                         // failed attempt already imported are not rolled back here.
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).ImportData(settings, mappings, rows);
@@ -445,7 +445,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
                     switch (action)
                     {
-                        case DecoratorFaultContinuationAction.Replace:
+                        case DecoratorFaultContinuationAction.TryAgain:
                             return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                         case DecoratorFaultContinuationAction.Abort:
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
@@ -475,7 +475,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService),  "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
                     switch (action)
                     {
-                        case DecoratorFaultContinuationAction.Replace:
+                        case DecoratorFaultContinuationAction.TryAgain:
                             return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                         case DecoratorFaultContinuationAction.Abort:
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITimesheetImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);

@@ -50,7 +50,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // Faults are reported under ITransactionJournalExportService, so the handler can
                 // tell these apart from import faults that use the same member names.
                 DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ITransactionJournalExportService), "GetProperties", exception);
-                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((IExportService)this).GetProperties(); // calls the "replacement" service, this one, not the wrapped service
                 }
@@ -90,7 +90,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ITransactionJournalExportService), "ExportData", exception);
-                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     // This re-enters the three-argument overload through the interface, and the
                     // replacement stream comes from another pass through the wrapped service.
@@ -154,7 +154,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ITransactionJournalExportService), "ExportData", exception);
-                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                 {
                     // This re-enters this same six-argument overload with the original arguments,
                     // not the shorter one.
@@ -197,7 +197,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception exception)
                 {
                     DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ITransactionJournalExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
-                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IService)this).CompanyFile; // calls the "replacement" service, this one, not the wrapped service
                     }
@@ -239,7 +239,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception exception)
                 {
                     DecoratorFaultContinuationAction faultInvocationContinuationAction = this.InvokeServiceFault(typeof(ITransactionJournalExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
-                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.ReplaceServiceInvocationResults))
+                    if ((faultInvocationContinuationAction == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((IServiceBase)this).Application; // calls the "replacement" service, this one, not the wrapped service
                     }

@@ -36,10 +36,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IAuditHistoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e))
 					{
-						case DecoratorFaultContinuationAction.RetryNewInstance:
+						case DecoratorFaultContinuationAction.TryAgain:
 							// The retry re-enters this getter through the interface, so the depth
 							// is incremented again while this frame still holds its own count, and
-							// each further RetryNewInstance adds one more nested frame.
+							// each further TryAgain adds one more nested frame.
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile; //Note - this line will cause the decorator function to recall itself.
 						case DecoratorFaultContinuationAction.ThrowException:
 							// The abort wraps the original exception as the inner exception, so
@@ -71,7 +71,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IAuditHistoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e))
 					{
-						case DecoratorFaultContinuationAction.RetryNewInstance:
+						case DecoratorFaultContinuationAction.TryAgain:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application; //Note - this line will cause the decorator function to recall itself.
 						case DecoratorFaultContinuationAction.ThrowException:
 							throw new DecoratorAbortException("BLAPI.Services.Entities.IAuditHistoryService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);

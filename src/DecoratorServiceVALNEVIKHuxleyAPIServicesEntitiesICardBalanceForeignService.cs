@@ -40,7 +40,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICardBalanceForeignService), "GetItemsByCardId", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// The cast to the interface is needed because the member is explicitly
 						// implemented, and calling it this way runs the whole decorator again,
 						// including its depth tracking.
@@ -74,7 +74,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// result decides whether this call retries, aborts or rethrows.
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICardBalanceForeignService), "GetOrCreateItemByCardIdAndCurrencyId", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Entities.ICardBalanceForeignService)this).GetOrCreateItemByCardIdAndCurrencyId(currencyId, cardId); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICardBalanceForeignService.GetOrCreateItemByCardIdAndCurrencyId", e);
@@ -105,7 +105,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICardBalanceForeignService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e))
 					{
-						case DecoratorFaultContinuationAction.RetryNewInstance:
+						case DecoratorFaultContinuationAction.TryAgain:
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile; //Note - this line will cause the decorator function to recall itself.
 						case DecoratorFaultContinuationAction.ThrowException:
 							throw new DecoratorAbortException("BLAPI.Services.Entities.ICardBalanceForeignService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
@@ -133,7 +133,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICardBalanceForeignService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e))
 					{
-						case DecoratorFaultContinuationAction.RetryNewInstance:
+						case DecoratorFaultContinuationAction.TryAgain:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application; //Note - this line will cause the decorator function to recall itself.
 						case DecoratorFaultContinuationAction.ThrowException:
 							throw new DecoratorAbortException("BLAPI.Services.Entities.ICardBalanceForeignService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
@@ -161,7 +161,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICardBalanceForeignService), "Validate", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// The retry keeps the same overload and the same arguments.
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
@@ -187,7 +187,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICardBalanceForeignService), "Validate", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICardBalanceForeignService.Validate", e);
@@ -215,7 +215,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICardBalanceForeignService), "GetValidationRules", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICardBalanceForeignService.GetValidationRules", e);
@@ -240,7 +240,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICardBalanceForeignService), "Validate", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICardBalanceForeignService.Validate", e);

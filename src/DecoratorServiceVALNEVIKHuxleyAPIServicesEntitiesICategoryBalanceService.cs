@@ -36,7 +36,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "Update", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// The retry goes back through the explicit interface member, so the whole
 						// decorator runs again with the same item.
 						return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryBalance, CategoryBalanceKey>)this).Update(item); //Note - this line will cause the decorator function to recall itself.
@@ -70,7 +70,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "Update", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryBalance, CategoryBalanceKey>)this).Update(item);
 						// The retry call on the line above is what re-enters the decorator. This
 						// return only stops the switch from reaching the next case, so the finally
@@ -101,7 +101,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "GetItemByKey", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryBalance, CategoryBalanceKey>)this).GetItemByKey(key); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICategoryBalanceService.GetItemByKey", e);
@@ -128,7 +128,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "GetItems", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryBalance, CategoryBalanceKey>)this).GetItems(keys); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICategoryBalanceService.GetItems", e);
@@ -157,7 +157,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "ItemExists", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICategoryBalanceService.ItemExists", e);
@@ -186,7 +186,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "ItemCount", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount(); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICategoryBalanceService.ItemCount", e);
@@ -219,7 +219,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e))
 					{
-						case DecoratorFaultContinuationAction.RetryNewInstance:
+						case DecoratorFaultContinuationAction.TryAgain:
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile; //Note - this line will cause the decorator function to recall itself.
 						case DecoratorFaultContinuationAction.ThrowException:
 							// The abort message names the service and the property getter, and the
@@ -251,7 +251,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e))
 					{
-						case DecoratorFaultContinuationAction.RetryNewInstance:
+						case DecoratorFaultContinuationAction.TryAgain:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application; //Note - this line will cause the decorator function to recall itself.
 						case DecoratorFaultContinuationAction.ThrowException:
 							throw new DecoratorAbortException("BLAPI.Services.Entities.ICategoryBalanceService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
@@ -279,7 +279,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "Validate", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICategoryBalanceService.Validate", e);
@@ -304,7 +304,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "Validate", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICategoryBalanceService.Validate", e);
@@ -331,7 +331,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "GetValidationRules", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICategoryBalanceService.GetValidationRules", e);
@@ -358,7 +358,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICategoryBalanceService), "Validate", e))
 				{
-					case DecoratorFaultContinuationAction.RetryNewInstance:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames); //Note - this line will cause the decorator function to recall itself.
 					case DecoratorFaultContinuationAction.ThrowException:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICategoryBalanceService.Validate", e);

@@ -66,7 +66,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // block again.
                     return ((VALNEVIK.Huxley.API.Services.Entities.ICurrencyService)(this)).GetCurrencyByCode(code);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     // Despite its name, the abort action does not return a default value here. It
                     // throws DecoratorAbortException with the original exception as the inner
@@ -115,7 +115,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // depth increment and its own fault handling.
                     return ((VALNEVIK.Huxley.API.Services.Entities.ICurrencyService)(this)).CheckCodeIsUnusedOrUnique(code);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     // On abort the caller receives DecoratorAbortException, not a false result.
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.CheckCodeIsUnusedOrUnique", ex);
@@ -155,7 +155,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // is decorated again.
                     return ((IBusinessObjectService<ICurrency>)(this)).GetNewItem();
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.GetNewItem", ex);
                 }
@@ -195,7 +195,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // failed attempt is reused.
                     return ((IBusinessObjectService<ICurrency>)(this)).GetAllItems();
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.GetAllItems", ex);
                 }
@@ -233,7 +233,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // retry sees whatever remains.
                     return ((IBusinessObjectService<ICurrency>)(this)).GetMultipleItemsById(ids);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.GetMultipleItemsById", ex);
                 }
@@ -269,7 +269,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectService<ICurrency>)(this)).GetItemById(id);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.GetItemById", ex);
                 }
@@ -310,7 +310,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // were already applied are tolerated depends on the wrapped service.
                     return ((IBusinessObjectService<ICurrency>)(this)).DeleteItems(items);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.DeleteItems", ex);
                 }
@@ -353,7 +353,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // The retry overwrites validationResults with the results of the new attempt.
                     return ((IBusinessObjectService<ICurrency>)(this)).DeleteItems(items, out validationResults);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.DeleteItems", ex);
                 }
@@ -392,7 +392,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // state the failed attempt left on that instance carries over into the retry.
                     return ((IBusinessObjectService<ICurrency>)(this)).InsertItem(item);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.InsertItem", ex);
                 }
@@ -434,7 +434,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // The retry replaces validationResults with the results of the new attempt.
                     return ((IBusinessObjectService<ICurrency>)(this)).InsertItem(item, out validationResults);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.InsertItem", ex);
                 }
@@ -472,7 +472,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // A retry resubmits the entire batch, not only the items that failed.
                     return ((IBusinessObjectService<ICurrency>)(this)).InsertItems(items);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.InsertItems", ex);
                 }
@@ -514,7 +514,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // own results.
                     return ((IBusinessObjectService<ICurrency>)(this)).InsertItems(items, out validationResults);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.InsertItems", ex);
                 }
@@ -552,7 +552,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // A retry sends the same item instance again.
                     return ((IBusinessObjectService<ICurrency>)(this)).UpdateItem(item);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.UpdateItem", ex);
                 }
@@ -594,7 +594,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // validationResults is reassigned by the retried attempt.
                     return ((IBusinessObjectService<ICurrency>)(this)).UpdateItem(item, out validationResults);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.UpdateItem", ex);
                 }
@@ -634,7 +634,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // A retry resubmits the whole batch, not only the items that failed.
                     return ((IBusinessObjectService<ICurrency>)(this)).UpdateItems(items, out validationResults);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.UpdateItems", ex);
                 }
@@ -672,7 +672,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // fault handling.
                     return ((IBusinessObjectService<ICurrency>)(this)).UpdateItems(items);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.UpdateItems", ex);
                 }
@@ -715,7 +715,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     ((IDeletingService)(this)).DeleteItem(itemToDelete);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     // On abort the caller receives DecoratorAbortException even though this method
                     // returns nothing.
@@ -759,7 +759,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // the out parameter on this path.
                     return ((IDeletingService)(this)).DeleteItem(itemToDelete, out results);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.DeleteItem", ex);
                 }
@@ -796,7 +796,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IBusinessObjectServiceBase)(this)).ItemExists(id);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.ItemExists", ex);
                 }
@@ -832,7 +832,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // failed attempt would have returned.
                     return ((IBusinessObjectServiceBase)(this)).ItemCount();
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.ItemCount", ex);
                 }
@@ -872,7 +872,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // WrappedService directly.
                         return ((IService)(this)).CompanyFile;
                     }
-                    else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                    else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                     {
                         // The abort message appends the full getter site name to the "BLAPI"
                         // prefix.
@@ -913,7 +913,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // decorated as well.
                         return ((IServiceBase)(this)).Application;
                     }
-                    else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                    else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
                     }
@@ -955,7 +955,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // A retry validates the same entity again through the decorator.
                     return ((IValidator)(this)).Validate(entity);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.Validate", ex);
                 }
@@ -996,7 +996,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IValidator)(this)).Validate(entity, propertyName);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.Validate", ex);
                 }
@@ -1033,7 +1033,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // A retry requests the rules for the same type again.
                     return ((IValidator)(this)).GetValidationRules(type);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.GetValidationRules", ex);
                 }
@@ -1075,7 +1075,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // only be read once may already be consumed.
                     return ((IValidator)(this)).Validate(entity, propertyNames);
                 }
-                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallAndReturnDefault))
+                else if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortAndThrow))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.ICurrencyService.Validate", ex);
                 }

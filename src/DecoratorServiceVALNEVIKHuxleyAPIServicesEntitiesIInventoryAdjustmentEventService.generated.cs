@@ -37,13 +37,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// IInventoryAdjustmentEventService. The exception is passed in unchanged so the
 				// handler can inspect it.
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "GetNewLine", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// A retry goes through this decorator, not straight to the wrapped service, so
 					// the retried call raises the site depth again and gets its own fault
 					// handling. The outer depth stays raised until the retry returns, because the
 					// outer finally block runs only afterwards; one retry therefore counts two
-					// levels for "GetNewLine". If the handler keeps answering CancelQuery, every
+					// levels for "GetNewLine". If the handler keeps answering TryAgain, every
 					// further retry nests another level, and the shown code sets no limit on that.
 					return ((VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService)this).GetNewLine();
 				}
@@ -54,7 +54,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// caller.
 					throw new DecoratorAbortException("BLAPI.Services.Entities.IInventoryAdjustmentEventService.GetNewLine", ex);
 				}
-				// Any answer other than CancelQuery or RaiseDecoratorAbortException rethrows the
+				// Any answer other than TryAgain or RaiseDecoratorAbortException rethrows the
 				// original exception with "throw;", which keeps its stack trace from the wrapped
 				// service.
 				throw;
@@ -77,7 +77,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "GetNextEventId", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService)this).GetNextEventId();
 				}
@@ -103,7 +103,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "GetReversal", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).GetReversal(originalEvent);
 				}
@@ -135,7 +135,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "PreviewEvent", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).PreviewEvent(evt);
 				}
@@ -161,7 +161,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "IsFinanciallyDeletable", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).IsFinanciallyDeletable(evt);
 				}
@@ -187,7 +187,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "IsFinanciallyEditable", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).IsFinanciallyEditable(evt);
 				}
@@ -213,7 +213,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "GetNewItem", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).GetNewItem();
 				}
@@ -244,7 +244,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "GetAllItems", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).GetAllItems();
 				}
@@ -275,7 +275,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "GetMultipleItemsById", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).GetMultipleItemsById(ids);
 				}
@@ -301,7 +301,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "GetItemById", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).GetItemById(id);
 				}
@@ -332,7 +332,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "DeleteItems", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).DeleteItems(items);
 				}
@@ -362,7 +362,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "DeleteItems", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// On retry, validationResults is assigned again by the nested call, so the
 					// caller sees the results of the last attempt only.
@@ -394,7 +394,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "InsertItem", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).InsertItem(item);
 				}
@@ -420,7 +420,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "InsertItem", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).InsertItem(item, out validationResults);
 				}
@@ -450,7 +450,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "InsertItems", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).InsertItems(items);
 				}
@@ -476,7 +476,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "InsertItems", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).InsertItems(items, out validationResults);
 				}
@@ -506,7 +506,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "UpdateItem", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).UpdateItem(item);
 				}
@@ -532,7 +532,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "UpdateItem", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).UpdateItem(item, out validationResults);
 				}
@@ -562,7 +562,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "UpdateItems", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).UpdateItems(items, out validationResults);
 				}
@@ -588,7 +588,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "UpdateItems", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryAdjustmentEvent>)this).UpdateItems(items);
 				}
@@ -621,7 +621,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "DeleteItem", ex);
 				// The retry goes through IDeletingService on this decorator, so the nested call
 				// tracks depth and handles faults by itself.
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
 				}
@@ -654,7 +654,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "DeleteItem", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
 				}
@@ -671,7 +671,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		}
 
 		/// <summary>
-		/// Even a plain existence check goes through the fault handler, so a CancelQuery answer
+		/// Even a plain existence check goes through the fault handler, so a TryAgain answer
 		/// retries the check instead of reporting false.
 		/// </summary>
 		bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase.ItemExists(int id)
@@ -684,7 +684,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "ItemExists", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
 				}
@@ -714,7 +714,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "ItemCount", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
 				}
@@ -748,7 +748,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-					if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+					if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 					{
 						// A retry reads the property through this decorator again, so each retry
 						// nests one more depth level under the same long site name.
@@ -786,7 +786,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				catch (Exception ex)
 				{
 					DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-					if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+					if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
@@ -818,7 +818,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "Validate", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
 				}
@@ -848,7 +848,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "Validate", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 				}
@@ -878,7 +878,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "GetValidationRules", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 				}
@@ -908,7 +908,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 				DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryAdjustmentEventService), "Validate", ex);
-				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.CancelQuery)
+				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 				}

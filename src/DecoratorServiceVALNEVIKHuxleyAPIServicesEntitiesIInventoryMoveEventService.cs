@@ -50,13 +50,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The handler receives the service interface type, the site name and the caught
                 // exception. Its return value alone decides what happens next in this catch block.
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "GetNewLine", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
-                    // SwallowException does not return a default value. It calls this same member
+                    // TryAgain calls this same member
                     // again through the decorator, so the retry runs inside the still-open outer
                     // call. The depth is therefore incremented again, one level per attempt. For
                     // example, two failures followed by a success reach three levels and then
-                    // unwind back to zero. If the handler keeps returning SwallowException for an
+                    // unwind back to zero. If the handler keeps returning TryAgain for an
                     // exception that recurs, the retries nest with no limit.
                     return ((VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService)(this)).GetNewLine();
                 }
@@ -100,7 +100,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "GetNewItem", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).GetNewItem();
                 }
@@ -139,7 +139,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "GetAllItems", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).GetAllItems();
                 }
@@ -178,7 +178,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "GetMultipleItemsById", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).GetMultipleItemsById(ids);
                 }
@@ -213,7 +213,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "GetItemById", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).GetItemById(id);
                 }
@@ -251,7 +251,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "DeleteItems", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).DeleteItems(items);
                 }
@@ -287,7 +287,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "DeleteItems", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).DeleteItems(items, out validationResults);
                 }
@@ -326,7 +326,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "InsertItem", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).InsertItem(item);
                 }
@@ -362,7 +362,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "InsertItem", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).InsertItem(item, out validationResults);
                 }
@@ -400,7 +400,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "InsertItems", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).InsertItems(items);
                 }
@@ -436,7 +436,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "InsertItems", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).InsertItems(items, out validationResults);
                 }
@@ -472,7 +472,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "UpdateItem", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).UpdateItem(item);
                 }
@@ -507,7 +507,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "UpdateItem", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).UpdateItem(item, out validationResults);
                 }
@@ -544,7 +544,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "UpdateItems", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).UpdateItems(items, out validationResults);
                 }
@@ -579,7 +579,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "UpdateItems", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryMoveEvent>)(this)).UpdateItems(items);
                 }
@@ -620,7 +620,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "DeleteItem", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete);
                     // After a successful retry, control returns here, and the finally still
@@ -659,7 +659,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "DeleteItem", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
                 }
@@ -695,7 +695,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "ItemExists", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
                 }
@@ -730,7 +730,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "ItemCount", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemCount();
                 }
@@ -765,14 +765,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 try
                 {
                     // Even a plain property read goes through the full fault flow. A failing
-                    // getter with a SwallowException answer reads the property again through this
+                    // getter with a TryAgain answer reads the property again through this
                     // decorator.
                     return ((VALNEVIK.Huxley.API.Services.Core.IService)(this.WrappedService)).CompanyFile;
                 }
                 catch (Exception exception)
                 {
                     DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
-                    if ((action == DecoratorFaultContinuationAction.SwallowException))
+                    if ((action == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
@@ -814,7 +814,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (Exception exception)
                 {
                     DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
-                    if ((action == DecoratorFaultContinuationAction.SwallowException))
+                    if ((action == DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
@@ -853,7 +853,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "Validate", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
                 }
@@ -889,7 +889,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "Validate", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
                 }
@@ -927,7 +927,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "GetValidationRules", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
                 }
@@ -964,7 +964,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (Exception exception)
             {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IInventoryMoveEventService), "Validate", exception);
-                if ((action == DecoratorFaultContinuationAction.SwallowException))
+                if ((action == DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
                 }

@@ -48,9 +48,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	    			// finally block lowers the depth only after the retry returns or throws.
 	    			return ((global::VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<global::VALNEVIK.Huxley.API.Entities.IItemRegister, global::VALNEVIK.Huxley.API.Services.Entities.ItemRegisterKey>)this).Update(item);
 	    		}
-	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	    		{
-	    			// On AbortSilently the original exception goes out as the inner exception of
+	    			// On AbortAndThrow the original exception goes out as the inner exception of
 	    			// DecoratorAbortException, so callers can tell an abort from a real failure.
 	    			// The outer finally block still lowers the depth.
 	    			throw new DecoratorAbortException("BLAPI.Services.Entities.IItemRegisterService.Update", __exceptionToHandle);
@@ -88,7 +88,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	    			((global::VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<global::VALNEVIK.Huxley.API.Entities.IItemRegister, global::VALNEVIK.Huxley.API.Services.Entities.ItemRegisterKey>)this).Update(item);
 	    			return;
 	    		}
-	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	    		{
 	    			throw new DecoratorAbortException("BLAPI.Services.Entities.IItemRegisterService.Update", __exceptionToHandle);
 	    		}
@@ -114,7 +114,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	    		{
 	    			return ((global::VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<global::VALNEVIK.Huxley.API.Entities.IItemRegister, global::VALNEVIK.Huxley.API.Services.Entities.ItemRegisterKey>)this).GetItemByKey(key);
 	    		}
-	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	    		{
 	    			throw new DecoratorAbortException("BLAPI.Services.Entities.IItemRegisterService.GetItemByKey", __exceptionToHandle);
 	    		}
@@ -145,7 +145,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	    		{
 	    			return ((global::VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<global::VALNEVIK.Huxley.API.Entities.IItemRegister, global::VALNEVIK.Huxley.API.Services.Entities.ItemRegisterKey>)this).GetItems(keys);
 	    		}
-	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	    		{
 	    			throw new DecoratorAbortException("BLAPI.Services.Entities.IItemRegisterService.GetItems", __exceptionToHandle);
 	    		}
@@ -174,7 +174,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	    		{
 	    			return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
 	    		}
-	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	    		{
 	    			throw new DecoratorAbortException("BLAPI.Services.Entities.IItemRegisterService.ItemExists", __exceptionToHandle);
 	    		}
@@ -203,7 +203,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	    		{
 	    			return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
 	    		}
-	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	    		{
 	    			throw new DecoratorAbortException("BLAPI.Services.Entities.IItemRegisterService.ItemCount", __exceptionToHandle);
 	    		}
@@ -234,7 +234,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        		{
 	        			return ((global::VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 	        		}
-	        		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	        		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	        		{
 	        			// The abort message adds the interface-qualified property name after the
 	        			// service prefix, so it reads differently from the method abort messages.
@@ -268,7 +268,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        		{
 	        			return ((global::VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 	        		}
-	        		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	        		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	        		{
 	        			throw new DecoratorAbortException("BLAPI.Services.Entities.IItemRegisterService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", __exceptionToHandle);
 	        		}
@@ -301,7 +301,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	    		{
 	    			return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
 	    		}
-	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	    		{
 	    			throw new DecoratorAbortException("BLAPI.Services.Entities.IItemRegisterService.Validate", __exceptionToHandle);
 	    		}
@@ -331,7 +331,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	    		{
 	    			return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 	    		}
-	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	    		{
 	    			throw new DecoratorAbortException("BLAPI.Services.Entities.IItemRegisterService.Validate", __exceptionToHandle);
 	    		}
@@ -360,7 +360,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	    		{
 	    			return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 	    		}
-	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	    		{
 	    			throw new DecoratorAbortException("BLAPI.Services.Entities.IItemRegisterService.GetValidationRules", __exceptionToHandle);
 	    		}
@@ -390,7 +390,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	    		{
 	    			return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 	    		}
-	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortSilently)
+	    		if(__faultHandlingStrategy == DecoratorFaultContinuationAction.AbortAndThrow)
 	    		{
 	    			throw new DecoratorAbortException("BLAPI.Services.Entities.IItemRegisterService.Validate", __exceptionToHandle);
 	    		}

@@ -29,7 +29,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception wex)
             {
-                // Retry path: when the handler answers ResumeWithLastValue, the same member is
+                // Retry path: when the handler answers TryAgain, the same member is
                 // called again through this decorator, not on the wrapped service. The retry
                 // therefore raises the site depth a second time, calls the fault handler again if
                 // it fails, and returns whatever the second attempt returns. Nothing here limits
@@ -37,11 +37,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // so how many retries happen depends only on what InvokeServiceFault returns.
                 // Every other member follows this same pattern.
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetNewJobBudget", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService)this).GetNewJobBudget(jobId, accountId);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetNewJobBudget", wex);
-                // Any action other than ResumeWithLastValue or Abort ends up here. This includes
+                // Any action other than TryAgain or Abort ends up here. This includes
                 // any enum values not tested above. A bare throw rethrows the original exception
                 // with its original stack trace, whereas throw wex would reset the trace to this
                 // line.
@@ -68,7 +68,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // Same order as the other members: report the fault, then retry, then wrap on
                 // Abort, and otherwise rethrow.
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetJobBudgetByJobAndAccountId", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService)this).GetJobBudgetByJobAndAccountId(jobId, accountId);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetJobBudgetByJobAndAccountId", wex);
@@ -94,7 +94,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetJobBudgetsByJobId", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService)this).GetJobBudgetsByJobId(jobId);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetJobBudgetsByJobId", wex);
@@ -115,7 +115,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetNewItem", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).GetNewItem();
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetNewItem", wex);
@@ -136,7 +136,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetAllItems", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).GetAllItems();
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetAllItems", wex);
@@ -160,7 +160,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetMultipleItemsById", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).GetMultipleItemsById(ids);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetMultipleItemsById", wex);
@@ -181,7 +181,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetItemById", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).GetItemById(id);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetItemById", wex);
@@ -205,7 +205,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItems", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).DeleteItems(items);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.DeleteItems", wex);
@@ -235,7 +235,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItems", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).DeleteItems(items, out validationResults);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.DeleteItems", wex);
@@ -258,7 +258,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItem", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).InsertItem(item);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItem", wex);
@@ -279,7 +279,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItem", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).InsertItem(item, out validationResults);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItem", wex);
@@ -302,7 +302,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItems", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).InsertItems(items);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItems", wex);
@@ -323,7 +323,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItems", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).InsertItems(items, out validationResults);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItems", wex);
@@ -346,7 +346,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItem", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).UpdateItem(item);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItem", wex);
@@ -367,7 +367,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItem", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).UpdateItem(item, out validationResults);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItem", wex);
@@ -391,7 +391,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItems", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).UpdateItems(items, out validationResults);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItems", wex);
@@ -412,7 +412,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItems", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).UpdateItems(items);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItems", wex);
@@ -441,7 +441,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItem", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     ((global::VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
                     return;
@@ -469,7 +469,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItem", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.DeleteItem", wex);
@@ -492,7 +492,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "ItemExists", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.ItemExists", wex);
@@ -515,7 +515,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "ItemCount", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.ItemCount", wex);
@@ -544,7 +544,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (global::System.Exception wex)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", wex);
-                    if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                    if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                         return ((global::VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                     if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                         throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", wex);
@@ -571,7 +571,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (global::System.Exception wex)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", wex);
-                    if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                    if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                         return ((global::VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                         throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", wex);
@@ -600,7 +600,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "Validate", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.Validate", wex);
@@ -621,7 +621,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "Validate", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.Validate", wex);
@@ -646,7 +646,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetValidationRules", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetValidationRules", wex);
@@ -671,7 +671,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (global::System.Exception wex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "Validate", wex);
-                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ResumeWithLastValue)
+                if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.Validate", wex);

@@ -58,16 +58,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// DeleteItems overloads send "DeleteItems", and the same is true of the other
 				// overloaded names. Code that reacts to the name cannot tell overloads apart.
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "GetAllUsedAccounts", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					// A retry goes back through this decorator, not straight to WrappedService.
 					// The site depth is raised again and a second failure reaches the fault
 					// handler again. Each retry nests one level deeper on the call stack, and
 					// nothing here limits how many times it can happen. The handler has to stop
-					// returning RetrySubstituteValue at some point, or a service that keeps
+					// returning TryAgain at some point, or a service that keeps
 					// failing will recurse until the stack runs out.
 					return ((VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService)(this)).GetAllUsedAccounts();
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					// The original exception is kept as the inner exception, so callers that catch
 					// DecoratorAbortException can still look at the real cause. The message text
 					// is the qualified method name, not a description of the error.
@@ -102,12 +102,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "GetNewItem", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					// As in the other members, the retry goes through this decorator, so depth
 					// tracking and fault handling apply again.
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).GetNewItem();
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.GetNewItem", ex);
 				}
 				throw;
@@ -131,10 +131,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "GetAllItems", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).GetAllItems();
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.GetAllItems", ex);
 				}
 				throw;
@@ -159,12 +159,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "GetMultipleItemsById", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					// The retry repeats the call with the same ids, and the wrapped service is
 					// queried again.
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).GetMultipleItemsById(ids);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.GetMultipleItemsById", ex);
 				}
 				throw;
@@ -186,10 +186,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "GetItemById", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).GetItemById(id);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.GetItemById", ex);
 				}
 				throw;
@@ -214,10 +214,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "DeleteItems", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).DeleteItems(items);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.DeleteItems", ex);
 				}
 				throw;
@@ -244,11 +244,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "DeleteItems", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					// The retry's out value replaces anything the failed attempt might have set.
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).DeleteItems(items, out validationResults);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.DeleteItems", ex);
 				}
 				throw;
@@ -272,10 +272,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "InsertItem", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).InsertItem(item);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.InsertItem", ex);
 				}
 				throw;
@@ -298,10 +298,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "InsertItem", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).InsertItem(item, out validationResults);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.InsertItem", ex);
 				}
 				throw;
@@ -325,10 +325,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "InsertItems", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).InsertItems(items);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.InsertItems", ex);
 				}
 				throw;
@@ -350,10 +350,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "InsertItems", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).InsertItems(items, out validationResults);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.InsertItems", ex);
 				}
 				throw;
@@ -377,10 +377,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "UpdateItem", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).UpdateItem(item);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.UpdateItem", ex);
 				}
 				throw;
@@ -402,10 +402,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "UpdateItem", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).UpdateItem(item, out validationResults);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.UpdateItem", ex);
 				}
 				throw;
@@ -430,10 +430,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "UpdateItems", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).UpdateItems(items, out validationResults);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.UpdateItems", ex);
 				}
 				throw;
@@ -455,10 +455,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "UpdateItems", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ProfitSplit.IProfitSplit>)(this)).UpdateItems(items);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.UpdateItems", ex);
 				}
 				throw;
@@ -485,11 +485,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "DeleteItem", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete);
 					return;
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.DeleteItem", ex);
 				}
 				throw;
@@ -513,10 +513,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "DeleteItem", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.DeleteItem", ex);
 				}
 				throw;
@@ -539,10 +539,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "ItemExists", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((bool)(((VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService)(this)).ItemExists(id)));
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.ItemExists", ex);
 				}
 				throw;
@@ -565,10 +565,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "ItemCount", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService)(this)).ItemCount();
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.ItemCount", ex);
 				}
 				throw;
@@ -595,12 +595,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (Exception ex) {
 					DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-					if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+					if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 						// Reading the property through this decorator starts a new tracked access,
 						// so a retried getter nests the same way a retried method does.
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
 					}
-					if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+					if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 						// The abort message adds the service prefix to the combined interface and
 						// property name.
 						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
@@ -629,12 +629,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (Exception ex) {
 					DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-					if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+					if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 						// If the handler keeps asking for a retry, this getter recurses without
 						// limit.
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
 					}
-					if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+					if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					}
 					throw;
@@ -659,12 +659,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "Validate", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					// The retry validates the same entity again. Results from the failed attempt
 					// are not kept.
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.Validate", ex);
 				}
 				throw;
@@ -688,10 +688,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "Validate", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.Validate", ex);
 				}
 				throw;
@@ -715,10 +715,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "GetValidationRules", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.GetValidationRules", ex);
 				}
 				throw;
@@ -742,10 +742,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "Validate", ex);
-				if ((continueOption == DecoratorFaultContinuationAction.RetrySubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
 				}
-				if ((continueOption == DecoratorFaultContinuationAction.FailureSubstituteValue)) {
+				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.Validate", ex);
 				}
 				throw;

@@ -32,13 +32,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 // The handler gets the interface type, the member key and the original exception.
-                // Any value other than Substitute or Abort falls through to a plain rethrow.
+                // Any value other than TryAgain or Abort falls through to a plain rethrow.
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNewLine", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
-                    // Substitute retries through this decorator, not the wrapped service. The
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
+                    // TryAgain retries through this decorator, not the wrapped service. The
                     // retry runs its own IncrementSiteDepth before this call's finally has run, so
                     // the depth reaches two during the retry. If the handler keeps answering
-                    // Substitute for a fault that keeps happening, each retry nests one level
+                    // TryAgain for a fault that keeps happening, each retry nests one level
                     // deeper with no limit here.
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetNewLine();
                 }
@@ -59,7 +59,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
             }
             finally {
-                // This runs on every exit: a normal return, a Substitute retry that has already
+                // This runs on every exit: a normal return, a TryAgain retry that has already
                 // finished, an abort, or a rethrow. That keeps the depth for "GetNewLine" balanced
                 // no matter which path was taken.
                 this.DecrementSiteDepth("GetNewLine");
@@ -74,7 +74,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNewItemLine", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetNewItemLine();
                 }
                 else {
@@ -99,7 +99,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNewFinancialLine", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetNewFinancialLine();
                 }
                 else {
@@ -124,7 +124,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNewFreightLine", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetNewFreightLine();
                 }
                 else {
@@ -149,7 +149,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNewMiscellaneousLine", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetNewMiscellaneousLine();
                 }
                 else {
@@ -174,7 +174,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNewProfessionalLine", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetNewProfessionalLine();
                 }
                 else {
@@ -199,7 +199,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNewSubTotalLine", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetNewSubTotalLine();
                 }
                 else {
@@ -224,7 +224,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNewHeaderLine", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetNewHeaderLine();
                 }
                 else {
@@ -249,7 +249,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNewAdjustmentLine", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetNewAdjustmentLine();
                 }
                 else {
@@ -277,7 +277,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetPurchaseQuotes", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetPurchaseQuotes(cardId, from, to);
                 }
                 else {
@@ -302,7 +302,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "SetTax", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).SetTax(purchaseQuote, lineIndex, taxCode);
                 }
                 else {
@@ -329,7 +329,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "SetTax", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).SetTax(purchaseQuote, lineIndex, taxCode, taxInclusiveAmount);
                 }
                 else {
@@ -354,7 +354,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNextEventId", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetNextEventId();
                 }
                 else {
@@ -379,7 +379,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNextMiscEventId", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).GetNextMiscEventId();
                 }
                 else {
@@ -409,9 +409,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "UpdateDocumentAction", exceptionParameter);
-                // In this void method a Substitute retry that succeeds falls out of the catch
+                // In this void method a TryAgain retry that succeeds falls out of the catch
                 // block, so the caller sees a normal return and the first exception is dropped.
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     ((VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteService)(this)).UpdateDocumentAction(ids, documentActionPerformed);
                 }
                 else {
@@ -436,7 +436,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetNewItem", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).GetNewItem();
                 }
                 else {
@@ -463,7 +463,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetAllItems", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).GetAllItems();
                 }
                 else {
@@ -490,7 +490,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetMultipleItemsById", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).GetMultipleItemsById(ids);
                 }
                 else {
@@ -515,7 +515,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetItemById", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).GetItemById(id);
                 }
                 else {
@@ -540,7 +540,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "DeleteItems", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).DeleteItems(items);
                 }
                 else {
@@ -564,12 +564,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("DeleteItems");
             try {
                 // The out parameter needs no value on the throw paths, because those paths never
-                // return. On the Substitute path the retried call assigns it.
+                // return. On the TryAgain path the retried call assigns it.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this.WrappedService)).DeleteItems(items, out validationResults);
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "DeleteItems", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     // The retry passes the same out variable, so validationResults holds only what
                     // the retry produced, not anything from the failed first attempt.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).DeleteItems(items, out validationResults);
@@ -596,7 +596,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "InsertItem", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).InsertItem(item);
                 }
                 else {
@@ -621,7 +621,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "InsertItem", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).InsertItem(item, out validationResults);
                 }
                 else {
@@ -646,7 +646,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "InsertItems", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).InsertItems(items);
                 }
                 else {
@@ -671,7 +671,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "InsertItems", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).InsertItems(items, out validationResults);
                 }
                 else {
@@ -696,7 +696,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "UpdateItem", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).UpdateItem(item);
                 }
                 else {
@@ -721,7 +721,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "UpdateItem", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).UpdateItem(item, out validationResults);
                 }
                 else {
@@ -746,7 +746,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "UpdateItems", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).UpdateItems(items, out validationResults);
                 }
                 else {
@@ -771,7 +771,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "UpdateItems", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).UpdateItems(items);
                 }
                 else {
@@ -800,9 +800,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "DeleteItem", exceptionParameter);
-                // As in UpdateDocumentAction, a Substitute retry that succeeds ends the call
+                // As in UpdateDocumentAction, a TryAgain retry that succeeds ends the call
                 // normally and the first exception is discarded.
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete);
                 }
                 else {
@@ -829,7 +829,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "DeleteItem", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
                 }
                 else {
@@ -854,7 +854,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "ItemExists", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
                 }
                 else {
@@ -879,7 +879,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "ItemCount", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemCount();
                 }
                 else {
@@ -909,8 +909,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception exceptionParameter) {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exceptionParameter);
-                    if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
-                        // A Substitute retry reads the property again through this decorator, so
+                    if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
+                        // A TryAgain retry reads the property again through this decorator, so
                         // the getter's depth tracking and fault handling run once more.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
@@ -941,7 +941,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception exceptionParameter) {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exceptionParameter);
-                    if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                    if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                         // The retry goes through this decorator's own getter, so the depth for
                         // this key is raised again while the retry runs.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
@@ -969,7 +969,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "Validate", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
                 }
                 else {
@@ -994,7 +994,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "Validate", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
                 }
                 else {
@@ -1019,7 +1019,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "GetValidationRules", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
                 }
                 else {
@@ -1046,7 +1046,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "Validate", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
                 }
                 else {
@@ -1074,7 +1074,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "SetTaxLocally", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Accounting.ITaxLocalOnlyService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).SetTaxLocally(aggregateEvent, lineIndex, taxCode, taxCodeMetaData);
                 }
                 else {
@@ -1100,7 +1100,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception exceptionParameter) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction uiDecoratorServiceFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IPurchaseQuoteServiceLocalTax), "SetTaxLocally", exceptionParameter);
-                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Substitute)) {
+                if ((uiDecoratorServiceFaultContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Accounting.ITaxLocalOnlyService<VALNEVIK.Huxley.API.Entities.IPurchaseQuote>)(this)).SetTaxLocally(aggregateEvent, lineIndex, taxCode, taxInclusiveAmount, taxCodeMetaData);
                 }
                 else {

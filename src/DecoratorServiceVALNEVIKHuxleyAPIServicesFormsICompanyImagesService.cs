@@ -52,14 +52,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						case DecoratorFaultContinuationAction.FaultRecover:
 							( (VALNEVIK.Huxley.API.Services.Forms.ICompanyImagesService)this ).SaveDefaultImage( image,imageType  );
 							break;
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							// The abort exception keeps the original exception as its inner
 							// exception. The label is built from the interface name, not from this
 							// class, so callers matching on it depend on that exact text.
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.SaveDefaultImage", ex );						
 						default:
 							// A bare throw rethrows the original exception with its stack trace
-							// intact. Any action other than FaultRecover or FaultHandled,
+							// intact. Any action other than FaultRecover or AbortAndThrow,
 							// including new values added later, ends up here.
 							throw;
 					}							
@@ -94,7 +94,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						case DecoratorFaultContinuationAction.FaultRecover:
 							( (VALNEVIK.Huxley.API.Services.Forms.ICompanyImagesService)this ).DeleteDefaultImage( imageType  );
 							break;
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.DeleteDefaultImage", ex );						
 						default:
 							throw;
@@ -133,7 +133,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							// The retry's result replaces the failed one. The finally block still
 							// lowers this frame's depth after the nested call has lowered its own.
 							return ( (VALNEVIK.Huxley.API.Services.Forms.ICompanyImagesService)this ).GetDefaultImage( imageType  );
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.GetDefaultImage", ex );						
 						default:
 							throw;
@@ -171,7 +171,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.FaultRecover:
 							return ( (VALNEVIK.Huxley.API.Services.Forms.ICompanyImagesService)this ).SaveDefaultImage( ds,image,imageType  );
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.SaveDefaultImage", ex );						
 						default:
 							throw;
@@ -205,7 +205,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						case DecoratorFaultContinuationAction.FaultRecover:
 							( (VALNEVIK.Huxley.API.Services.Forms.ICompanyImagesService)this ).DeleteDefaultImage( ds,imageType  );
 							break;
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.DeleteDefaultImage", ex );						
 						default:
 							throw;
@@ -242,7 +242,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.FaultRecover:
 							return ( (VALNEVIK.Huxley.API.Services.Forms.ICompanyImagesService)this ).GetImages( ds  );
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.GetImages", ex );						
 						default:
 							throw;
@@ -276,7 +276,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.FaultRecover:
 							return ( (VALNEVIK.Huxley.API.Services.Forms.ICompanyImagesService)this ).GetDefaultImage( ds,imageType  );
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.GetDefaultImage", ex );						
 						default:
 							throw;
@@ -314,7 +314,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.FaultRecover:
 							return ( (VALNEVIK.Huxley.API.Services.Forms.ICompanyImagesService)this ).GetImages( imageType,maxCount  );
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.GetImages", ex );						
 						default:
 							throw;
@@ -352,7 +352,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						case DecoratorFaultContinuationAction.FaultRecover:
 							( (VALNEVIK.Huxley.API.Services.Forms.ICompanyImagesService)this ).DeleteImage( Id  );
 							break;
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.DeleteImage", ex );						
 						default:
 							throw;
@@ -385,7 +385,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.FaultRecover:
 							return ( (VALNEVIK.Huxley.API.Services.Forms.ICompanyImagesService)this ).SaveImage( image,imageType  );
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.SaveImage", ex );						
 						default:
 							throw;
@@ -426,7 +426,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							// The retry reads the property through this decorator, so it is
 							// tracked and fault-handled again.
 							return ( (VALNEVIK.Huxley.API.Services.Core.IService)this ).CompanyFile;
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex );						
 						default:
 							throw;
@@ -462,7 +462,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.FaultRecover:
 							return ( (VALNEVIK.Huxley.API.Services.Core.IServiceBase)this ).Application;
-						case DecoratorFaultContinuationAction.FaultHandled:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException( "BLAPI.Services.Forms.ICompanyImagesService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex );						
 						default:
 							throw;

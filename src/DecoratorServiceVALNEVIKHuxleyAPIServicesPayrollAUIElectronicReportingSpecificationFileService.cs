@@ -21,10 +21,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             } catch(Exception exception) {
                 DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IElectronicReportingSpecificationFileService), "AddErsFileContent", exception);
 
-                // HandleFault re-enters this same decorator method through the interface, not the
+                // TryAgain re-enters this same decorator method through the interface, not the
                 // wrapped service, so the retry is tracked and fault-handled again; a handler that
-                // keeps returning HandleFault recurses without limit.
-                if(faultContinuationAction == DecoratorFaultContinuationAction.HandleFault)
+                // keeps returning TryAgain recurses without limit.
+                if(faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                     return ((VALNEVIK.Huxley.API.Services.PayrollAU.IElectronicReportingSpecificationFileService)this).AddErsFileContent(paymentSummarySession, productName, selectedEmployeePaymentSummary);
 
                 // AbortCall wraps the failure in DecoratorAbortException, keeping the original
@@ -55,7 +55,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 } catch(Exception exception) {
                     DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IElectronicReportingSpecificationFileService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 
-                    if(faultContinuationAction == DecoratorFaultContinuationAction.HandleFault)
+                    if(faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 
                     if(faultContinuationAction == DecoratorFaultContinuationAction.AbortCall)
@@ -78,7 +78,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 } catch(Exception exception) {
                     DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IElectronicReportingSpecificationFileService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 
-                    if(faultContinuationAction == DecoratorFaultContinuationAction.HandleFault)
+                    if(faultContinuationAction == DecoratorFaultContinuationAction.TryAgain)
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 
                     if(faultContinuationAction == DecoratorFaultContinuationAction.AbortCall)

@@ -64,7 +64,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		// when the handler answers something other than Retry or the call succeeds.
 		return ((VALNEVIK.Huxley.API.Services.PayrollAU.IHourlyGroupPayrollCategoryService)this).GetDefaultGrossHourlyGroup();
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		// Despite the action's name, this path still throws. The original exception is kept as the
 		// inner exception, so callers catching DecoratorAbortException can still reach the cause.
@@ -101,7 +101,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		// call.
 		return ((VALNEVIK.Huxley.API.Services.PayrollAU.IHourlyGroupPayrollCategoryService)this).GetNewSystemItem();
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.GetNewSystemItem", ex);
 		}
@@ -132,7 +132,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).GetNewItem();
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.GetNewItem", ex);
 		}
@@ -163,7 +163,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).GetAllItems();
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.GetAllItems", ex);
 		}
@@ -194,7 +194,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).GetMultipleItemsById(ids);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.GetMultipleItemsById", ex);
 		}
@@ -224,7 +224,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).GetItemById(id);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.GetItemById", ex);
 		}
@@ -256,7 +256,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).DeleteItems(items);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.DeleteItems", ex);
 		}
@@ -290,7 +290,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		// results of the attempt that succeeded.
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).DeleteItems(items, out validationResults);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.DeleteItems", ex);
 		}
@@ -320,7 +320,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).InsertItem(item);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.InsertItem", ex);
 		}
@@ -350,7 +350,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).InsertItem(item, out validationResults);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.InsertItem", ex);
 		}
@@ -380,7 +380,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).InsertItems(items);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.InsertItems", ex);
 		}
@@ -410,7 +410,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).InsertItems(items, out validationResults);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.InsertItems", ex);
 		}
@@ -440,7 +440,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).UpdateItem(item);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.UpdateItem", ex);
 		}
@@ -470,7 +470,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).UpdateItem(item, out validationResults);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.UpdateItem", ex);
 		}
@@ -500,7 +500,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).UpdateItems(items, out validationResults);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.UpdateItems", ex);
 		}
@@ -529,7 +529,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IHourlyGroupPayrollCategory>)this).UpdateItems(items);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.UpdateItems", ex);
 		}
@@ -566,7 +566,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		// The abort identifier matches the one used by the other DeleteItem overload.
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.DeleteItem", ex);
@@ -599,7 +599,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		// selects it over the void one.
 		return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.DeleteItem", ex);
 		}
@@ -630,7 +630,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		// The retry can call the fault handler again, just as the mutating calls do.
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.ItemExists", ex);
 		}
@@ -659,7 +659,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.ItemCount", ex);
 		}
@@ -696,7 +696,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		// re-enters itself.
 		return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
 		}
@@ -730,7 +730,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 		}
@@ -762,7 +762,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.Validate", ex);
 		}
@@ -792,7 +792,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.Validate", ex);
 		}
@@ -821,7 +821,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 		return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.GetValidationRules", ex);
 		}
@@ -852,7 +852,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		// the single-name one.
 		return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 		}
-		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortButNoThrow)
+		else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)
 		{
 		throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IHourlyGroupPayrollCategoryService.Validate", ex);
 		}

@@ -29,7 +29,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 
 	#region IIntEmployeePaymentEventService Members
 	/// <summary>
-	/// Every catch block below has the same three outcomes. ExecuteServiceWithOutDecoration calls
+	/// Every catch block below has the same three outcomes. TryAgain calls
 	/// this same member again through the interface, so it re-enters this decorator rather than
 	/// going straight to WrappedService. That second call raises the depth a second time before the
 	/// first call's finally has run, and a second failure goes back to InvokeServiceFault.
@@ -52,7 +52,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "HasEvents", ex);
 			// On the re-entry path, the value returned by the nested call becomes this call's
 			// result.
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((IIntEmployeePaymentEventService) this).HasEvents();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.HasEvents", ex);
@@ -85,7 +85,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// The method name passed here is the short name, without the declaring interface.
 			// Handlers keyed on "GetNewItem" therefore fire for both overloads.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewItem", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).GetNewItem();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewItem", ex);
@@ -117,7 +117,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// Only faults thrown before GetAllItems returns reach this handler. An empty sequence
 			// is passed through as is.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetAllItems", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).GetAllItems();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetAllItems", ex);
@@ -148,7 +148,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// If ids was partly consumed before the failure and is a one-shot enumerator, re-entry
 			// forwards that same object. This decorator does not buffer it.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetMultipleItemsById", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).GetMultipleItemsById(ids);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetMultipleItemsById", ex);
@@ -175,7 +175,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// On re-entry, the same id is passed again and the nested call's result is returned.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetItemById", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).GetItemById(id);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetItemById", ex);
@@ -206,7 +206,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// The fault handler sees the same method name as for the overload with validation
 			// results.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "DeleteItems", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).DeleteItems(items);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.DeleteItems", ex);
@@ -238,7 +238,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// to the caller on the throw paths. On the re-entry path, the nested call overwrites
 			// it.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "DeleteItems", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).DeleteItems(items, out validationResults);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.DeleteItems", ex);
@@ -267,7 +267,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// The key "InsertItem" is shared with the overload that reports validation results.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "InsertItem", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).InsertItem(item);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.InsertItem", ex);
@@ -297,7 +297,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// The fault handler is given the short name only, so it cannot tell this overload from
 			// the one without validation results.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "InsertItem", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).InsertItem(item, out validationResults);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.InsertItem", ex);
@@ -327,7 +327,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// On re-entry, the same items instance is inserted again through this decorator.
 			// Whether a partial first attempt left rows behind depends on the wrapped service.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "InsertItems", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).InsertItems(items);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.InsertItems", ex);
@@ -356,7 +356,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// The key "InsertItems" is shared by both overloads.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "InsertItems", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).InsertItems(items, out validationResults);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.InsertItems", ex);
@@ -384,7 +384,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// The key "UpdateItem" is shared with the overload that has validation results.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "UpdateItem", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).UpdateItem(item);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.UpdateItem", ex);
@@ -413,7 +413,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// The fault handler sees "UpdateItem" for both overloads.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "UpdateItem", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).UpdateItem(item, out validationResults);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.UpdateItem", ex);
@@ -442,7 +442,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// The key "UpdateItems" is shared by both overloads.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "UpdateItems", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).UpdateItems(items, out validationResults);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.UpdateItems", ex);
@@ -470,7 +470,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// On re-entry, the same items instance is passed again.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "UpdateItems", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).UpdateItems(items);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.UpdateItems", ex);
@@ -499,7 +499,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// this same public method. After the nested call returns normally, control falls out
 			// of the catch and through finally, and the method returns without error.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "DeleteItem", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.DeleteItem", ex);
@@ -529,7 +529,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// An id that does not exist is left to the wrapped service. It may return false with
 			// results or throw into this handler.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "DeleteItem", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.DeleteItem", ex);
@@ -558,7 +558,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// The fault handler cannot tell this overload from the session-taking one, because
 			// both report "ItemExists".
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "ItemExists", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase) this).ItemExists(id);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.ItemExists", ex);
@@ -586,7 +586,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// On re-entry, the nested call's count is returned.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "ItemCount", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase) this).ItemCount();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.ItemCount", ex);
@@ -620,7 +620,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 				// The same full key is passed to the fault handler, so handler configuration for
 				// this property must use it exactly.
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-				if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+				if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 					return ((VALNEVIK.Huxley.API.Services.Core.IService) this).CompanyFile;
 				else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
@@ -653,7 +653,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 				// The fault handler receives the concatenated property key, not the bare name
 				// "Application".
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-				if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+				if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase) this).Application;
 				else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
@@ -686,7 +686,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// The results sequence may be deferred. Only failures raised before it is returned
 			// reach this handler.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "Validate", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator) this).Validate(entity);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.Validate", ex);
@@ -715,7 +715,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// The fault handler sees "Validate", the same as for the other two overloads.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "Validate", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator) this).Validate(entity, propertyName);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.Validate", ex);
@@ -744,7 +744,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// On re-entry, the same type is queried again through this decorator.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetValidationRules", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator) this).GetValidationRules(t);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetValidationRules", ex);
@@ -772,7 +772,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// The key "Validate" is shared by all three overloads.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "Validate", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator) this).Validate(entity, propertyNames);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.Validate", ex);
@@ -801,7 +801,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// The fault handler receives "ItemExists", the same name as the overload without a
 			// session.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "ItemExists", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase) this).ItemExists(ds, id);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.ItemExists", ex);
@@ -830,7 +830,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// On re-entry, the same evt instance is previewed again.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "PreviewEvent", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).PreviewEvent(evt);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.PreviewEvent", ex);
@@ -859,7 +859,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// On re-entry, the nested call's reversal is returned. A failed first attempt is not
 			// undone here.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetReversal", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).GetReversal(originalEvent);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetReversal", ex);
@@ -886,7 +886,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// The key is the bare method name, as with the other event-service members.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "IsFinanciallyEditable", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).IsFinanciallyEditable(evt);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.IsFinanciallyEditable", ex);
@@ -913,7 +913,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// On re-entry, the nested call's flag is returned.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "IsFinanciallyDeletable", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>) this).IsFinanciallyDeletable(evt);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.IsFinanciallyDeletable", ex);
@@ -941,7 +941,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// The fault handler sees "GetNewItem" for both this and the parameterless overload.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewItem", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewItem(employeePaymentTemplate);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewItem", ex);
@@ -968,7 +968,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewLine", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewLine();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewLine", ex);
@@ -993,7 +993,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewTaxLine", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewTaxLine();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewTaxLine", ex);
@@ -1018,7 +1018,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewEntitlementLine", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewEntitlementLine();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewEntitlementLine", ex);
@@ -1043,7 +1043,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewDeductionLine", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewDeductionLine();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewDeductionLine", ex);
@@ -1068,7 +1068,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewExpenseLine", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewExpenseLine();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewExpenseLine", ex);
@@ -1093,7 +1093,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewHourlyWagesLine", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewHourlyWagesLine();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewHourlyWagesLine", ex);
@@ -1119,7 +1119,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewSuperannuationDeductionAfterTaxLine", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewSuperannuationDeductionAfterTaxLine();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewSuperannuationDeductionAfterTaxLine", ex);
@@ -1145,7 +1145,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewSuperannuationDeductionBeforeTaxLine", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewSuperannuationDeductionBeforeTaxLine();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewSuperannuationDeductionBeforeTaxLine", ex);
@@ -1170,7 +1170,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewSuperannuationExpenseLine", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewSuperannuationExpenseLine();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewSuperannuationExpenseLine", ex);
@@ -1195,7 +1195,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewEmployeePaymentEventAllocation", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewEmployeePaymentEventAllocation();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewEmployeePaymentEventAllocation", ex);
@@ -1223,7 +1223,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewEmployeePaymentEventLineJobAllocation", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewEmployeePaymentEventLineJobAllocation(jobId, amount);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewEmployeePaymentEventLineJobAllocation", ex);
@@ -1250,7 +1250,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNewPayRunTimeAllocationData", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNewPayRunTimeAllocationData( timesheetId,  activitySlipId,  hoursPaid);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNewPayRunTimeAllocationData", ex);
@@ -1277,7 +1277,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNextEventId", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNextEventId(accountId);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNextEventId", ex);
@@ -1302,7 +1302,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "GetNextReversalEventId", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService) this).GetNextReversalEventId();
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.GetNextReversalEventId", ex);
@@ -1330,7 +1330,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// On re-entry, the same two sequence instances are passed again. The method then
 			// returns normally after the nested call.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "SetChequeAlreadyPrinted", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService)this).SetChequeAlreadyPrinted(eventIds, chequeNumbers);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.SetChequeAlreadyPrinted", ex);
@@ -1357,7 +1357,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// This member returns void, so a successful re-entry is followed only by finally.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "UpdateDocumentActionPerformed", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService)this).UpdateDocumentActionPerformed(eventIds, documentActionPerformed);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.UpdateDocumentActionPerformed", ex);
@@ -1385,7 +1385,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 			// If the first attempt changed state before throwing, re-entry calls the wrapped
 			// service again with the same ids.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "ReimburseExpenses", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService)this).ReimburseExpenses(eventId, lineId, jobId);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.ReimburseExpenses", ex);
@@ -1410,7 +1410,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		}
 		catch (Exception ex) {
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "UnReimburseExpenses", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService)this).UnReimburseExpenses(eventId, lineId, jobId);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.UnReimburseExpenses", ex);
@@ -1437,7 +1437,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesPayrollAUIIntEmployeePayme
 		catch (Exception ex) {
 			// Re-entry repeats the delete through this decorator for the same eventId.
 			VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction exceptionContinuationAction=InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePaymentEventService), "DeleteTimesheetAndActivitySlipTransactionsForReversal", ex);
-			if (exceptionContinuationAction == DecoratorFaultContinuationAction.ExecuteServiceWithOutDecoration)
+			if (exceptionContinuationAction == DecoratorFaultContinuationAction.TryAgain)
 				((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePaymentEventService)this).DeleteTimesheetAndActivitySlipTransactionsForReversal(eventId);
 			else if (exceptionContinuationAction == DecoratorFaultContinuationAction.AbortServiceCall)
 				throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePaymentEventService.DeleteTimesheetAndActivitySlipTransactionsForReversal", ex);

@@ -51,13 +51,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // answer adds another nested frame until a call succeeds or the handler
                         // chooses something else.
                         return ((IBusinessObjectService<IEmploymentClassification>)this).GetNewItem();
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         // The inner exception keeps the original failure attached to the abort
                         // exception. The message is fixed text made of the service name and the
                         // site name.
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.GetNewItem", e);
                 }
-                // Reached for any continuation other than RetryMethod and AbortRequestGracefully.
+                // Reached for any continuation other than RetryMethod and AbortAndThrow.
                 // A bare throw rethrows the caught exception with its original stack trace, so
                 // callers see the wrapped service's failure unchanged.
                 throw;
@@ -84,7 +84,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryMethod:
                         return ((IBusinessObjectService<IEmploymentClassification>)this).GetAllItems();
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.GetAllItems", e);
                 }
                 throw;
@@ -109,7 +109,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // The ids sequence is reused on retry, so the same caution applies to
                         // sequences that can be enumerated only once.
                         return ((IBusinessObjectService<IEmploymentClassification>)this).GetMultipleItemsById(ids);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.GetMultipleItemsById", e);
                 }
                 throw;
@@ -132,7 +132,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryMethod:
                         return ((IBusinessObjectService<IEmploymentClassification>)this).GetItemById(id);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.GetItemById", e);
                 }
                 throw;
@@ -158,7 +158,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // the failed attempt already removed are handed to the service a second
                         // time.
                         return ((IBusinessObjectService<IEmploymentClassification>)this).DeleteItems(items);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.DeleteItems", e);
                 }
                 throw;
@@ -188,7 +188,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // throws instead, it never assigns validationResults, and the language
                         // allows that on a throwing path.
                         return ((IBusinessObjectService<IEmploymentClassification>)this).DeleteItems(items, out validationResults);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.DeleteItems", e);
                 }
                 throw;
@@ -213,7 +213,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // A retry inserts the same item again. Whether the failed attempt already
                         // stored it is up to the wrapped service, not this decorator.
                         return ((IBusinessObjectService<IEmploymentClassification>)this).InsertItem(item);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.InsertItem", e);
                 }
                 throw;
@@ -240,7 +240,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // The retry goes through the explicit interface member on this decorator,
                         // so the same two-argument overload runs again with the same item.
                         return ((IBusinessObjectService<IEmploymentClassification>)this).InsertItem(item, out validationResults);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.InsertItem", e);
                 }
                 throw;
@@ -265,7 +265,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // The same items sequence is passed again on retry. A sequence that can be
                         // enumerated only once may arrive already consumed.
                         return ((IBusinessObjectService<IEmploymentClassification>)this).InsertItems(items);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.InsertItems", e);
                 }
                 throw;
@@ -289,7 +289,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryMethod:
                         return ((IBusinessObjectService<IEmploymentClassification>)this).InsertItems(items, out validationResults);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.InsertItems", e);
                 }
                 throw;
@@ -314,7 +314,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // Retries the update with the same item instance the failed attempt
                         // received.
                         return ((IBusinessObjectService<IEmploymentClassification>)this).UpdateItem(item);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.UpdateItem", e);
                 }
                 throw;
@@ -338,7 +338,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryMethod:
                         return ((IBusinessObjectService<IEmploymentClassification>)this).UpdateItem(item, out validationResults);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.UpdateItem", e);
                 }
                 throw;
@@ -362,7 +362,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryMethod:
                         return ((IBusinessObjectService<IEmploymentClassification>)this).UpdateItems(items, out validationResults);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.UpdateItems", e);
                 }
                 throw;
@@ -385,7 +385,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryMethod:
                         return ((IBusinessObjectService<IEmploymentClassification>)this).UpdateItems(items);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.UpdateItems", e);
                 }
                 throw;
@@ -419,7 +419,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     case DecoratorFaultContinuationAction.RetryMethod:
                         ((IDeletingService)this).DeleteItem(itemToDelete);
                         return;
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.DeleteItem", e);
                 }
                 throw;
@@ -443,7 +443,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryMethod:
                         return ((IDeletingService)this).DeleteItem(itemToDelete, out results);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.DeleteItem", e);
                 }
                 throw;
@@ -471,7 +471,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // Re-enters through the decorator via the base interface, so the retry
                         // gets its own depth increment.
                         return ((IBusinessObjectServiceBase)this).ItemExists(id);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.ItemExists", e);
                 }
                 throw;
@@ -496,7 +496,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // Retried counts are read fresh from the wrapped service through this
                         // decorator. No value from the failed attempt is reused.
                         return ((IBusinessObjectServiceBase)this).ItemCount();
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.ItemCount", e);
                 }
                 throw;
@@ -529,7 +529,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                             // A retry reads the property again through this decorator, which
                             // re-enters this getter with fresh tracking.
                             return ((IService)this).CompanyFile;
-                        case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                        case DecoratorFaultContinuationAction.AbortAndThrow:
                             throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
                     }
                     throw;
@@ -559,7 +559,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                             // Re-reads Application through the decorator, so the retry is
                             // depth-tracked and fault-handled again.
                             return ((IServiceBase)this).Application;
-                        case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                        case DecoratorFaultContinuationAction.AbortAndThrow:
                             throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                     }
                     throw;
@@ -587,7 +587,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // The same entity reference is validated again. Any partial changes the
                         // failed attempt made to it are not undone here.
                         return ((IValidator)this).Validate(entity);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.Validate", e);
                 }
                 throw;
@@ -611,7 +611,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryMethod:
                         return ((IValidator)this).Validate(entity, propertyName);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.Validate", e);
                 }
                 throw;
@@ -636,7 +636,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryMethod:
                         return ((IValidator)this).GetValidationRules(t);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.GetValidationRules", e);
                 }
                 throw;
@@ -660,7 +660,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryMethod:
                         return ((IValidator)this).Validate(entity, propertyNames);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.Validate", e);
                 }
                 throw;
@@ -687,7 +687,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // The retry reuses the same session object. If the failure left that
                         // session unusable, the retried call receives it anyway.
                         return ((IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
-                    case DecoratorFaultContinuationAction.AbortRequestGracefully:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmploymentClassificationService.ItemExists", e);
                 }
                 throw;

@@ -50,7 +50,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // type and tells members apart only by the site name.
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "GetNewItem", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         // A retry calls back into this decorator, not straight into
                         // WrappedService. It raises the depth again, so the depth is one higher
                         // for each retry in progress. If the retry faults, the handler is
@@ -93,7 +93,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "GetAllItems", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).GetAllItems();
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetAllItems", fault);
@@ -123,7 +123,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "GetMultipleItemsById", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).GetMultipleItemsById(ids);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetMultipleItemsById", fault);
@@ -150,7 +150,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "GetItemById", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).GetItemById(id);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetItemById", fault);
@@ -180,7 +180,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "DeleteItems", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).DeleteItems(items);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.DeleteItems", fault);
@@ -213,7 +213,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "DeleteItems", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         // The retry passes the same out variable along, so the caller receives the
                         // results from the attempt that finally succeeds.
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).DeleteItems(items, out validationResults);
@@ -246,7 +246,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "InsertItem", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).InsertItem(item);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.InsertItem", fault);
@@ -276,7 +276,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "InsertItem", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).InsertItem(item, out validationResults);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.InsertItem", fault);
@@ -307,7 +307,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "InsertItems", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).InsertItems(items);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.InsertItems", fault);
@@ -338,7 +338,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "InsertItems", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).InsertItems(items, out validationResults);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.InsertItems", fault);
@@ -365,7 +365,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "UpdateItem", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).UpdateItem(item);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.UpdateItem", fault);
@@ -394,7 +394,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "UpdateItem", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).UpdateItem(item, out validationResults);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.UpdateItem", fault);
@@ -425,7 +425,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "UpdateItems", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).UpdateItems(items, out validationResults);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.UpdateItems", fault);
@@ -452,7 +452,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "UpdateItems", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IHourlyGroupPayrollCategory>)this).UpdateItems(items);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.UpdateItems", fault);
@@ -486,7 +486,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The method returns void, so after a retry control breaks out of the switch.
                     // The finally then runs and the method returns normally.
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
                         // Without this break, control could not leave the case. A successful retry
                         // ends here, and the fault is not rethrown.
@@ -519,7 +519,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "DeleteItem", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.DeleteItem", fault);
@@ -548,7 +548,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "ItemExists", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.ItemExists", fault);
@@ -575,7 +575,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "ItemCount", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.ItemCount", fault);
@@ -612,7 +612,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", fault))
                     {
-                        case DecoratorFaultContinuationAction.TryAlternativeActions:
+                        case DecoratorFaultContinuationAction.TryAgain:
                             // A retry reads the property again through the interface, which
                             // re-enters this getter and raises the depth once more.
                             return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
@@ -648,7 +648,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", fault))
                     {
-                        case DecoratorFaultContinuationAction.TryAlternativeActions:
+                        case DecoratorFaultContinuationAction.TryAgain:
                             return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                         case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                             throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", fault);
@@ -680,7 +680,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "Validate", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.Validate", fault);
@@ -709,7 +709,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "Validate", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.Validate", fault);
@@ -739,7 +739,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "GetValidationRules", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetValidationRules", fault);
@@ -769,7 +769,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "Validate", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.Validate", fault);
@@ -799,7 +799,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "ItemExists", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.ItemExists", fault);
@@ -831,7 +831,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "GetDefaultGrossHourlyGroup", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((IHourlyGroupPayrollCategoryService)this).GetDefaultGrossHourlyGroup();
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetDefaultGrossHourlyGroup", fault);
@@ -862,7 +862,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 switch (InvokeServiceFault(typeof(IIntHourlyGroupPayrollCategoryService), "GetNewSystemItem", fault))
                 {
-                    case DecoratorFaultContinuationAction.TryAlternativeActions:
+                    case DecoratorFaultContinuationAction.TryAgain:
                         return ((IHourlyGroupPayrollCategoryService)this).GetNewSystemItem();
                     case DecoratorFaultContinuationAction.AbortDecoratedOperation:
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntHourlyGroupPayrollCategoryService.GetNewSystemItem", fault);

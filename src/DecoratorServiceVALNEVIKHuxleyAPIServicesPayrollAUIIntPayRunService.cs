@@ -49,10 +49,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// success once the retried call returns without throwing.
 						break;
 
-					// Hide wraps the original exception as the inner exception of a
+					// AbortAndThrow wraps the original exception as the inner exception of a
 					// DecoratorAbortException. Callers can catch that one type to tell a handled
 					// abort apart from a raw failure.
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						// The site text is a fixed literal, not built from the interface type.
 						// Renaming a method does not update it.
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.MarkSelectedTemplatesActive", exception);
@@ -93,7 +93,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((IIntPayRunService)this).GetNewProcessPayrollEmployeeFilter();
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.GetNewProcessPayrollEmployeeFilter", exception);
 
 					default:
@@ -122,7 +122,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((IIntPayRunService)this).GetNewPayRunCustomListValue();
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.GetNewPayRunCustomListValue", exception);
 
 					default:
@@ -151,7 +151,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((IIntPayRunService)this).GetNewPayRunEmployeeClassification();
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.GetNewPayRunEmployeeClassification", exception);
 
 					default:
@@ -184,7 +184,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((IIntPayRunService)this).GetInsertedEmployeeTemplatesWithValidationResults(payRunId, employeePayData, includeStandardPayAmounts);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.GetInsertedEmployeeTemplatesWithValidationResults", exception);
 
 					default:
@@ -217,7 +217,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).GetNewItem();
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.GetNewItem", exception);
 
 					default:
@@ -251,7 +251,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).GetAllItems();
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.GetAllItems", exception);
 
 					default:
@@ -280,7 +280,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).GetMultipleItemsById(ids);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.GetMultipleItemsById", exception);
 
 					default:
@@ -309,7 +309,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).GetItemById(id);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.GetItemById", exception);
 
 					default:
@@ -342,7 +342,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).DeleteItems(items);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.DeleteItems", exception);
 
 					default:
@@ -358,7 +358,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		
 		/// <summary>
 		/// An out parameter must be assigned before a normal return. The first call or the retry
-		/// assigns it, and the Hide and default paths leave by throwing, so validationResults is
+		/// assigns it, and the AbortAndThrow and default paths leave by throwing, so validationResults is
 		/// always set when this method returns.
 		/// </summary>
 		bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>.DeleteItems(IEnumerable<int> items, out IEnumerable<IValidationResult> validationResults)
@@ -376,7 +376,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).DeleteItems(items, out validationResults);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.DeleteItems", exception);
 
 					default:
@@ -405,7 +405,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).InsertItem(item);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.InsertItem", exception);
 
 					default:
@@ -438,7 +438,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).InsertItem(item, out validationResults);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.InsertItem", exception);
 
 					default:
@@ -467,7 +467,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).InsertItems(items);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.InsertItems", exception);
 
 					default:
@@ -496,7 +496,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).InsertItems(items, out validationResults);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.InsertItems", exception);
 
 					default:
@@ -525,7 +525,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).UpdateItem(item);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.UpdateItem", exception);
 
 					default:
@@ -554,7 +554,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).UpdateItem(item, out validationResults);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.UpdateItem", exception);
 
 					default:
@@ -586,7 +586,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).UpdateItems(items, out validationResults);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.UpdateItems", exception);
 
 					default:
@@ -615,7 +615,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<IPayRun>)this).UpdateItems(items);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.UpdateItems", exception);
 
 					default:
@@ -653,7 +653,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
 						break;
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.DeleteItem", exception);
 
 					default:
@@ -686,7 +686,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.DeleteItem", exception);
 
 					default:
@@ -718,7 +718,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.ItemExists", exception);
 
 					default:
@@ -747,7 +747,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.ItemCount", exception);
 
 					default:
@@ -786,7 +786,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							// time.
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 
-						case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+						case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 
 						default:
@@ -821,7 +821,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 
-						case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+						case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 
 						default:
@@ -854,7 +854,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.Validate", exception);
 
 					default:
@@ -883,7 +883,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.Validate", exception);
 
 					default:
@@ -912,7 +912,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.GetValidationRules", exception);
 
 					default:
@@ -941,7 +941,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.Validate", exception);
 
 					default:
@@ -974,7 +974,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.ItemExists", exception);
 
 					default:
@@ -1008,7 +1008,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((IPayRunService)this).ExecutePayRun(payRunId, employeePayData);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.ExecutePayRun", exception);
 
 					default:
@@ -1037,7 +1037,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((IPayRunService)this).AddEmployeeTemplates(payRunId, employeePayData, includeStandardPayAmounts);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.AddEmployeeTemplates", exception);
 
 					default:
@@ -1066,7 +1066,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((IPayRunService)this).DeleteEmployeePaymentTemplates(employeePaymentTemplateIds);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.DeleteEmployeePaymentTemplates", exception);
 
 					default:
@@ -1099,7 +1099,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((IPayRunService)this).ExecutePayRunFromTemplates(payRunId, templateIdsToDelete, out validationResults);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.ExecutePayRunFromTemplates", exception);
 
 					default:
@@ -1132,7 +1132,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((IPayRunService)this).ExecutePayRunFromTemplates(payRunId, templateIdsToDelete);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.ExecutePayRunFromTemplates", exception);
 
 					default:
@@ -1164,7 +1164,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
 						return ((IPayRunService)this).GetNewTimesheetSelectionLine(employeeId, startDate, selected);
 
-					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Hide:
+					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayRunService.GetNewTimesheetSelectionLine", exception);
 
 					default:

@@ -51,8 +51,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // A retry goes back through this decorator, not straight to the wrapped service.
                 // The site depth therefore rises again for the nested call, and a further failure
                 // returns to the handler. Retries continue for as long as the handler keeps
-                // answering ExecuteDefaultBehaviour.
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                // answering TryAgain.
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // If the outer call still succeeds after the nested call has thrown and
                     // unwound, the caller gets only the value from this retry.
@@ -94,7 +94,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The site name "GetAllItems" identifies this member to the fault handler.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "GetAllItems", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator, so nested failures reach the handler again
                     // with the same site name.
@@ -130,7 +130,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The site name "GetMultipleItemsById" identifies this member to the fault
                 // handler.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "GetMultipleItemsById", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same ids.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).GetMultipleItemsById(ids);
@@ -163,7 +163,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The site name "GetItemById" identifies this member to the fault handler.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "GetItemById", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same id.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).GetItemById(id);
@@ -196,7 +196,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Reports the same site name as the overload that returns validation results.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "DeleteItems", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same item ids, so a sequence that
                     // can be enumerated only once may already be used up.
@@ -232,7 +232,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Reports the same site name as the overload without validation results.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "DeleteItems", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // On a retry, validationResults ends up holding whatever the retried call
                     // assigns.
@@ -267,7 +267,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Both InsertItem overloads report the site name "InsertItem".
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "InsertItem", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same item instance.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).InsertItem(item);
@@ -301,7 +301,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Reports the same site name as InsertItem(item).
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "InsertItem", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // On a retry, validationResults is taken from the retried call.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).InsertItem(item, out validationResults);
@@ -335,7 +335,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Both InsertItems overloads report the site name "InsertItems".
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "InsertItems", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same items object, which may already
                     // have been enumerated by the failed attempt.
@@ -369,7 +369,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Reports the same site name as InsertItems(items).
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "InsertItems", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // On a retry, validationResults is taken from the retried call.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).InsertItems(items, out validationResults);
@@ -403,7 +403,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Both UpdateItem overloads report the site name "UpdateItem".
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "UpdateItem", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same item instance.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).UpdateItem(item);
@@ -436,7 +436,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Reports the same site name as UpdateItem(item).
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "UpdateItem", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // On a retry, validationResults is taken from the retried call.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).UpdateItem(item, out validationResults);
@@ -470,7 +470,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Both UpdateItems overloads report the site name "UpdateItems".
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "UpdateItems", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // On a retry, validationResults is taken from the retried call.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).UpdateItems(items, out validationResults);
@@ -502,7 +502,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Reports the same site name as the overload that returns validation results.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "UpdateItems", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same items object.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).UpdateItems(items);
@@ -542,7 +542,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "DeleteItem", e);
                 // A void retry has nothing to return. It re-enters this decorator through
                 // IDeletingService and then leaves.
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete);
                     // Ends the catch block here so that the final throw below does not rethrow
@@ -578,7 +578,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The site name "DeleteItem" is shared with the overload that has no results.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "DeleteItem", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // On a retry, results is taken from the retried call.
                     return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
@@ -611,7 +611,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Shares the site name with the data-session form of ItemExists.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "ItemExists", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same id.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
@@ -643,7 +643,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The site name "ItemCount" identifies this member to the fault handler.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "ItemCount", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemCount();
@@ -680,7 +680,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The fault handler sees the same composite site name.
                     DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                    if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                    if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                     {
                         // The retry reads the property again through this decorator.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
@@ -721,7 +721,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The fault handler sees the same composite site name.
                     DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                    if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                    if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                     {
                         // The retry reads the property again through this decorator.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
@@ -758,7 +758,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Shares the site name "Validate" with the other two overloads.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "Validate", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same entity.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
@@ -790,7 +790,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Shares the site name "Validate" with the other overloads.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "Validate", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same arguments.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
@@ -822,7 +822,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The site name "GetValidationRules" identifies this member to the fault handler.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "GetValidationRules", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same type.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
@@ -855,7 +855,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Shares the site name "Validate" with the other overloads.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "Validate", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same arguments.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
@@ -887,7 +887,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Shares the site name "ItemExists" with the form that takes only an id.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "ItemExists", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same session and id, so a session
                     // left in a failed state by the first attempt is reused.
@@ -921,7 +921,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The site name "PreviewEvent" identifies this member to the fault handler.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "PreviewEvent", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same event instance.
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).PreviewEvent(evt);
@@ -953,7 +953,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The site name "GetReversal" identifies this member to the fault handler.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "GetReversal", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same original event.
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).GetReversal(originalEvent);
@@ -986,7 +986,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The site name "IsFinanciallyEditable" identifies this member to the fault
                 // handler.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "IsFinanciallyEditable", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same event.
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).IsFinanciallyEditable(evt);
@@ -1019,7 +1019,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The site name "IsFinanciallyDeletable" identifies this member to the fault
                 // handler.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "IsFinanciallyDeletable", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same event.
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePaymentEvent>)(this)).IsFinanciallyDeletable(evt);
@@ -1054,7 +1054,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The site name "InsertNZEmployeePaymentEvents" identifies this member to the
                 // fault handler.
                 DecoratorFaultContinuationAction nextAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollNZ.IIntNZEmployeePaymentEventService), "InsertNZEmployeePaymentEvents", e);
-                if (DecoratorFaultContinuationAction.ExecuteDefaultBehaviour == nextAction)
+                if (DecoratorFaultContinuationAction.TryAgain == nextAction)
                 {
                     // Retries through this decorator with the same input sequence, which may
                     // already have been enumerated by the failed attempt.

@@ -49,7 +49,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // each retry still in progress. For example, two retries in a row put three frames
                 // for "GetNewItem" on the stack until the innermost call returns. The chain ends
                 // only when a call succeeds or the handler gives a different answer.
-                if ((continuationAction == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((continuationAction == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IActionServiceBase<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).GetNewItem(action);
                 }
                 // An abort wraps the original exception as the inner exception and labels it with
@@ -82,7 +82,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The first overload names it continuationAction because its parameter already
                 // uses the name action.
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetNewItem", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     // Casting this to the interface is needed to reach an explicit implementation
                     // from inside the class. The retry therefore re-enters the decorated path, not
                     // the wrapped service directly.
@@ -112,7 +112,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetAllItems", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).GetAllItems();
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -140,7 +140,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetMultipleItemsById", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).GetMultipleItemsById(ids);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -166,7 +166,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetItemById", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).GetItemById(id);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -192,7 +192,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItems", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).DeleteItems(items);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -220,7 +220,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItems", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     // The retry must pass validationResults as out again, so the caller receives
                     // the results of the attempt that finally succeeded.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).DeleteItems(items, out validationResults);
@@ -247,7 +247,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItem", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).InsertItem(item);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -272,7 +272,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItem", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).InsertItem(item, out validationResults);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -297,7 +297,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItems", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).InsertItems(items);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -322,7 +322,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItems", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).InsertItems(items, out validationResults);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -347,7 +347,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItem", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).UpdateItem(item);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -372,7 +372,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItem", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).UpdateItem(item, out validationResults);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -397,7 +397,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItems", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).UpdateItems(items, out validationResults);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -422,7 +422,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItems", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).UpdateItems(items);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -451,7 +451,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItem", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     // The retry re-enters this same public method, which nests another depth frame
                     // before the outer finally lowers its own.
                     this.DeleteItem(itemToDelete);
@@ -481,7 +481,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItem", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -506,7 +506,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "ItemExists", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -531,7 +531,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "ItemCount", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -559,7 +559,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception th) {
                     DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", th);
-                    if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                    if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                         // Reading the property again through the interface cast re-enters this
                         // getter, so a retry nests another depth frame just as the methods do.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
@@ -591,7 +591,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception th) {
                     DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", th);
-                    if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                    if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     }
                     if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -617,7 +617,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "Validate", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -642,7 +642,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "Validate", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -667,7 +667,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetValidationRules", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
@@ -692,7 +692,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception th) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "Validate", th);
-                if ((action == DecoratorFaultContinuationAction.ExecuteFaultMethod)) {
+                if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {

@@ -72,7 +72,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// An abort replaces the original exception with DecoratorAbortException and
 					// keeps the original as the inner exception. Callers can tell a handler-chosen
 					// abort apart from a plain service error.
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						// The site text passed here starts with "BLAPI." rather than the namespace
 						// of the interface. Code that matches on this text must use that same
 						// form.
@@ -120,7 +120,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						this.Reschedule(schedule, nextDueDate);
 						break;
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Reschedule", erVALNEVIK_Huxley_API_Services_RecurringTransaction_SubPeriodicScheduleService_Reschedule_VALNEVIK_Huxley_API_Entities_SubPeriodicSchedule_schedule_System_DateTime_nextDueDate);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -161,7 +161,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// skip depth tracking and fault handling on the retry.
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).GetNewItem();
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetNewItem", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -200,7 +200,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// the failed attempt is never returned.
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).GetAllItems();
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetAllItems", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -237,7 +237,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// The same ids instance is handed to the retry.
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).GetMultipleItemsById(ids);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetMultipleItemsById", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -271,7 +271,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).GetItemById(id);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetItemById", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -307,7 +307,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).DeleteItems(items);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItems", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -345,7 +345,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// gets the results of the attempt that succeeded.
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).DeleteItems(items, out validationResults);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItems", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -382,7 +382,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// The same item reference goes to the retry.
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).InsertItem(item);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItem", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -417,7 +417,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// On retry, validationResults comes from the repeated call.
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).InsertItem(item, out validationResults);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItem", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -453,7 +453,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).InsertItems(items);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItems", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -488,7 +488,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// On retry, validationResults comes from the repeated call.
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).InsertItems(items, out validationResults);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.InsertItems", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -524,7 +524,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// it by the failed attempt.
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).UpdateItem(item);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItem", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -559,7 +559,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// On retry, validationResults comes from the repeated call.
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).UpdateItem(item, out validationResults);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItem", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -594,7 +594,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// The same items sequence and out parameter are handed to the retry.
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).UpdateItems(items, out validationResults);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItems", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -629,7 +629,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// The same items sequence is passed to the retry.
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).UpdateItems(items);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.UpdateItems", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -669,7 +669,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// raised by this outer call.
 						break;
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItem", erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -707,7 +707,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// compile.
 						return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItem", erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete_out_System_Collections_Generic_IEnumerable_IValidationResult_results);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -743,7 +743,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.ItemExists", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -778,7 +778,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.ItemCount", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -817,7 +817,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							// IService, so it passes through this getter again.
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 
-						case DecoratorFaultContinuationAction.AbortOperationGracefully:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							// The abort text here adds the full interface and property name after
 							// the service name, unlike the method sites.
 							throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", er);
@@ -859,7 +859,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							// IServiceBase, so it passes through this getter again.
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 
-						case DecoratorFaultContinuationAction.AbortOperationGracefully:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", er);
 
 						case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -897,7 +897,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Validate", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -932,7 +932,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Validate", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -967,7 +967,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetValidationRules", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -1002,7 +1002,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Validate", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -1044,7 +1044,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// failure are not tracked by this wrapper.
 						return ((VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleServiceBase<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).PerformScheduleActions(dueDate, warningCallback, userId);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.PerformScheduleActions", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -1081,7 +1081,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// detect it.
 						return ((VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleServiceBase<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).PerformScheduleAction(scheduleId, dateOccurred);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.PerformScheduleAction", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -1116,7 +1116,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// On retry, validationResults comes from the repeated call.
 						return ((VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleServiceBase<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).PerformScheduleAction(scheduleId, dateOccurred, out validationResults);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.PerformScheduleAction", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
@@ -1153,7 +1153,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// schedule. The parameterless GetNewItem is a different interface member.
 						return ((VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleServiceBase<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)this).GetNewItem(schedule);
 
-					case DecoratorFaultContinuationAction.AbortOperationGracefully:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.GetNewItem", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:

@@ -41,7 +41,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			catch (Exception ex)
 			{
 			    // The handler's answer decides the outcome. RetryLastOperation runs the call
-			    // again, RetryLastOperationThrowException aborts with a wrapped error, and
+			    // again, AbortAndThrow aborts with a wrapped error, and
 			    // anything else rethrows the original.
 			    var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.API.ISalePaymentHelper), "GetNewSalePaymentObject", ex);
 				if (action == DecoratorFaultContinuationAction.RetryLastOperation)
@@ -53,7 +53,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    // nesting.
 				    return ((VALNEVIK.Huxley.ApplicationServices.API.ISalePaymentHelper)this).GetNewSalePaymentObject();
 				}
-				if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+				if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                 {
                 	// The text names the interface and member without the leading namespace
                 	// segment. The original exception becomes the inner exception, so its details
@@ -92,7 +92,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    ((VALNEVIK.Huxley.ApplicationServices.API.ISalePaymentHelper)this).Insert(helperObject);
 				}
-				else if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+				else if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                 {
                 	throw new DecoratorAbortException("ApplicationServices.API.ISalePaymentHelper.Insert", ex);
 				}
@@ -121,7 +121,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    return ((VALNEVIK.Huxley.ApplicationServices.API.ISalePaymentHelper)this).PreviewJournal(helperObject);
 				}
-				if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+				if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                 {
                 	throw new DecoratorAbortException("ApplicationServices.API.ISalePaymentHelper.PreviewJournal", ex);
 				}
@@ -158,7 +158,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 					    return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
-					if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+					if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
                     	throw new DecoratorAbortException("ApplicationServices.API.ISalePaymentHelper.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
 					}
@@ -189,7 +189,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 					    return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+					if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
                     	throw new DecoratorAbortException("ApplicationServices.API.ISalePaymentHelper.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					}
@@ -223,7 +223,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
 				}
-				if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+				if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                 {                
                 	throw new DecoratorAbortException("ApplicationServices.API.ISalePaymentHelper.Validate", ex);
 				}
@@ -254,7 +254,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 				}
-				if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+				if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                 {                
                 	throw new DecoratorAbortException("ApplicationServices.API.ISalePaymentHelper.Validate", ex);
 				}
@@ -284,7 +284,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 				}
-				if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+				if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                 {                
                 	throw new DecoratorAbortException("ApplicationServices.API.ISalePaymentHelper.GetValidationRules", ex);
 				}
@@ -315,7 +315,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 				}
-				if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+				if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                 {                
                 	throw new DecoratorAbortException("ApplicationServices.API.ISalePaymentHelper.Validate", ex);
 				}

@@ -41,11 +41,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 // The fault handler is given the service interface type, the site name and the
                 // original exception. The action it returns decides how the catch block finishes.
                 DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainerService), "GetCompositeObjectById", ex);
-                // BaseService runs the member again through this decorator rather than calling
+                // TryAgain runs the member again through this decorator rather than calling
                 // WrappedService directly. The retry therefore raises the depth again and gets its
                 // own fault handling. If it fails again the handler is asked once more, so retries
-                // stop only when it returns something other than BaseService.
-                if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                // stop only when it returns something other than TryAgain.
+                if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainer>)(this)).GetCompositeObjectById(objectSetVersions, id);
                 }
                 // Terminate replaces the failure with a DecoratorAbortException. The original
@@ -74,7 +74,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainerService), "GetContainerObjectById", ex);
                 // A retry goes back through the decorator with the same id, so a failure that
                 // depends on the id will reach the handler again.
-                if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainer>)(this)).GetContainerObjectById(id);
                 }
                 if ((faultAction == DecoratorFaultContinuationAction.Terminate)) {
@@ -98,7 +98,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
             catch (System.Exception ex) {
                 DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainerService), "GetCompositeObjectNewContainer", ex);
-                if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainer>)(this)).GetCompositeObjectNewContainer(objectSetVersions);
                 }
                 if ((faultAction == DecoratorFaultContinuationAction.Terminate)) {
@@ -121,7 +121,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
             catch (System.Exception ex) {
                 DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainerService), "GetNewContainer", ex);
-                if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainer>)(this)).GetNewContainer();
                 }
                 if ((faultAction == DecoratorFaultContinuationAction.Terminate)) {
@@ -148,7 +148,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
             catch (System.Exception ex) {
                 DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainerService), "ProcessContainer", ex);
-                if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                     // The retry passes its own out argument through, so the caller sees the
                     // results from the attempt that succeeded.
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainer>)(this)).ProcessContainer(container, out results);
@@ -177,7 +177,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
             catch (System.Exception ex) {
                 DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainerService), "ProcessContainer", ex);
-                if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                     ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainer>)(this)).ProcessContainer(container);
                     return;
                 }
@@ -202,7 +202,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
             catch (System.Exception ex) {
                 DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainerService), "GetCompositeObject", ex);
-                if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainer>)(this)).GetCompositeObject(setVersions);
                 }
                 if ((faultAction == DecoratorFaultContinuationAction.Terminate)) {
@@ -222,7 +222,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
             catch (System.Exception ex) {
                 DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainerService), "GetCompositeObject", ex);
-                if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainer>)(this)).GetCompositeObject();
                 }
                 if ((faultAction == DecoratorFaultContinuationAction.Terminate)) {
@@ -248,7 +248,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 }
                 catch (System.Exception ex) {
                     DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                    if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                         // A retry reads the property again through the interface cast, which comes
                         // back into this same getter.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
@@ -278,7 +278,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 }
                 catch (System.Exception ex) {
                     DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICustomerRefundContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                    if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     if ((faultAction == DecoratorFaultContinuationAction.Terminate)) {

@@ -48,7 +48,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainer>)(this)).GetCompositeObjectById(objectSetVersions, id);
                 }
                 else {
-                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                         // The original exception becomes the inner exception, so the caller still
                         // sees the underlying cause behind the abort.
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobDetailContainerService.GetCompositeObjectById", exception);
@@ -81,7 +81,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainer>)(this)).GetContainerObjectById(id);
                 }
                 else {
-                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobDetailContainerService.GetContainerObjectById", exception);
                     }
                     else {
@@ -108,7 +108,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainer>)(this)).GetCompositeObjectNewContainer(objectSetVersions);
                 }
                 else {
-                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobDetailContainerService.GetCompositeObjectNewContainer", exception);
                     }
                     else {
@@ -132,7 +132,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainer>)(this)).GetNewContainer();
                 }
                 else {
-                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobDetailContainerService.GetNewContainer", exception);
                     }
                     else {
@@ -163,7 +163,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainer>)(this)).ProcessContainer(container, out results);
                 }
                 else {
-                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobDetailContainerService.ProcessContainer", exception);
                     }
                     else {
@@ -196,7 +196,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainer>)(this)).ProcessContainer(container);
                 }
                 else {
-                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobDetailContainerService.ProcessContainer", exception);
                     }
                     else {
@@ -222,7 +222,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainer>)(this)).GetCompositeObject(setVersions);
                 }
                 else {
-                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobDetailContainerService.GetCompositeObject", exception);
                     }
                     else {
@@ -246,7 +246,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobDetailContainer>)(this)).GetCompositeObject();
                 }
                 else {
-                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobDetailContainerService.GetCompositeObject", exception);
                     }
                     else {
@@ -276,7 +276,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
                     else {
-                        if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                        if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                             // The abort message joins the service path with the qualified property
                             // name. The service path leaves off the leading root namespace.
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobDetailContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
@@ -308,7 +308,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     else {
-                        if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                        if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobDetailContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                         }
                         else {

@@ -39,7 +39,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobListContainer>)(this)).GetCompositeObject(setVersions);
                 }
                 else {
-                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                         // The original exception is kept as the inner exception of the abort.
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobListContainerService.GetCompositeObject", exception);
                     }
@@ -66,7 +66,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IJobListContainer>)(this)).GetCompositeObject();
                 }
                 else {
-                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                    if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobListContainerService.GetCompositeObject", exception);
                     }
                     else {
@@ -95,7 +95,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
                     else {
-                        if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                        if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobListContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                         }
                         else {
@@ -125,7 +125,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     else {
-                        if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ExitApplication)) {
+                        if ((decoratedAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortAndThrow)) {
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IJobListContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                         }
                         else {

@@ -33,8 +33,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 // The type passed here must be this decorator's service interface. The handler
                 // uses it, together with the site name, to choose an action.
                 DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IOnlinePaymentSettingsContainerService), "GetOnlinePaymentSettingsContainer", ex);
-                if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
-                    // BaseService runs the call again through this decorator, which raises the
+                if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
+                    // TryAgain runs the call again through this decorator, which raises the
                     // depth once more. The handler is consulted again if the retry also fails.
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IOnlinePaymentSettingsContainerService)(this)).GetOnlinePaymentSettingsContainer();
                 }
@@ -43,7 +43,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     throw new DecoratorAbortException("ApplicationServices.Container.API.IOnlinePaymentSettingsContainerService.GetOnlinePaymentSettingsContainer", ex);
                 }
                 // Rethrowing with a bare throw leaves the original exception and stack trace
-                // untouched for any action other than BaseService or Terminate.
+                // untouched for any action other than TryAgain or Terminate.
                 throw;
             }
             finally {
@@ -66,7 +66,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 }
                 catch (System.Exception ex) {
                     DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IOnlinePaymentSettingsContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                    if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
                     if ((faultAction == DecoratorFaultContinuationAction.Terminate)) {
@@ -91,7 +91,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 }
                 catch (System.Exception ex) {
                     DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IOnlinePaymentSettingsContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                    if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     if ((faultAction == DecoratorFaultContinuationAction.Terminate)) {

@@ -34,7 +34,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPayrollSettingsContainerService), "NotifySuperFundUpdate", ex);
                 // A retry passes the same container back through this decorator. Any partial
                 // effect of the failed attempt is not undone here.
-                if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                     ((VALNEVIK.Huxley.ApplicationServices.Container.API.IPayrollSettingsContainerService)(this)).NotifySuperFundUpdate(payrollSettingsContainer);
                     return;
                 }
@@ -63,7 +63,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 }
                 catch (System.Exception ex) {
                     DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPayrollSettingsContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                    if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
                     if ((faultAction == DecoratorFaultContinuationAction.Terminate)) {
@@ -89,7 +89,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 }
                 catch (System.Exception ex) {
                     DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPayrollSettingsContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((faultAction == DecoratorFaultContinuationAction.BaseService)) {
+                    if ((faultAction == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     if ((faultAction == DecoratorFaultContinuationAction.Terminate)) {

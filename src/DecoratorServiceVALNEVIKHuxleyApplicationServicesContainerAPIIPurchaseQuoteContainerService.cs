@@ -41,7 +41,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
 				DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainerService), "GetCompositeObjectById", e);
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.ExecuteServiceDirectly:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// This retry goes back through this decorator's own interface member
 						// rather than straight to WrappedService. The depth is raised once more,
 						// and a second failure reaches InvokeServiceFault again. The handler's
@@ -69,7 +69,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
 				DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainerService), "GetContainerObjectById", e);
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.ExecuteServiceDirectly:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainer>)this).GetContainerObjectById(id);
 					case DecoratorFaultContinuationAction.AbortExecution:
 						throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseQuoteContainerService.GetContainerObjectById", e);
@@ -90,7 +90,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
 				DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainerService), "GetCompositeObjectNewContainer", e);
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.ExecuteServiceDirectly:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
 					case DecoratorFaultContinuationAction.AbortExecution:
 						throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseQuoteContainerService.GetCompositeObjectNewContainer", e);
@@ -110,7 +110,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
 				DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainerService), "GetNewContainer", e);
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.ExecuteServiceDirectly:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainer>)this).GetNewContainer();
 					case DecoratorFaultContinuationAction.AbortExecution:
 						throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseQuoteContainerService.GetNewContainer", e);
@@ -135,7 +135,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
 				DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainerService), "ProcessContainer", e);
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.ExecuteServiceDirectly:
+					case DecoratorFaultContinuationAction.TryAgain:
 						// Both ProcessContainer overloads report the same site name,
 						// "ProcessContainer", so the depth tracking and the fault handler cannot
 						// tell them apart.
@@ -167,7 +167,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
 					// The retry goes through the IObjectContainerProcessService member. That
 					// member may be this same public method, in which case the depth is raised
 					// again before the wrapped service is called.
-					case DecoratorFaultContinuationAction.ExecuteServiceDirectly:
+					case DecoratorFaultContinuationAction.TryAgain:
 						((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainer>)this).ProcessContainer(container);
 						// The call returns void, so the method leaves here once the repeated call
 						// completes.
@@ -193,7 +193,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
 				DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainerService), "GetCompositeObject", e);
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.ExecuteServiceDirectly:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainer>)this).GetCompositeObject(setVersions);
 					case DecoratorFaultContinuationAction.AbortExecution:
 						throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseQuoteContainerService.GetCompositeObject", e);
@@ -214,7 +214,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
 				DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainerService), "GetCompositeObject", e);
 				switch(continuationAction)
 				{
-					case DecoratorFaultContinuationAction.ExecuteServiceDirectly:
+					case DecoratorFaultContinuationAction.TryAgain:
 						return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainer>)this).GetCompositeObject();
 					case DecoratorFaultContinuationAction.AbortExecution:
 						throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseQuoteContainerService.GetCompositeObject", e);
@@ -238,7 +238,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
 					DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
 					switch(continuationAction)
 					{
-						case DecoratorFaultContinuationAction.ExecuteServiceDirectly:
+						case DecoratorFaultContinuationAction.TryAgain:
 							// The retry reads the property through this decorator again, so it
 							// passes through this getter once more.
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
@@ -265,7 +265,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
 					DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseQuoteContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 					switch(continuationAction)
 					{
-						case DecoratorFaultContinuationAction.ExecuteServiceDirectly:
+						case DecoratorFaultContinuationAction.TryAgain:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 						case DecoratorFaultContinuationAction.AbortExecution:
 							throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseQuoteContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);

@@ -61,7 +61,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // count is kept here, so the handler's answer alone decides when retrying
                         // stops.
                         return ((IObjectContainerBusinessService<ISaleOrderContainer>)this).GetCompositeObjectById(objectSetVersions, id);
-                    case DecoratorFaultContinuationAction.ExitHostedApplication:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         // The original exception travels as the inner exception. The text passed
                         // in names the interface and method, for whoever handles the abort.
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleOrderContainerService.GetCompositeObjectById", excp);
@@ -96,7 +96,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryProcedureCall:
                         return ((IObjectContainerBusinessService<ISaleOrderContainer>)this).GetContainerObjectById(id);
-                    case DecoratorFaultContinuationAction.ExitHostedApplication:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleOrderContainerService.GetContainerObjectById", excp);
                     default:
                         throw;
@@ -124,7 +124,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryProcedureCall:
                         return ((IObjectContainerBusinessService<ISaleOrderContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
-                    case DecoratorFaultContinuationAction.ExitHostedApplication:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleOrderContainerService.GetCompositeObjectNewContainer", excp);
                     default:
                         throw;
@@ -152,7 +152,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryProcedureCall:
                         return ((IObjectContainerBusinessService<ISaleOrderContainer>)this).GetNewContainer();
-                    case DecoratorFaultContinuationAction.ExitHostedApplication:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleOrderContainerService.GetNewContainer", excp);
                     default:
                         throw;
@@ -187,7 +187,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // The retried call assigns results itself, which satisfies the out
                         // parameter on this path.
                         return ((IObjectContainerProcessService<ISaleOrderContainer>)this).ProcessContainer(container, out results);
-                    case DecoratorFaultContinuationAction.ExitHostedApplication:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleOrderContainerService.ProcessContainer", excp);
                     default:
                         throw;
@@ -220,7 +220,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // The void overload has nothing to return, so after a retry control breaks
                         // out and the finally still decrements this call's own level.
                         break;
-                    case DecoratorFaultContinuationAction.ExitHostedApplication:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleOrderContainerService.ProcessContainer", excp);
                     default:
                         throw;
@@ -250,7 +250,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryProcedureCall:
                         return ((IObjectContainerService<ISaleOrderContainer>)this).GetCompositeObject(setVersions);
-                    case DecoratorFaultContinuationAction.ExitHostedApplication:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleOrderContainerService.GetCompositeObject", excp);
                     default:
                         throw;
@@ -280,7 +280,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     case DecoratorFaultContinuationAction.RetryProcedureCall:
                         return ((IObjectContainerService<ISaleOrderContainer>)this).GetCompositeObject();
-                    case DecoratorFaultContinuationAction.ExitHostedApplication:
+                    case DecoratorFaultContinuationAction.AbortAndThrow:
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleOrderContainerService.GetCompositeObject", excp);
                     default:
                         throw;
@@ -319,7 +319,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                             // A retry reads the property again through this decorator, so it is
                             // tracked and guarded like a method call.
                             return ((IService)this).CompanyFile;
-                        case DecoratorFaultContinuationAction.ExitHostedApplication:
+                        case DecoratorFaultContinuationAction.AbortAndThrow:
                             throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleOrderContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", excp);
                         default:
                             throw;
@@ -352,7 +352,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         case DecoratorFaultContinuationAction.RetryProcedureCall:
                             return ((IServiceBase)this).Application;
-                        case DecoratorFaultContinuationAction.ExitHostedApplication:
+                        case DecoratorFaultContinuationAction.AbortAndThrow:
                             throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleOrderContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", excp);
                         default:
                             throw;

@@ -36,7 +36,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     ICompositeObject<ISaleQuoteContainer> IObjectContainerBusinessService<ISaleQuoteContainer>.GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, Int32 id)
     {
       // The depth is raised before the try so the finally never decrements a level that was not
-      // counted. A nested Fallback call raises it once more under the same site name.
+      // counted. A nested TryAgain call raises it once more under the same site name.
       IncrementSiteDepth("GetCompositeObjectById");
       try
       {
@@ -54,8 +54,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
         switch (faultContinuationAction)
         {
-          case DecoratorFaultContinuationAction.Fallback:
-            // Fallback retries through this decorator, not the wrapped service, so the retry gets
+          case DecoratorFaultContinuationAction.TryAgain:
+            // TryAgain retries through this decorator, not the wrapped service, so the retry gets
             // its own depth increment, try block and fault handling. The retry ends only when a
             // call succeeds or the handler returns Abort or another action.
             return ((IObjectContainerBusinessService<ISaleQuoteContainer>)this).GetCompositeObjectById(objectSetVersions, id);
@@ -65,13 +65,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ISaleQuoteContainerService.GetCompositeObjectById", serviceFaultException);
           default:
             // A bare rethrow keeps the original exception and its stack trace. Any continuation
-            // action other than Fallback or Abort ends up here.
+            // action other than TryAgain or Abort ends up here.
             throw;
         }
       }
       finally
       {
-        // This runs on success, on rethrow, on abort, and after a Fallback retry returns. That
+        // This runs on success, on rethrow, on abort, and after a TryAgain retry returns. That
         // keeps every increment in this method matched by exactly one decrement, so nested retries
         // unwind back to the starting depth.
         DecrementSiteDepth("GetCompositeObjectById");
@@ -93,7 +93,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
         switch (faultContinuationAction)
         {
-          case DecoratorFaultContinuationAction.Fallback:
+          case DecoratorFaultContinuationAction.TryAgain:
             return ((IObjectContainerBusinessService<ISaleQuoteContainer>)this).GetContainerObjectById(id);
           case DecoratorFaultContinuationAction.Abort:
             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ISaleQuoteContainerService.GetContainerObjectById", serviceFaultException);
@@ -122,7 +122,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
         switch (faultContinuationAction)
         {
-          case DecoratorFaultContinuationAction.Fallback:
+          case DecoratorFaultContinuationAction.TryAgain:
             return ((IObjectContainerBusinessService<ISaleQuoteContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
           case DecoratorFaultContinuationAction.Abort:
             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ISaleQuoteContainerService.GetCompositeObjectNewContainer", serviceFaultException);
@@ -151,7 +151,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
         switch (faultContinuationAction)
         {
-          case DecoratorFaultContinuationAction.Fallback:
+          case DecoratorFaultContinuationAction.TryAgain:
             return ((IObjectContainerBusinessService<ISaleQuoteContainer>)this).GetNewContainer();
           case DecoratorFaultContinuationAction.Abort:
             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ISaleQuoteContainerService.GetNewContainer", serviceFaultException);
@@ -184,7 +184,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
         switch (faultContinuationAction)
         {
-          case DecoratorFaultContinuationAction.Fallback:
+          case DecoratorFaultContinuationAction.TryAgain:
             // The retry assigns results through its own out parameter. The throwing branches below
             // need no assignment because the method does not return normally.
             return ((IObjectContainerProcessService<ISaleQuoteContainer>)this).ProcessContainer(container, out results);
@@ -215,7 +215,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
         switch (faultContinuationAction)
         {
-          case DecoratorFaultContinuationAction.Fallback:
+          case DecoratorFaultContinuationAction.TryAgain:
             ((IObjectContainerProcessService<ISaleQuoteContainer>)this).ProcessContainer(container);
             
             // After a successful retry this breaks instead of returning, falls out of the catch,
@@ -250,7 +250,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
         switch (faultContinuationAction)
         {
-          case DecoratorFaultContinuationAction.Fallback:
+          case DecoratorFaultContinuationAction.TryAgain:
             return ((IObjectContainerService<ISaleQuoteContainer>)this).GetCompositeObject(setVersions);
           case DecoratorFaultContinuationAction.Abort:
             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ISaleQuoteContainerService.GetCompositeObject", serviceFaultException);
@@ -279,7 +279,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
         switch (faultContinuationAction)
         {
-          case DecoratorFaultContinuationAction.Fallback:
+          case DecoratorFaultContinuationAction.TryAgain:
             return ((IObjectContainerService<ISaleQuoteContainer>)this).GetCompositeObject();
           case DecoratorFaultContinuationAction.Abort:
             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ISaleQuoteContainerService.GetCompositeObject", serviceFaultException);
@@ -312,8 +312,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
           
           switch (faultContinuationAction)
           {
-            case DecoratorFaultContinuationAction.Fallback:
-              // A Fallback retry re-reads the property through this decorator, so the getter
+            case DecoratorFaultContinuationAction.TryAgain:
+              // A TryAgain retry re-reads the property through this decorator, so the getter
               // re-enters itself with the depth raised by one.
               return ((IService)this).CompanyFile;
             case DecoratorFaultContinuationAction.Abort:
@@ -346,7 +346,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
           
           switch (faultContinuationAction)
           {
-            case DecoratorFaultContinuationAction.Fallback:
+            case DecoratorFaultContinuationAction.TryAgain:
               // As with CompanyFile, a retry re-enters this getter through the decorator and
               // passes through the fault handler again.
               return ((IServiceBase)this).Application;

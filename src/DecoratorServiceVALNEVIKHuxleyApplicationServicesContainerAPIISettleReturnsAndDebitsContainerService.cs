@@ -43,16 +43,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                // The fault handler chooses how to continue. FaultedError retries, FaultedAbort
+                // The fault handler chooses how to continue. TryAgain retries, FaultedAbort
                 // wraps the error, and any other value rethrows the original exception. The
                 // handler is told only the service type and the site name, not the arguments.
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "GetNewCompositeObjectById", ex);
-                if (action == DecoratorFaultContinuationAction.FaultedError)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // The retry calls back through this decorator rather than the wrapped service.
                     // It therefore raises the site depth again and runs inside its own
                     // try/finally. If it fails, it goes back to the handler, so retries repeat
-                    // until the handler returns something other than FaultedError. Each failed
+                    // until the handler returns something other than TryAgain. Each failed
                     // attempt adds one level of depth until that attempt unwinds.
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService)this).GetNewCompositeObjectById(objectSetVersions, linkPurchaseId);
                 }
@@ -90,7 +90,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "GetCompositeObjectById", ex);
-                if (action == DecoratorFaultContinuationAction.FaultedError)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainer>)this).GetCompositeObjectById(objectSetVersions, id);
                 }
@@ -121,7 +121,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "GetContainerObjectById", ex);
-                if (action == DecoratorFaultContinuationAction.FaultedError)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainer>)this).GetContainerObjectById(id);
                 }
@@ -152,7 +152,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "GetCompositeObjectNewContainer", ex);
-                if (action == DecoratorFaultContinuationAction.FaultedError)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
                 }
@@ -183,7 +183,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "GetNewContainer", ex);
-                if (action == DecoratorFaultContinuationAction.FaultedError)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainer>)this).GetNewContainer();
                 }
@@ -217,7 +217,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // parameter. Because of this, the handler and the depth tracking cannot tell the
                 // two overloads apart by name.
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "ProcessContainer", ex);
-                if (action == DecoratorFaultContinuationAction.FaultedError)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // The retry assigns the out parameter again, so results always comes from the
                     // attempt that returned. If an exception escapes instead, the caller never
@@ -257,7 +257,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "ProcessContainer", ex);
-                if (action == DecoratorFaultContinuationAction.FaultedError)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainer>)this).ProcessContainer(container);
                     // The retry went through this decorator, so its own failures have already been
@@ -292,7 +292,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The site name "GetCompositeObject" is also used by the overload without
                 // parameters. Fault handling cannot tell which of the two overloads failed.
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "GetCompositeObject", ex);
-                if (action == DecoratorFaultContinuationAction.FaultedError)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainer>)this).GetCompositeObject(setVersions);
                 }
@@ -323,7 +323,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "GetCompositeObject", ex);
-                if (action == DecoratorFaultContinuationAction.FaultedError)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainer>)this).GetCompositeObject();
                 }
@@ -360,7 +360,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (System.Exception ex)
                     {
                         DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                        if (action == DecoratorFaultContinuationAction.FaultedError)
+                        if (action == DecoratorFaultContinuationAction.TryAgain)
                         {
                             // A retry reads the property through this decorator again. It goes
                             // through the same depth tracking and fault handling as the first
@@ -399,7 +399,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     catch (System.Exception ex)
                     {
                         DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                        if (action == DecoratorFaultContinuationAction.FaultedError)
+                        if (action == DecoratorFaultContinuationAction.TryAgain)
                         {
                             // A retry of the property getter re-enters this accessor and repeats
                             // the same handling.
@@ -438,7 +438,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainerService), "GetReversalCompositeObjectById", ex);
-                if (action == DecoratorFaultContinuationAction.FaultedError)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessEventService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISettleReturnsAndDebitsContainer>)this).GetReversalCompositeObjectById(objectSetVersions, id);
                 }

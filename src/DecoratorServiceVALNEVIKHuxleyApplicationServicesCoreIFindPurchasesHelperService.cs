@@ -44,7 +44,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    // so the depth rises once more and the retries have no limit.
 				    return ((VALNEVIK.Huxley.ApplicationServices.Core.IFindPurchasesHelperService)this).GetAllPurchasesList();
 				}
-				if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+				if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                 {
                 	// The abort message drops the leading namespace segment and keeps the inner
                 	// exception as the cause.
@@ -76,7 +76,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 					    return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
-					if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+					if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
                     	throw new DecoratorAbortException("ApplicationServices.Core.IFindPurchasesHelperService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
 					}
@@ -107,7 +107,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 					    return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+					if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
                     	throw new DecoratorAbortException("ApplicationServices.Core.IFindPurchasesHelperService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					}

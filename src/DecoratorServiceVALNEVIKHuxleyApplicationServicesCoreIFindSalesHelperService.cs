@@ -44,7 +44,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				    // the handler alone decides when the retries stop.
 				    return ((VALNEVIK.Huxley.ApplicationServices.Core.IFindSalesHelperService)this).GetAllSalesList();
 				}
-				if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+				if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                 {
                 	// The original exception stays as the inner exception of the abort error.
                 	throw new DecoratorAbortException("ApplicationServices.Core.IFindSalesHelperService.GetAllSalesList", ex);
@@ -75,7 +75,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 					    return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
-					if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+					if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
                     	throw new DecoratorAbortException("ApplicationServices.Core.IFindSalesHelperService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
 					}
@@ -106,7 +106,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 					    return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					if (action == DecoratorFaultContinuationAction.RetryLastOperationThrowException)
+					if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
                     	throw new DecoratorAbortException("ApplicationServices.Core.IFindSalesHelperService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					}

@@ -31,7 +31,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The fault handler sees the decorated interface type and the member name, and its
                 // result alone decides how this call ends.
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddJobService), "GetNewItem", ex);
-                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     // A retry goes back through this decorator, not straight to the wrapped
                     // service, so the depth rises again and a repeat failure is handled again. If
@@ -68,7 +68,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddJobService), "Insert", ex);
-                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     // The retry casts this object to the base interface so the call goes through
                     // this decorator again.
@@ -104,7 +104,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // The fault is reported against the job service type even though CompanyFile
                     // is declared on IService.
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddJobService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
@@ -137,7 +137,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (System.Exception ex)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddJobService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }

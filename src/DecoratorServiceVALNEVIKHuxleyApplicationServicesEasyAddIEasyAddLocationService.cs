@@ -28,7 +28,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddLocationService), "GetNewItem", ex);
-                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     // A retry re-enters through this decorator, so a handler that always retries
                     // causes unbounded nesting.
@@ -61,7 +61,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddLocationService), "Insert", ex);
-                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.EasyAdd.IBaseEasyAddService<VALNEVIK.Huxley.API.Entities.ILocation>)(this)).Insert(entity);
                 }
@@ -95,7 +95,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // The fault is reported under the decorated service type, not the declaring
                     // IService.
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddLocationService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
@@ -126,7 +126,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (System.Exception ex)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddLocationService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }

@@ -27,7 +27,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddShippingMethodService), "GetNewItem", ex);
-                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     // A retry goes back through this decorator, so the depth rises again and a
                     // repeated failure is handled again; a handler that always retries recurses
@@ -59,7 +59,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception ex)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddShippingMethodService), "Insert", ex);
-                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.EasyAdd.IBaseEasyAddService<VALNEVIK.Huxley.API.Entities.IShippingMethod>)(this)).Insert(entity);
                 }
@@ -89,7 +89,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The fault is reported under the shipping method service type, not IService.
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddShippingMethodService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
@@ -119,7 +119,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (System.Exception ex)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultContinuation = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.EasyAdd.IEasyAddShippingMethodService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.DecoratorContinueProceedWithReplacementResult))
+                    if ((faultContinuation == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }

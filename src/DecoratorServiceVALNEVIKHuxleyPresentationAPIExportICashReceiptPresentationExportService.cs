@@ -57,8 +57,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// further retries. Nothing here caps how many times it repeats.
 						return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.ICashReceiptDetail>)this)
 							.GetAllItems();
-					case DecoratorFaultContinuationAction.ReturnEmptyResult:
-						// Despite the name, ReturnEmptyResult never returns an empty sequence
+					case DecoratorFaultContinuationAction.AbortAndThrow:
+						// AbortAndThrow never returns an empty sequence
 						// here; it throws DecoratorAbortException carrying the original exception
 						// as its inner exception.
 						throw new DecoratorAbortException("PAPI.Export.ICashReceiptPresentationExportService.GetAllItems", exception);
@@ -96,7 +96,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// the same criterias.
 						return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.ICashReceiptDetail>)this)
 							.GetItems(criterias);
-					case DecoratorFaultContinuationAction.ReturnEmptyResult:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("PAPI.Export.ICashReceiptPresentationExportService.GetItems", exception);
 					default:
 						throw;
@@ -131,7 +131,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							// The explicit implementation is reachable only through the interface,
 							// hence the cast on this to retry.
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
-						case DecoratorFaultContinuationAction.ReturnEmptyResult:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException("PAPI.Export.ICashReceiptPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 						default:
 							throw;
@@ -163,7 +163,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.Retry:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
-						case DecoratorFaultContinuationAction.ReturnEmptyResult:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException("PAPI.Export.ICashReceiptPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 						default:
 							throw;

@@ -55,8 +55,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// another fault check, with no limit on attempts.
 						return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.IContactLogDetail>)this)
 							.GetAllItems();
-					case DecoratorFaultContinuationAction.ReturnEmptyResult:
-						// ReturnEmptyResult ends in DecoratorAbortException wrapping the original
+					case DecoratorFaultContinuationAction.AbortAndThrow:
+						// AbortAndThrow ends in DecoratorAbortException wrapping the original
 						// error, not in an empty result.
 						throw new DecoratorAbortException("PAPI.Export.IContactLogPresentationExportService.GetAllItems", exception);
 					default:
@@ -88,7 +88,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.IContactLogDetail>)this)
 							.GetItems(criterias);
-					case DecoratorFaultContinuationAction.ReturnEmptyResult:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("PAPI.Export.IContactLogPresentationExportService.GetItems", exception);
 					default:
 						throw;
@@ -123,7 +123,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							// Cast needed because the property is an explicit interface
 							// implementation; the retry runs the decorated getter again.
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
-						case DecoratorFaultContinuationAction.ReturnEmptyResult:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException("PAPI.Export.IContactLogPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 						default:
 							throw;
@@ -157,7 +157,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.Retry:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
-						case DecoratorFaultContinuationAction.ReturnEmptyResult:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException("PAPI.Export.IContactLogPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 						default:
 							throw;

@@ -54,7 +54,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// and fault handling repeat, with no cap on retries.
 						return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.ICustomListDetails>)this)
 							.GetAllItems();
-					case DecoratorFaultContinuationAction.ReturnEmptyResult:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						// This abort exception keeps the original failure as its inner exception
 						// for the caller.
 						throw new DecoratorAbortException("PAPI.Export.ICustomListPresentationExportService.GetAllItems", exception);
@@ -86,7 +86,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.ICustomListDetails>)this)
 							.GetItems(criterias);
-					case DecoratorFaultContinuationAction.ReturnEmptyResult:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("PAPI.Export.ICustomListPresentationExportService.GetItems", exception);
 					default:
 						throw;
@@ -120,7 +120,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							// Retries through the interface since the member is explicitly
 							// implemented.
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
-						case DecoratorFaultContinuationAction.ReturnEmptyResult:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException("PAPI.Export.ICustomListPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 						default:
 							throw;
@@ -154,7 +154,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.Retry:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
-						case DecoratorFaultContinuationAction.ReturnEmptyResult:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException("PAPI.Export.ICustomListPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 						default:
 							throw;

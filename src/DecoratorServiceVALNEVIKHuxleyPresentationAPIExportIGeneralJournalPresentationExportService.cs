@@ -56,8 +56,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// unbounded here.
 						return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.IGeneralJournalDetail>)this)
 							.GetAllItems();
-					case DecoratorFaultContinuationAction.ReturnEmptyResult:
-						// ReturnEmptyResult throws DecoratorAbortException wrapping the original
+					case DecoratorFaultContinuationAction.AbortAndThrow:
+						// AbortAndThrow throws DecoratorAbortException wrapping the original
 						// exception; no empty sequence is produced.
 						throw new DecoratorAbortException("PAPI.Export.IGeneralJournalPresentationExportService.GetAllItems", exception);
 					default:
@@ -88,7 +88,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.IGeneralJournalDetail>)this)
 							.GetItems(criterias);
-					case DecoratorFaultContinuationAction.ReturnEmptyResult:
+					case DecoratorFaultContinuationAction.AbortAndThrow:
 						throw new DecoratorAbortException("PAPI.Export.IGeneralJournalPresentationExportService.GetItems", exception);
 					default:
 						throw;
@@ -122,7 +122,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							// The cast reaches the explicit implementation so the retry is
 							// decorated as well.
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
-						case DecoratorFaultContinuationAction.ReturnEmptyResult:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException("PAPI.Export.IGeneralJournalPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 						default:
 							throw;
@@ -155,7 +155,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						case DecoratorFaultContinuationAction.Retry:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
-						case DecoratorFaultContinuationAction.ReturnEmptyResult:
+						case DecoratorFaultContinuationAction.AbortAndThrow:
 							throw new DecoratorAbortException("PAPI.Export.IGeneralJournalPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 						default:
 							throw;

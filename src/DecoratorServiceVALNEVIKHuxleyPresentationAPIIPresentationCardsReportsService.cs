@@ -38,12 +38,12 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
                 // returns one of three actions. Any value other than the two tested below ends in
                 // a rethrow of the original error.
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetCardListSummaryByType", faultException);
-                // ContinuePropagation retries the whole call through this decorator, not through
+                // TryAgain retries the whole call through this decorator, not through
                 // WrappedService. The retry therefore increments the site depth again while this
                 // frame's finally is still pending. After one retry the depth is 2 inside the
                 // second attempt, then drops back step by step. Nothing shown here limits how many
                 // times this can repeat. Only the handler's answer on each new failure stops it.
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetCardListSummaryByType(cardIds, recontactBy, lastContactBefore, cardType);
                 }
                 else {
@@ -80,7 +80,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetCardListSummary", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     // The retry goes through the interface cast, so it resolves to this same
                     // three-argument overload, not the four-argument one.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetCardListSummary(cardIds, recontactBy, lastContactBefore);
@@ -110,7 +110,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetCardListSummary", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     // The extra CardType argument makes overload resolution pick this
                     // four-argument member again on retry.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetCardListSummary(cardIds, recontactBy, lastContactBefore, type);
@@ -140,7 +140,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetCardListDetail", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     // The retry sends the same filter arguments again. If a caller passed a
                     // one-shot sequence that the first attempt already consumed, the retry sees
                     // whatever that sequence yields now.
@@ -171,7 +171,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetGISCardList", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetGISCardList(cardRecordIdsFilter);
                 }
                 else {
@@ -198,7 +198,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetCardAddresses", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetCardAddresses();
                 }
                 else {
@@ -226,7 +226,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetCardContactLog", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetCardContactLog(fromDate, toDate);
                 }
                 else {
@@ -254,7 +254,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetCardIdentifiers", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetCardIdentifiers();
                 }
                 else {
@@ -283,7 +283,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetCardIdentifiersRpt", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetCardIdentifiersRpt();
                 }
                 else {
@@ -311,7 +311,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetCardTransactions", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetCardTransactions(fromDate, toDate, sourceJournalType);
                 }
                 else {
@@ -339,7 +339,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetCardHistory", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetCardHistory(cardType);
                 }
                 else {
@@ -367,7 +367,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetToDoListOverdueContacts", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetToDoListOverdueContacts(asOfDate);
                 }
                 else {
@@ -395,7 +395,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetReportCardFilters", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetReportCardFilters(identifier, postcodeFrom, postcodeTo, lastContactedBefore, recontactedOn);
                 }
                 else {
@@ -423,7 +423,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
             }
             catch (System.Exception faultException) {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "GetReportCardFilters", faultException);
-                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                     // The retry passes cardType along, so overload resolution stays on this
                     // six-argument member.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService)(this)).GetReportCardFilters(identifier, postcodeFrom, postcodeTo, lastContactedBefore, recontactedOn, cardType);
@@ -460,7 +460,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
                     // The first argument is still the reports interface type rather than IService.
                     // The handler therefore sees this property as part of the reports service.
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", faultException);
-                    if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                    if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                         // The retry reads the property again through this decorator's own IService
                         // implementation. That re-enters this getter and adds another level of
                         // site depth.
@@ -495,7 +495,7 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIIPresentationCardsRepo
                 }
                 catch (System.Exception faultException) {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction response = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationCardsReportsService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", faultException);
-                    if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.ContinuePropagation)) {
+                    if ((response == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)) {
                         // The retry re-enters this getter through the IServiceBase cast, so the
                         // depth is counted again before the outer finally runs.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;

@@ -68,10 +68,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // used for site depth.
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetSupplierPurchaseSummary", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
-	                // A ReturnDefault action retries the request rather than returning a default
-	                // value. The call goes back through this wrapper's own interface method, not
+	                // A TryAgain action retries the request.
+	                // The call goes back through this wrapper's own interface method, not
 	                // straight to WrappedService, so the retry passes the same fault handling
 	                // again. It also runs inside this catch block, before the finally below has
 	                // run, so site depth rises by one with each retry.
@@ -87,7 +87,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			    }  
     			
     		    // This is a bare rethrow and not "throw e", so the original stack trace is kept.
-    		    // It runs for any fault action other than ReturnDefault and Abort.
+    		    // It runs for any fault action other than TryAgain and Abort.
     		    throw;
             }
             finally
@@ -116,7 +116,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetSupplierPurchaseDetail", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                // This is a retry through this wrapper's own interface method, as in
 	                // GetSupplierPurchaseSummary. Each retry nests one level deeper and increments
@@ -154,7 +154,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetSupplierAnalysePurchases", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetSupplierAnalysePurchases(fromDate, toDate);
 		        } 
@@ -187,7 +187,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetSupplierAnalysePurchasesFYComparison", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetSupplierAnalysePurchasesFYComparison(fromDate, toDate, selectedFromDate, selectedFoDate);
 		        } 
@@ -216,7 +216,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetSupplierAnalysePurchasesMultiPeriod", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetSupplierAnalysePurchasesMultiPeriod(fromDate, toDate);
 		        } 
@@ -245,7 +245,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetPurchaseRegisterDetail", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetPurchaseRegisterDetail(fromDate, toDate);
 		        } 
@@ -274,7 +274,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetPurchaseRegisterOpenItemReceipts", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetPurchaseRegisterOpenItemReceipts(fromDate, toDate);
 		        } 
@@ -303,7 +303,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetToDoListPayables", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetToDoListPayables(asOfDate);
 		        } 
@@ -332,7 +332,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetToDoListExpiringDiscounts", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetToDoListExpiringDiscounts(asOfDate);
 		        } 
@@ -364,7 +364,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetPurchaseBillTransactions", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetPurchaseBillTransactions(fromDate, toDate, sourceJournal, selectedCards);
 		        } 
@@ -396,7 +396,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetPurchaseBillList", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetPurchaseBillList();
 		        } 
@@ -425,7 +425,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetSupplierPayments", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetSupplierPayments(fromDate, toDate);
 		        } 
@@ -457,7 +457,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetAgeingSummary", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetAgeingSummary(asOfDate, useBillTerms, reconciliationReport, include0Balances);
 		        } 
@@ -486,7 +486,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetAgeingDetail", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetAgeingDetail(asOfDate, useBillTerms, reconciliationReport, include0Balances);
 		        } 
@@ -515,7 +515,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	        {
                 DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "GetPayablesSummaryWithTax", e); 
         
-    		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+    		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                 {
 	                return ((IPresentationPurchasesReportsService)this).GetPayablesSummaryWithTax(asOfDate);
 		        } 
@@ -561,9 +561,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	            {
                     DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e); 
             
-        		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+        		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                     {
-	                    // On ReturnDefault the property getter is read again through this wrapper,
+	                    // On TryAgain the property getter is read again through this wrapper,
 	                    // not through WrappedService, so it retries with full fault handling. Each
 	                    // retry nests inside this catch and raises the depth for this site by one
 	                    // until an attempt succeeds or throws.
@@ -608,7 +608,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	            {
                     DecoratorFaultContinuationAction faultAction = this.InvokeServiceFault(typeof(IPresentationPurchasesReportsService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e); 
             
-        		    if (faultAction == DecoratorFaultContinuationAction.ReturnDefault) 
+        		    if (faultAction == DecoratorFaultContinuationAction.TryAgain) 
                     {
 	                    // This retries the getter through this wrapper, the same way CompanyFile
 	                    // does. Each nested attempt increments and later decrements its own depth

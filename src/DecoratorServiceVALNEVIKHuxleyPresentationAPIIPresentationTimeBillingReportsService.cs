@@ -47,12 +47,12 @@ using Presentation.API;
         // member name as the site. Handlers that choose retry, abort or rethrow per method depend
         // on these strings staying stable.
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetActivityList", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
-          // A Handled answer retries by calling back through this decorator's own interface, not
+          // A TryAgain answer retries by calling back through this decorator's own interface, not
           // WrappedService. The retry therefore raises the site depth again, and a new fault goes
           // back to InvokeServiceFault. Nothing here limits the retries: a handler that keeps
-          // answering Handled while the fault persists recurses until the stack overflows.
+          // answering TryAgain while the fault persists recurses until the stack overflows.
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetActivityList();
         }
         else
@@ -63,7 +63,7 @@ using Presentation.API;
           if (action == DecoratorFaultContinuationAction.Abort)
             throw new DecoratorAbortException("PAPI.IPresentationTimeBillingReportsService.GetActivityList", ex);
 
-          // Any answer other than Handled or Abort ends here. The bare throw rethrows the original
+          // Any answer other than TryAgain or Abort ends here. The bare throw rethrows the original
           // exception with its stack trace intact, so callers see the wrapped service's fault
           // unchanged.
           throw;
@@ -94,7 +94,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetTimeBillingSummary", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetTimeBillingSummary(fromDate, toDate);
         }
@@ -126,7 +126,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetActivitySummary", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetActivitySummary(timeBillingFilters);
         }
@@ -159,7 +159,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetCustomerSummary", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           // The retry passes the same enumerable instances for the activity, job and card ids. A
           // one-shot sequence that the first attempt already consumed may be empty on the second
@@ -194,7 +194,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetCustomerDetails", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetCustomerDetails(fromDate, toDate, fromAmount, toAmount, activitySlipStatus, activityType);
         }
@@ -227,7 +227,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetEmployeeDetails", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           // As with the other list-taking members, a retry re-passes the same id sequences and
           // notes text as the failed attempt.
@@ -261,7 +261,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetEmployeeSummary", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetEmployeeSummary(fromDate, toDate, cardIdsToFilter, jobIdsToFilter, activityIdsToFilter, activityType, fromAmount, toAmount, activitySlipStatus, notes, fromId, toId, subTotalType);
         }
@@ -293,7 +293,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetActivityLogDetails", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetActivityLogDetails(fromDate, toDate, cardIdsToFilter, jobIdsToFilter, activityIdsToFilter, activityType, fromAmount, toAmount, activityStatus, notes);
         }
@@ -325,7 +325,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetJobDetail", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetJobDetail(fromDate, toDate, jobIds, activityStatus, activityType);
         }
@@ -356,7 +356,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetJobSummary", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetJobSummary(fromDate, toDate, jobIds, activityStatus, activityType, subtotalBy);
         }
@@ -388,7 +388,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetProductivitySummary", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetProductivitySummary(timeBillingFilters);
         }
@@ -420,7 +420,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetProductivityDetails", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetProductivityDetails(timeBillingFilters);
         }
@@ -451,7 +451,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetOtherTimeBillingReportsActivitiesList", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetOtherTimeBillingReportsActivitiesList(activityType);
         }
@@ -482,7 +482,7 @@ using Presentation.API;
       catch (global::System.Exception ex)
       {
         global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "GetOtherTimeBillingReportsUnprocessedActivitySlips", ex);
-        if (action == DecoratorFaultContinuationAction.Handled)
+        if (action == DecoratorFaultContinuationAction.TryAgain)
         {
           return ((global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService)this).GetOtherTimeBillingReportsUnprocessedActivitySlips(fromDate, toDate);
         }
@@ -521,7 +521,7 @@ using Presentation.API;
           // A fault reading this base-interface property is still reported under the time-billing
           // service type, not IService.
           global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-          if (action == DecoratorFaultContinuationAction.Handled)
+          if (action == DecoratorFaultContinuationAction.TryAgain)
           {
             // A retry reads the property through this decorator again, so the unbounded re-entry
             // noted for the report queries applies here too.
@@ -558,7 +558,7 @@ using Presentation.API;
         catch (global::System.Exception ex)
         {
           global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingReportsService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-          if (action == DecoratorFaultContinuationAction.Handled)
+          if (action == DecoratorFaultContinuationAction.TryAgain)
           {
             // The property is re-read through the decorator's own IServiceBase view, so each retry
             // raises the depth and may reach the fault handler again.

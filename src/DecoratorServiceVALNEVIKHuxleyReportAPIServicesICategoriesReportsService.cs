@@ -46,12 +46,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.ICategoriesReportsService), GetCategoriesGeneralLedgerDetail_METHOD, exception);
 
-                if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Retrying goes back through this decorator, not straight to WrappedService,
                     // so the retry is counted again and gets its own fault handling. While this
                     // catch runs, the outer depth is still held, so the retry runs one level
-                    // deeper. A handler that keeps choosing InvokeDefaultBehaviour recurses with
+                    // deeper. A handler that keeps choosing TryAgain recurses with
                     // no limit.
                     return ((RAPI.ICategoriesReportsService)this).GetCategoriesGeneralLedgerDetail(fromDate, toDate, period13Option, cardsFilter, v19MigrationCutOffDate);
                 }
@@ -95,7 +95,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.ICategoriesReportsService), RAPI_Services_ICategoriesReportsService_CompanyFile_PROPERTY, exception);
 
-                    if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                    if (action == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // The retry goes through the explicit IService implementation on this
                         // instance, so it passes through the same tracking again.
@@ -131,7 +131,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.ICategoriesReportsService), VALNEVIK_Huxley_API_Services_Core_IServiceBase_Application_PROPERTY, exception);
 
-                    if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                    if (action == DecoratorFaultContinuationAction.TryAgain)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     }

@@ -46,7 +46,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // Only exceptions thrown synchronously by the wrapped call reach this point.
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.IJobsReportsService), GetJobList_METHOD, exception);
 
-                if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // A retry with no arguments goes back through this decorator and can repeat as
                     // long as the handler keeps asking.
@@ -83,7 +83,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.IJobsReportsService), GetJobTransaction_METHOD, exception);
 
-                if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // The retry reuses exactly the arguments of the first attempt, so a fault
                     // caused by those arguments will happen again.
@@ -118,7 +118,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.IJobsReportsService), GetJobProfitAndLoss_METHOD, exception);
 
-                if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Retries through the interface on this instance, one level deeper, with the
                     // same six arguments.
@@ -161,7 +161,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.IJobsReportsService), RAPI_Services_IJobsReportsService_CompanyFile_PROPERTY, exception);
 
-                    if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                    if (action == DecoratorFaultContinuationAction.TryAgain)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                     }
@@ -199,7 +199,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.IJobsReportsService), VALNEVIK_Huxley_API_Services_Core_IServiceBase_Application_PROPERTY, exception);
 
-                    if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                    if (action == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // The IServiceBase cast selects this class's explicit getter, so the retry
                         // is tracked again.

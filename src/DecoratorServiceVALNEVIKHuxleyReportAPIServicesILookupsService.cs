@@ -42,7 +42,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // ILookupsService.
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.ILookupsService), GetCardList_METHOD, exception);
 
-                if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // Retries through this decorator with the same type and userId. Each retry
                     // nests one level deeper, and nothing limits how many times the handler can
@@ -85,7 +85,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.ILookupsService), RAPI_Services_ILookupsService_CompanyFile_PROPERTY, exception);
 
-                    if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                    if (action == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // Re-entering the property through the interface cast runs the tracked
                         // getter again, not WrappedService directly.
@@ -121,7 +121,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.ILookupsService), VALNEVIK_Huxley_API_Services_Core_IServiceBase_Application_PROPERTY, exception);
 
-                    if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                    if (action == DecoratorFaultContinuationAction.TryAgain)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     }

@@ -46,7 +46,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // decides the continuation.
                 DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.IPayrollReportsService), GetRegisterSummary_METHOD, exception);
 
-                if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                if (action == DecoratorFaultContinuationAction.TryAgain)
                 {
                     // A retry re-enters this decorator with the same date range. The outer call's
                     // depth is still held, so the nested call runs at depth plus one.
@@ -85,7 +85,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.IPayrollReportsService), RAPI_Services_IPayrollReportsService_CompanyFile_PROPERTY, exception);
 
-                    if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                    if (action == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // Retries through the explicit IService member so that the tracking and
                         // fault handling apply again.
@@ -121,7 +121,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(RAPI.IPayrollReportsService), VALNEVIK_Huxley_API_Services_Core_IServiceBase_Application_PROPERTY, exception);
 
-                    if (action == DecoratorFaultContinuationAction.InvokeDefaultBehaviour)
+                    if (action == DecoratorFaultContinuationAction.TryAgain)
                     {
                         // Same retry path for Application, through IServiceBase; a handler that
                         // never gives up makes this recurse without end.

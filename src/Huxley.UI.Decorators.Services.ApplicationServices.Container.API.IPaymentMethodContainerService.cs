@@ -14,7 +14,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// Decorates IPaymentMethodContainerService for the user interface. Every member follows the
     /// same pattern: raise the site depth, forward the call to WrappedService, pass any exception
     /// to InvokeServiceFault, and lower the depth in finally. The handler's answer picks the
-    /// outcome: Ignore retries through this decorator, Abort throws DecoratorAbortException, and
+    /// outcome: TryAgain retries through this decorator, Abort throws DecoratorAbortException, and
     /// anything else rethrows.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -53,13 +53,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // exception, and returns the action to take. Abort and rethrow both leave through
                 // the catch, so the finally block still runs.
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction decoratorServiceContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainerService), "GetCompositeObjectById", decoratorServicePropagatingException);
-                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore))
+                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
-                    // Ignore means retry: this calls back into this decorator's own explicit
+                    // TryAgain means retry: this calls back into this decorator's own explicit
                     // implementation, not the wrapped service directly. The retry goes through the
                     // full wrapper again. Depth is raised once more inside this frame, and the
                     // handler runs again if the retry also fails. The loop repeats for as long as
-                    // the handler keeps answering Ignore.
+                    // the handler keeps answering TryAgain.
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainer>)(this)).GetCompositeObjectById(objectSetVersions, id);
                 }
                 else
@@ -74,7 +74,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     else
                     {
                         // A bare throw rethrows the original exception with its stack trace kept.
-                        // Any action other than Ignore or Abort ends up here.
+                        // Any action other than TryAgain or Abort ends up here.
                         throw;
                     }
                 }
@@ -102,7 +102,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception decoratorServicePropagatingException)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction decoratorServiceContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainerService), "GetContainerObjectById", decoratorServicePropagatingException);
-                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore))
+                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainer>)(this)).GetContainerObjectById(id);
                 }
@@ -138,7 +138,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception decoratorServicePropagatingException)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction decoratorServiceContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainerService), "GetCompositeObjectNewContainer", decoratorServicePropagatingException);
-                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore))
+                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainer>)(this)).GetCompositeObjectNewContainer(objectSetVersions);
                 }
@@ -173,7 +173,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception decoratorServicePropagatingException)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction decoratorServiceContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainerService), "GetNewContainer", decoratorServicePropagatingException);
-                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore))
+                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainer>)(this)).GetNewContainer();
                 }
@@ -211,7 +211,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception decoratorServicePropagatingException)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction decoratorServiceContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainerService), "ProcessContainer", decoratorServicePropagatingException);
-                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore))
+                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     // The retry assigns results through its own out argument. So on success the
                     // caller gets the results of the retried call, never of the failed attempt.
@@ -251,7 +251,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The site name here matches the out-parameter overload. A handler that keys on
                 // the name applies the same rule to both.
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction decoratorServiceContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainerService), "ProcessContainer", decoratorServicePropagatingException);
-                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore))
+                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainer>)(this)).ProcessContainer(container);
                 }
@@ -287,7 +287,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception decoratorServicePropagatingException)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction decoratorServiceContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainerService), "GetCompositeObject", decoratorServicePropagatingException);
-                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore))
+                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainer>)(this)).GetCompositeObject(setVersions);
                 }
@@ -323,7 +323,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             catch (System.Exception decoratorServicePropagatingException)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction decoratorServiceContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainerService), "GetCompositeObject", decoratorServicePropagatingException);
-                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore))
+                if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainer>)(this)).GetCompositeObject();
                 }
@@ -363,7 +363,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (System.Exception decoratorServicePropagatingException)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction decoratorServiceContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", decoratorServicePropagatingException);
-                    if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore))
+                    if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                     {
                         // The retry reads the property again through this decorator's IService
                         // implementation, so it is tracked and handled again.
@@ -406,7 +406,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 catch (System.Exception decoratorServicePropagatingException)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction decoratorServiceContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPaymentMethodContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", decoratorServicePropagatingException);
-                    if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Ignore))
+                    if ((decoratorServiceContinuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain))
                     {
                         // The retry goes through this decorator's IServiceBase.Application, which
                         // re-enters this getter.

@@ -39,7 +39,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					((global::VALNEVIK.Huxley.API.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper)this).UpgradeCompanyFile(companyFilepath, userName, password);
 					return;
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper.UpgradeCompanyFile", ex);
 				}
@@ -70,7 +70,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((global::VALNEVIK.Huxley.API.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper)this).GetCompanyFileDataFileGuid(companyFilePath);
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper.GetCompanyFileDataFileGuid", ex);
 				}
@@ -106,7 +106,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					((global::VALNEVIK.Huxley.API.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper)this).CreateNewCompanyFile(newCompanyFileSettings);
 					return;
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper.CreateNewCompanyFile", ex);
 				}
@@ -136,7 +136,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((global::VALNEVIK.Huxley.API.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper)this).GetUsersLoggedOn(companyFilePath);
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper.GetUsersLoggedOn", ex);
 				}
@@ -172,7 +172,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					((global::VALNEVIK.Huxley.API.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper)this).CreateTempDatabaseLocal(tempDatabaseFilePathCallback);
 					return;
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper.CreateTempDatabaseLocal", ex);
 				}
@@ -202,7 +202,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((global::VALNEVIK.Huxley.API.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper)this).IsUpgradeToSQLCE4Required(companyFilePath);
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper.IsUpgradeToSQLCE4Required", ex);
 				}
@@ -243,7 +243,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						return ((global::VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+					else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.CompanyFileService.ICompanyFileServiceHelper.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					}

@@ -36,7 +36,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// tracking and the handler.
 					return ((global::VALNEVIK.Huxley.API.Services.Helpers.EventHelper.IEventHelper)this).GetBusinessEvent(journalTransactionId);
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.EventHelper.IEventHelper.GetBusinessEvent", ex);
 				}
@@ -76,7 +76,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						return ((global::VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
-					else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+					else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.EventHelper.IEventHelper.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
 					}
@@ -113,7 +113,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						return ((global::VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+					else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.EventHelper.IEventHelper.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					}

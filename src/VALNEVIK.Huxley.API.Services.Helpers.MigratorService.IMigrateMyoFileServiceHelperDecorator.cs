@@ -31,7 +31,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((global::VALNEVIK.Huxley.API.Services.Helpers.MigratorService.IMigrateMyoFileServiceHelper)this).GetMigrateMyoFileSettings();
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.MigratorService.IMigrateMyoFileServiceHelper.GetMigrateMyoFileSettings", ex);
 				}
@@ -67,7 +67,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						return ((global::VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+					else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.MigratorService.IMigrateMyoFileServiceHelper.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					}
@@ -112,7 +112,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// overload of the decorator.
 					return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.MigratorService.IMigrateMyoFileServiceHelper.Validate", ex);
 				}
@@ -146,7 +146,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.MigratorService.IMigrateMyoFileServiceHelper.Validate", ex);
 				}
@@ -179,7 +179,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.MigratorService.IMigrateMyoFileServiceHelper.GetValidationRules", ex);
 				}
@@ -213,7 +213,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Helpers.MigratorService.IMigrateMyoFileServiceHelper.Validate", ex);
 				}

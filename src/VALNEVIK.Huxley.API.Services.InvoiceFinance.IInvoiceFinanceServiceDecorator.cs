@@ -42,7 +42,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// Nothing here caps the number of retries.
 					return ((global::VALNEVIK.Huxley.API.Services.InvoiceFinance.IInvoiceFinanceService)this).GetInvoiceFinancialState(userToken, userId);
 				}
-				else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+				else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 				{
 					// The abort exception keeps the original failure as its inner exception, with
 					// a name built from the service path and the member.
@@ -88,7 +88,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						return ((global::VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
-					else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+					else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.InvoiceFinance.IInvoiceFinanceService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
 					}
@@ -125,7 +125,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						return ((global::VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					else if (invokeAction == DecoratorFaultContinuationAction.ThrowResumeExceptionHandling)
+					else if (invokeAction == DecoratorFaultContinuationAction.AbortAndThrow)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.InvoiceFinance.IInvoiceFinanceService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					}

@@ -47,7 +47,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// that fails asks the handler again, so retries stop only when the handler returns
 				// something other than a retry. While a retry runs, the depth is one higher than
 				// at first, because this frame's finally has not run yet.
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).GetNewItem();
@@ -95,7 +95,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// a first attempt from a retry.
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "GetAllItems", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).GetAllItems();
@@ -136,7 +136,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "GetMultipleItemsById", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).GetMultipleItemsById(ids);
@@ -174,7 +174,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "GetItemById", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).GetItemById(id);
@@ -214,7 +214,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "DeleteItems", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).DeleteItems(items);
@@ -254,7 +254,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "DeleteItems", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).DeleteItems(items, out validationResults);
@@ -292,7 +292,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "InsertItem", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).InsertItem(item);
@@ -330,7 +330,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "InsertItem", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).InsertItem(item, out validationResults);
@@ -368,7 +368,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "InsertItems", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).InsertItems(items);
@@ -406,7 +406,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "InsertItems", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).InsertItems(items, out validationResults);
@@ -443,7 +443,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "UpdateItem", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).UpdateItem(item);
@@ -481,7 +481,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "UpdateItem", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).UpdateItem(item, out validationResults);
@@ -519,7 +519,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "UpdateItems", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).UpdateItems(items, out validationResults);
@@ -556,7 +556,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "UpdateItems", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).UpdateItems(items);
@@ -597,7 +597,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "DeleteItem", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
@@ -635,7 +635,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "DeleteItem", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
@@ -673,7 +673,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "ItemExists", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
@@ -710,7 +710,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "ItemCount", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
@@ -756,7 +756,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					
 					// A retry reads the property again through the IService cast, so the getter
 					// goes through this decorator's handling once more.
-					if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+					if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					{
 						// retry the operation
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
@@ -798,7 +798,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 					
-					if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+					if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 					{
 						// retry the operation
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
@@ -838,7 +838,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "Validate", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
@@ -876,7 +876,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "Validate", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
@@ -914,7 +914,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "GetValidationRules", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
@@ -951,7 +951,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "Validate", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
@@ -990,7 +990,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "ItemExists", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
@@ -1032,7 +1032,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				
 				// On a retry, the callback may be invoked again for the same warnings if the
 				// wrapped service raises them again.
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleServiceBase<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).PerformScheduleActions(dueDate, warningCallback, userId);
@@ -1070,7 +1070,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "PerformScheduleAction", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleServiceBase<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).PerformScheduleAction(scheduleId, dateOccurred);
@@ -1108,7 +1108,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction result = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSingleEventScheduleService), "PerformScheduleAction", e);
 				
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleServiceBase<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).PerformScheduleAction(scheduleId, dateOccurred, out validationResults);
@@ -1148,7 +1148,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				
 				// The retry casts to IScheduleServiceBase so that it reaches this overload rather
 				// than the parameterless IBusinessObjectService version.
-				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryServiceCallWithNoEffect)
+				if (result == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
 				{
 					// retry the operation
 					return ((VALNEVIK.Huxley.API.Services.RecurringTransaction.IScheduleServiceBase<VALNEVIK.Huxley.API.Entities.ISingleEventSchedule>)this).GetNewItem(schedule);
