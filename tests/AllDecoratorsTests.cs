@@ -111,7 +111,7 @@ namespace Huxley.UI.Decorators.Tests
                     problems.Add(method.Name + ": out value " + parameters[i].Name + " did not come back");
                 }
             }
-            // Event subscriptions pass straight to the wrapped service (job 1): no site, no fault handling.
+            // Event subscriptions pass straight to the wrapped service: no site, no fault handling.
             if (method.IsSpecialName && method.DeclaringType.GetEvents().Any(e => e.AddMethod.Name == method.Name || e.RemoveMethod.Name == method.Name)) return;
             CheckSites(method, problems, "forwarding");
 
