@@ -44,11 +44,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetNewItem();
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
 				// The service type and member name tell the fault handler which call failed. The
 				// returned action decides between retrying, aborting, or rethrowing.
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "GetNewItem", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "GetNewItem", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// Retry re-enters through this decorator rather than calling WrappedService
@@ -64,10 +64,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 								 // The abort exception keeps the original exception as its inner
 								 // exception, so callers can still see the real cause.
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.GetNewItem", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.GetNewItem", exception); 
 				}
 				// Any action other than TryAgain or Abort falls through to here. A bare throw
-				// rethrows the original exception and keeps its stack trace, unlike throw x.
+				// rethrows the original exception and keeps its stack trace, unlike throw exception.
 				throw;
 			}
 			finally
@@ -88,9 +88,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// method has returned, outside this catch and outside the depth count.
 				return WrappedService.GetAllItems();
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "GetAllItems", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "GetAllItems", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// Same retry-through-self pattern as GetNewItem; see the comment there.
@@ -99,7 +99,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.GetAllItems", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.GetAllItems", exception); 
 				}
 				throw;
 			}
@@ -116,9 +116,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetMultipleItemsById(ids);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "GetMultipleItemsById", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "GetMultipleItemsById", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IComment>)this).GetMultipleItemsById(ids);
@@ -126,7 +126,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.GetMultipleItemsById", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.GetMultipleItemsById", exception); 
 				}
 				throw;
 			}
@@ -143,9 +143,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetItemById(id);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "GetItemById", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "GetItemById", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IComment>)this).GetItemById(id);
@@ -153,7 +153,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.GetItemById", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.GetItemById", exception); 
 				}
 				throw;
 			}
@@ -174,9 +174,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.DeleteItems(items);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "DeleteItems", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "DeleteItems", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IComment>)this).DeleteItems(items);
@@ -184,7 +184,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.DeleteItems", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.DeleteItems", exception); 
 				}
 				throw;
 			}
@@ -204,9 +204,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// is needed.
 				return WrappedService.DeleteItems(items,out validationResults);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "DeleteItems", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "DeleteItems", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// The retry passes the same out variable, so the caller receives the
@@ -216,7 +216,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.DeleteItems", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.DeleteItems", exception); 
 				}
 				throw;
 			}
@@ -235,9 +235,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// item again. Whether that is harmless depends on the wrapped service.
 				return WrappedService.InsertItem(item);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "InsertItem", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "InsertItem", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IComment>)this).InsertItem(item);
@@ -245,7 +245,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.InsertItem", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.InsertItem", exception); 
 				}
 				throw;
 			}
@@ -262,9 +262,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.InsertItem(item,out validationResults);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "InsertItem", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "InsertItem", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IComment>)this).InsertItem(item,out validationResults);
@@ -272,7 +272,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.InsertItem", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.InsertItem", exception); 
 				}
 				throw;
 			}
@@ -289,9 +289,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.InsertItems(items);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "InsertItems", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "InsertItems", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IComment>)this).InsertItems(items);
@@ -299,7 +299,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.InsertItems", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.InsertItems", exception); 
 				}
 				throw;
 			}
@@ -316,9 +316,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.InsertItems(items,out validationResults);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "InsertItems", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "InsertItems", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IComment>)this).InsertItems(items,out validationResults);
@@ -326,7 +326,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.InsertItems", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.InsertItems", exception); 
 				}
 				throw;
 			}
@@ -343,9 +343,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.UpdateItem(item);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "UpdateItem", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "UpdateItem", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IComment>)this).UpdateItem(item);
@@ -353,7 +353,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.UpdateItem", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.UpdateItem", exception); 
 				}
 				throw;
 			}
@@ -370,9 +370,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.UpdateItem(item,out validationResults);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "UpdateItem", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "UpdateItem", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IComment>)this).UpdateItem(item,out validationResults);
@@ -380,7 +380,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.UpdateItem", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.UpdateItem", exception); 
 				}
 				throw;
 			}
@@ -397,9 +397,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.UpdateItems(items,out validationResults);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "UpdateItems", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "UpdateItems", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IComment>)this).UpdateItems(items,out validationResults);
@@ -407,7 +407,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.UpdateItems", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.UpdateItems", exception); 
 				}
 				throw;
 			}
@@ -424,9 +424,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.UpdateItems(items);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "UpdateItems", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "UpdateItems", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IComment>)this).UpdateItems(items);
@@ -434,7 +434,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.UpdateItems", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.UpdateItems", exception); 
 				}
 				throw;
 			}
@@ -455,9 +455,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				WrappedService.DeleteItem(itemToDelete);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "DeleteItem", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "DeleteItem", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 							 ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
@@ -469,7 +469,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.DeleteItem", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.DeleteItem", exception); 
 				}
 				throw;
 			}
@@ -490,9 +490,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.DeleteItem(itemToDelete,out results);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "DeleteItem", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "DeleteItem", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete,out results);
@@ -500,7 +500,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.DeleteItem", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.DeleteItem", exception); 
 				}
 				throw;
 			}
@@ -517,9 +517,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.ItemExists(id);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "ItemExists", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "ItemExists", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
@@ -527,7 +527,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.ItemExists", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.ItemExists", exception); 
 				}
 				throw;
 			}
@@ -544,9 +544,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.ItemCount();
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "ItemCount", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "ItemCount", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
@@ -554,7 +554,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.ItemCount", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.ItemCount", exception); 
 				}
 				throw;
 			}
@@ -578,9 +578,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return WrappedService.CompanyFile;
 				}
-				catch(System.Exception x)
+				catch(System.Exception exception)
 				{
-					DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", x);
+					DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
@@ -591,7 +591,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 								 // The abort message starts with the service path and then the
 								 // full interface name, so this text is longer than the method
 								 // ones.
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception); 
 					}
 					throw;
 				}
@@ -612,9 +612,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return WrappedService.Application;
 				}
-				catch(System.Exception x)
+				catch(System.Exception exception)
 				{
-					DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", x);
+					DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
@@ -622,7 +622,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 					if(faultedResult == DecoratorFaultContinuationAction.Abort)
 					{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception); 
 					}
 					throw;
 				}
@@ -647,9 +647,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// happens outside this fault handling.
 				return WrappedService.Validate(entity);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "Validate", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "Validate", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
@@ -657,7 +657,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.Validate", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.Validate", exception); 
 				}
 				throw;
 			}
@@ -674,9 +674,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.Validate(entity,propertyName);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "Validate", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "Validate", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity,propertyName);
@@ -684,7 +684,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.Validate", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.Validate", exception); 
 				}
 				throw;
 			}
@@ -703,9 +703,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// again.
 				return WrappedService.GetValidationRules(t);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "GetValidationRules", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "GetValidationRules", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
@@ -713,7 +713,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.GetValidationRules", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.GetValidationRules", exception); 
 				}
 				throw;
 			}
@@ -731,9 +731,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.Validate(entity,propertyNames);
 			}
-			catch(System.Exception x)
+			catch(System.Exception exception)
 			{
-				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "Validate", x);
+				DecoratorFaultContinuationAction faultedResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICommentService), "Validate", exception);
 				if(faultedResult == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity,propertyNames);
@@ -741,7 +741,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 				if(faultedResult == DecoratorFaultContinuationAction.Abort)
 				{
-								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.Validate", x); 
+								 throw new DecoratorAbortException("BLAPI.Services.Entities.ICommentService.Validate", exception); 
 				}
 				throw;
 			}

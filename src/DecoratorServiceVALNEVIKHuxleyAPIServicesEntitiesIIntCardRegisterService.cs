@@ -36,12 +36,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // this call are intercepted.
                      return WrappedService.GetNewItem();
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
                    // The fault handler receives the service interface type, the site name and the
                    // exception, and nothing else. It alone chooses Retry, Abort or any other
                    // action. Any other action rethrows the original exception.
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetNewItem", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetNewItem", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // A retry re-enters through the interface on this decorator, not on the
@@ -59,10 +59,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                          // The original exception becomes the inner exception. The site string is
                          // passed exactly as written and is not built from the interface's
                          // namespace.
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetNewItem", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetNewItem", exception);
                    }
                    // A bare throw rethrows the caught exception with its original stack trace.
-                   // Writing "throw x" would reset the trace to this line.
+                   // Writing "throw exception" would reset the trace to this line.
                    throw;
               }
               finally
@@ -89,9 +89,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // tracking.
                      return WrappedService.GetAllItems();
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetAllItems", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetAllItems", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // A retry re-enters through the decorator, so the depth is tracked again
@@ -101,7 +101,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetAllItems", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetAllItems", exception);
                    }
                    throw;
               }
@@ -126,9 +126,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // partly consumed.
                      return WrappedService.GetMultipleItemsById(ids);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetMultipleItemsById", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetMultipleItemsById", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry goes through the decorator with the same ids instance.
@@ -137,7 +137,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetMultipleItemsById", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetMultipleItemsById", exception);
                    }
                    throw;
               }
@@ -161,9 +161,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // is returned without any check.
                      return WrappedService.GetItemById(id);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetItemById", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetItemById", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry re-enters through the decorator with the same id.
@@ -172,7 +172,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetItemById", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetItemById", exception);
                    }
                    throw;
               }
@@ -197,9 +197,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // cannot tell the two apart.
                      return WrappedService.DeleteItems(items);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "DeleteItems", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "DeleteItems", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry goes through the decorator with the same items instance.
@@ -210,7 +210,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.DeleteItems", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.DeleteItems", exception);
                    }
                    throw;
               }
@@ -236,9 +236,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // exception.
                      return WrappedService.DeleteItems(items, out validationResults);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "DeleteItems", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "DeleteItems", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // On retry, the out value is the one assigned by the nested call through
@@ -250,7 +250,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    {
                          // No out value is assigned on this path. Callers get the abort exception
                          // instead.
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.DeleteItems", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.DeleteItems", exception);
                    }
                    throw;
               }
@@ -273,9 +273,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                      return WrappedService.InsertItem(item);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "InsertItem", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "InsertItem", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry re-enters through the decorator with the same item instance.
@@ -286,7 +286,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.InsertItem", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.InsertItem", exception);
                    }
                    throw;
               }
@@ -310,9 +310,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                      return WrappedService.InsertItem(item, out validationResults);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "InsertItem", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "InsertItem", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // On retry, the out value comes from the nested call.
@@ -321,7 +321,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.InsertItem", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.InsertItem", exception);
                    }
                    throw;
               }
@@ -345,9 +345,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // outside the call.
                      return WrappedService.InsertItems(items);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "InsertItems", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "InsertItems", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry passes the same items sequence through the decorator again.
@@ -356,7 +356,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.InsertItems", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.InsertItems", exception);
                    }
                    throw;
               }
@@ -379,9 +379,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                      return WrappedService.InsertItems(items, out validationResults);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "InsertItems", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "InsertItems", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // On retry, the out value comes from the nested call.
@@ -390,7 +390,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.InsertItems", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.InsertItems", exception);
                    }
                    throw;
               }
@@ -414,9 +414,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // results.
                      return WrappedService.UpdateItem(item);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "UpdateItem", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "UpdateItem", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry passes the same item instance through the decorator again.
@@ -425,7 +425,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.UpdateItem", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.UpdateItem", exception);
                    }
                    throw;
               }
@@ -449,9 +449,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                      return WrappedService.UpdateItem(item, out validationResults);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "UpdateItem", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "UpdateItem", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // On retry, the out value comes from the nested call.
@@ -460,7 +460,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.UpdateItem", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.UpdateItem", exception);
                    }
                    throw;
               }
@@ -484,9 +484,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                      return WrappedService.UpdateItems(items, out validationResults);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "UpdateItems", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "UpdateItems", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // On retry, the out value comes from the nested call.
@@ -495,7 +495,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.UpdateItems", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.UpdateItems", exception);
                    }
                    throw;
               }
@@ -519,9 +519,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                      return WrappedService.UpdateItems(items);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "UpdateItems", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "UpdateItems", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry passes the same items sequence through the decorator again.
@@ -530,7 +530,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.UpdateItems", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.UpdateItems", exception);
                    }
                    throw;
               }
@@ -558,9 +558,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // proxies. Control still passes through the finally.
                      return;
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "DeleteItem", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "DeleteItem", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          (this as VALNEVIK.Huxley.API.Services.Core.IDeletingService).DeleteItem(itemToDelete);
@@ -572,7 +572,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.DeleteItem", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.DeleteItem", exception);
                    }
                    throw;
               }
@@ -595,9 +595,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                      return WrappedService.DeleteItem(itemToDelete, out results);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "DeleteItem", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "DeleteItem", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // On retry, the out results come from the nested call through the
@@ -607,7 +607,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.DeleteItem", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.DeleteItem", exception);
                    }
                    throw;
               }
@@ -630,9 +630,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                      return WrappedService.ItemExists(id);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "ItemExists", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "ItemExists", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry re-enters through IBusinessObjectServiceBase on this
@@ -642,7 +642,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.ItemExists", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.ItemExists", exception);
                    }
                    throw;
               }
@@ -666,9 +666,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // check.
                      return WrappedService.ItemCount();
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "ItemCount", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "ItemCount", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          return (this as VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase).ItemCount();
@@ -676,7 +676,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.ItemCount", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.ItemCount", exception);
                    }
                    throw;
               }
@@ -705,9 +705,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return WrappedService.CompanyFile;
                 }
-                catch (System.Exception x)
+                catch (System.Exception exception)
                 {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // A retry reads the property again through the decorator, which tracks
@@ -717,7 +717,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                    }
                    throw;
                 }
@@ -745,9 +745,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return WrappedService.Application;
                 }
-                catch (System.Exception x)
+                catch (System.Exception exception)
                 {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // A retry reads the property again through the decorator.
@@ -756,7 +756,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                    }
                    throw;
                 }
@@ -782,9 +782,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // enumerates it.
                      return WrappedService.Validate(entity);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "Validate", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "Validate", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry re-enters the same Validate overload through IValidator.
@@ -793,7 +793,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.Validate", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.Validate", exception);
                    }
                    throw;
               }
@@ -816,9 +816,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                      return WrappedService.Validate(entity, propertyName);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "Validate", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "Validate", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry passes the same entity and property name through the
@@ -828,7 +828,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.Validate", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.Validate", exception);
                    }
                    throw;
               }
@@ -852,9 +852,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // Enumerating the result later is outside this try.
                      return WrappedService.GetValidationRules(t);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetValidationRules", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetValidationRules", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          return (this as VALNEVIK.Huxley.API.Services.Core.IValidator).GetValidationRules(t);
@@ -862,7 +862,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetValidationRules", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetValidationRules", exception);
                    }
                    throw;
               }
@@ -886,9 +886,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // same instance on retry.
                      return WrappedService.Validate(entity, propertyNames);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "Validate", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "Validate", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          return (this as VALNEVIK.Huxley.API.Services.Core.IValidator).Validate(entity, propertyNames);
@@ -896,7 +896,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.Validate", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.Validate", exception);
                    }
                    throw;
               }
@@ -921,9 +921,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // nor closes it.
                      return WrappedService.ItemExists(ds, id);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "ItemExists", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "ItemExists", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry reuses the same data session instance.
@@ -932,7 +932,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.ItemExists", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.ItemExists", exception);
                    }
                    throw;
               }
@@ -955,9 +955,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // The items sequence and cardId go to the wrapped service unchanged.
                      return WrappedService.SetCardOnNewItems(cardId, items);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "SetCardOnNewItems", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "SetCardOnNewItems", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry re-enters through ICardRegisterService with the same cardId
@@ -967,7 +967,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.SetCardOnNewItems", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.SetCardOnNewItems", exception);
                    }
                    throw;
               }
@@ -991,9 +991,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // outside the call.
                      return WrappedService.GetItemsByCardId(cardId);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetItemsByCardId", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetItemsByCardId", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry re-enters through ICardRegisterService with the same cardId.
@@ -1002,7 +1002,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetItemsByCardId", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetItemsByCardId", exception);
                    }
                    throw;
               }
@@ -1025,9 +1025,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               {
                      return WrappedService.Update(item);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "Update", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "Update", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry re-enters through IPeriodicValueService with the same item
@@ -1037,7 +1037,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.Update", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.Update", exception);
                    }
                    throw;
               }
@@ -1064,9 +1064,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // finally still runs.
                      return;
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "Update", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "Update", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          (this as VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICardRegister, VALNEVIK.Huxley.API.Services.Entities.CardRegisterKey>).Update(item);
@@ -1077,7 +1077,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.Update", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.Update", exception);
                    }
                    throw;
               }
@@ -1101,9 +1101,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // any check.
                      return WrappedService.GetItemByKey(key);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetItemByKey", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetItemByKey", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry passes the same key through the decorator again.
@@ -1112,7 +1112,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetItemByKey", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetItemByKey", exception);
                    }
                    throw;
               }
@@ -1136,9 +1136,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                      // evaluated result is not covered once it is enumerated.
                      return WrappedService.GetItems(keys);
               }
-              catch (System.Exception x)
+              catch (System.Exception exception)
               {
-                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetItems", x);
+                   DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService), "GetItems", exception);
                    if(action == DecoratorFaultContinuationAction.Retry)
                    {
                          // The retry re-enters through IPeriodicValueService with the same keys
@@ -1148,7 +1148,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                    else
                    if(action == DecoratorFaultContinuationAction.Abort)
                    {
-                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetItems", x);
+                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntCardRegisterService.GetItems", exception);
                    }
                    throw;
               }

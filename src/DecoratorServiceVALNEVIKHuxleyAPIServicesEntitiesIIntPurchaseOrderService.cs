@@ -38,13 +38,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// result pass through unchanged.
 				return WrappedService.GetReversal(originalEvent);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
                 // The handler is always given typeof(IIntPurchaseOrderService), even for members
                 // that come from a base interface, with the site name as the only thing that tells
                 // members apart. Any value other than RetryMethodCall or AbortInvocation falls
                 // through to the rethrow below.
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetReversal", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetReversal", exception);
 
                 // The retry goes through this decorator, not WrappedService, so the repeated call
                 // is counted and routed to the handler again. It runs while this call's depth is
@@ -62,11 +62,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // The original exception is kept as the inner exception, so callers that catch
                     // DecoratorAbortException can still reach the cause. The message names the
                     // service and member rather than the fault.
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetReversal", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetReversal", exception);
                 }
 
 				// A bare throw rethrows the original exception with its stack trace intact.
-				// Rethrowing x would reset the trace to this line.
+				// Rethrowing exception would reset the trace to this line.
 				throw;
 			}
 			finally
@@ -88,9 +88,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// failure to the handler, then lower the depth.
 				return WrappedService.GetDuplicatePOWithoutRI(purchaseOrder);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetDuplicatePOWithoutRI", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetDuplicatePOWithoutRI", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -98,7 +98,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetDuplicatePOWithoutRI", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetDuplicatePOWithoutRI", exception);
                 }
 
 				throw;
@@ -120,9 +120,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// implementations.
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).GetNewItem();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewItem", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewItem", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -132,7 +132,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewItem", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewItem", exception);
                 }
 
 				throw;
@@ -155,9 +155,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// the handler.
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).GetAllItems();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetAllItems", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetAllItems", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -165,7 +165,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetAllItems", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetAllItems", exception);
                 }
 
 				throw;
@@ -186,9 +186,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// outside the depth count.
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).GetMultipleItemsById(ids);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetMultipleItemsById", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetMultipleItemsById", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -196,7 +196,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetMultipleItemsById", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetMultipleItemsById", exception);
                 }
 
 				throw;
@@ -215,9 +215,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).GetItemById(id);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetItemById", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetItemById", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -225,7 +225,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetItemById", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetItemById", exception);
                 }
 
 				throw;
@@ -246,9 +246,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).DeleteItems(items);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "DeleteItems", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "DeleteItems", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -256,7 +256,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.DeleteItems", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.DeleteItems", exception);
                 }
 
 				throw;
@@ -279,9 +279,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// throw need no assignment.
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).DeleteItems(items, out  validationResults);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "DeleteItems", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "DeleteItems", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -291,7 +291,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.DeleteItems", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.DeleteItems", exception);
                 }
 
 				throw;
@@ -311,9 +311,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).InsertItem(item);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "InsertItem", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "InsertItem", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -321,7 +321,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.InsertItem", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.InsertItem", exception);
                 }
 
 				throw;
@@ -342,9 +342,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// assigned when the method throws.
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).InsertItem(item, out  validationResults);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "InsertItem", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "InsertItem", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -352,7 +352,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.InsertItem", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.InsertItem", exception);
                 }
 
 				throw;
@@ -374,9 +374,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// are not routed to the handler.
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).InsertItems(items);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "InsertItems", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "InsertItems", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -384,7 +384,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.InsertItems", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.InsertItems", exception);
                 }
 
 				throw;
@@ -403,9 +403,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).InsertItems(items, out  validationResults);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "InsertItems", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "InsertItems", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -413,7 +413,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.InsertItems", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.InsertItems", exception);
                 }
 
 				throw;
@@ -433,9 +433,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).UpdateItem(item);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "UpdateItem", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "UpdateItem", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -443,7 +443,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.UpdateItem", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.UpdateItem", exception);
                 }
 
 				throw;
@@ -462,9 +462,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).UpdateItem(item, out  validationResults);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "UpdateItem", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "UpdateItem", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -472,7 +472,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.UpdateItem", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.UpdateItem", exception);
                 }
 
 				throw;
@@ -493,9 +493,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).UpdateItems(items, out  validationResults);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "UpdateItems", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "UpdateItems", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -503,7 +503,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.UpdateItems", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.UpdateItems", exception);
                 }
 
 				throw;
@@ -522,9 +522,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IBusinessObjectService<IPurchaseOrder>)WrappedService).UpdateItems(items);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "UpdateItems", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "UpdateItems", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -532,7 +532,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.UpdateItems", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.UpdateItems", exception);
                 }
 
 				throw;
@@ -554,9 +554,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				((IDeletingService)WrappedService).DeleteItem(itemToDelete);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "DeleteItem", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "DeleteItem", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -567,7 +567,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.DeleteItem", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.DeleteItem", exception);
                 }
 
 				throw;
@@ -590,9 +590,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// that throw leave it unassigned.
 				return ((IDeletingService)WrappedService).DeleteItem(itemToDelete, out  results);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "DeleteItem", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "DeleteItem", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -600,7 +600,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.DeleteItem", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.DeleteItem", exception);
                 }
 
 				throw;
@@ -621,9 +621,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IBusinessObjectServiceBase)WrappedService).ItemExists(id);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "ItemExists", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "ItemExists", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -631,7 +631,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.ItemExists", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.ItemExists", exception);
                 }
 
 				throw;
@@ -652,9 +652,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IBusinessObjectServiceBase)WrappedService).ItemCount();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "ItemCount", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "ItemCount", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -662,7 +662,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.ItemCount", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.ItemCount", exception);
                 }
 
 				throw;
@@ -687,11 +687,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				  return ((IService)WrappedService).CompanyFile;
 				}
-				catch (Exception x)
+				catch (Exception exception)
 				{
                 // The handler receives the same qualified site name that was used to raise the
                 // depth.
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -703,7 +703,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The abort message is the service prefix followed by the full qualified site
                     // name.
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                 }
 
 					throw;
@@ -731,9 +731,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				  // nothing.
 				  return ((IServiceBase)WrappedService).Application;
 				}
-				catch (Exception x)
+				catch (Exception exception)
 				{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -741,7 +741,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                 }
 
 					throw;
@@ -765,9 +765,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// during enumeration would not reach the handler.
 				return ((IValidator)WrappedService).Validate(entity);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "Validate", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "Validate", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -775,7 +775,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.Validate", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.Validate", exception);
                 }
 
 				throw;
@@ -795,9 +795,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IValidator)WrappedService).Validate(entity, propertyName);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "Validate", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "Validate", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -805,7 +805,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.Validate", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.Validate", exception);
                 }
 
 				throw;
@@ -826,9 +826,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IValidator)WrappedService).GetValidationRules(t);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetValidationRules", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetValidationRules", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -836,7 +836,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetValidationRules", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetValidationRules", exception);
                 }
 
 				throw;
@@ -856,9 +856,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IValidator)WrappedService).Validate(entity, propertyNames);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "Validate", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "Validate", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -866,7 +866,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.Validate", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.Validate", exception);
                 }
 
 				throw;
@@ -889,9 +889,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// object.
 				return ((IIntBusinessObjectServiceBase)WrappedService).ItemExists(ds, id);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "ItemExists", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "ItemExists", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -901,7 +901,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.ItemExists", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.ItemExists", exception);
                 }
 
 				throw;
@@ -922,9 +922,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetNewLine();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewLine", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewLine", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -932,7 +932,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewLine", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewLine", exception);
                 }
 
 				throw;
@@ -951,9 +951,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetNewItemLine();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewItemLine", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewItemLine", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -961,7 +961,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewItemLine", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewItemLine", exception);
                 }
 
 				throw;
@@ -980,9 +980,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetNewFinancialLine();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewFinancialLine", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewFinancialLine", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -990,7 +990,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewFinancialLine", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewFinancialLine", exception);
                 }
 
 				throw;
@@ -1009,9 +1009,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetNewFreightLine();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewFreightLine", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewFreightLine", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1019,7 +1019,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewFreightLine", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewFreightLine", exception);
                 }
 
 				throw;
@@ -1038,9 +1038,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetNewMiscellaneousLine();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewMiscellaneousLine", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewMiscellaneousLine", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1048,7 +1048,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewMiscellaneousLine", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewMiscellaneousLine", exception);
                 }
 
 				throw;
@@ -1067,9 +1067,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetNewProfessionalLine();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewProfessionalLine", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewProfessionalLine", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1077,7 +1077,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewProfessionalLine", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewProfessionalLine", exception);
                 }
 
 				throw;
@@ -1096,9 +1096,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetNewSubTotalLine();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewSubTotalLine", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewSubTotalLine", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1106,7 +1106,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewSubTotalLine", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewSubTotalLine", exception);
                 }
 
 				throw;
@@ -1125,9 +1125,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetNewHeaderLine();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewHeaderLine", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewHeaderLine", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1135,7 +1135,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewHeaderLine", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewHeaderLine", exception);
                 }
 
 				throw;
@@ -1158,9 +1158,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// of source.
 				return ((IPurchaseOrderService)WrappedService).GetPurchaseOrder(source);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrder", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrder", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1168,7 +1168,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrder", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrder", exception);
                 }
 
 				throw;
@@ -1189,9 +1189,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// source.
 				return ((IPurchaseOrderService)WrappedService).GetPurchaseOrder(source);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrder", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrder", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1199,7 +1199,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrder", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrder", exception);
                 }
 
 				throw;
@@ -1220,9 +1220,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// source.
 				return ((IPurchaseOrderService)WrappedService).GetPurchaseOrder(source);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrder", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrder", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1230,7 +1230,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrder", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrder", exception);
                 }
 
 				throw;
@@ -1251,9 +1251,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// wrapped service. A retry passes the same sequence again.
 				return ((IPurchaseOrderService)WrappedService).GetPurchaseOrder(itemIds);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrder", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrder", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1261,7 +1261,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrder", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrder", exception);
                 }
 
 				throw;
@@ -1282,9 +1282,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// or reordered here.
 				return ((IPurchaseOrderService)WrappedService).GetPurchaseOrders(cardId, from, to);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrders", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrders", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1293,7 +1293,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrders", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrders", exception);
                 }
 
 				throw;
@@ -1312,9 +1312,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetNewAdjustmentLine();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewAdjustmentLine", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNewAdjustmentLine", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1322,7 +1322,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewAdjustmentLine", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNewAdjustmentLine", exception);
                 }
 
 				throw;
@@ -1344,9 +1344,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// only as whatever exception the wrapped service throws.
 				return ((IPurchaseOrderService)WrappedService).SetTax(purchaseOrder, lineIndex, taxCode);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "SetTax", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "SetTax", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1354,7 +1354,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.SetTax", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.SetTax", exception);
                 }
 
 				throw;
@@ -1374,9 +1374,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// taxInclusiveAmount is a decimal and is passed through without rounding.
 				return ((IPurchaseOrderService)WrappedService).SetTax(purchaseOrder, lineIndex, taxCode, taxInclusiveAmount);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "SetTax", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "SetTax", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1386,7 +1386,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.SetTax", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.SetTax", exception);
                 }
 
 				throw;
@@ -1407,9 +1407,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetNextEventId();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNextEventId", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNextEventId", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1417,7 +1417,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNextEventId", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNextEventId", exception);
                 }
 
 				throw;
@@ -1437,9 +1437,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetNextMiscEventId();
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNextMiscEventId", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetNextMiscEventId", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1447,7 +1447,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNextMiscEventId", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetNextMiscEventId", exception);
                 }
 
 				throw;
@@ -1466,9 +1466,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).GetPurchaseOrdersByBackOrderPurchaseEventId(purchaseEventId);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrdersByBackOrderPurchaseEventId", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "GetPurchaseOrdersByBackOrderPurchaseEventId", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1476,7 +1476,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrdersByBackOrderPurchaseEventId", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.GetPurchaseOrdersByBackOrderPurchaseEventId", exception);
                 }
 
 				throw;
@@ -1497,9 +1497,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				((IPurchaseOrderService)WrappedService).UpdateDocumentAction(ids, documentActionPerformed);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "UpdateDocumentAction", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "UpdateDocumentAction", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1510,7 +1510,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.UpdateDocumentAction", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.UpdateDocumentAction", exception);
                 }
 
 				throw;
@@ -1532,9 +1532,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				((IPurchaseOrderService)WrappedService).ReverseAndCreateNewReceiveItemEvent(purchaseOrderEvent);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "ReverseAndCreateNewReceiveItemEvent", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "ReverseAndCreateNewReceiveItemEvent", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1545,7 +1545,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.ReverseAndCreateNewReceiveItemEvent", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.ReverseAndCreateNewReceiveItemEvent", exception);
                 }
 
 				throw;
@@ -1567,9 +1567,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((IPurchaseOrderService)WrappedService).IsPurchaseOrderItemLayout(purchaseOrderId);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "IsPurchaseOrderItemLayout", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "IsPurchaseOrderItemLayout", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1577,7 +1577,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.IsPurchaseOrderItemLayout", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.IsPurchaseOrderItemLayout", exception);
                 }
 
 				throw;
@@ -1599,9 +1599,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// instance, including any changes the failed attempt made to it.
 				return ((ITaxLocalOnlyService<IPurchaseOrder>)WrappedService).SetTaxLocally(aggregateEvent, lineIndex, taxCode, taxCodeMetaData);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "SetTaxLocally", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "SetTaxLocally", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1609,7 +1609,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.SetTaxLocally", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.SetTaxLocally", exception);
                 }
 
 				throw;
@@ -1630,9 +1630,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{		
 				return ((ITaxLocalOnlyService<IPurchaseOrder>)WrappedService).SetTaxLocally(aggregateEvent, lineIndex, taxCode, taxInclusiveAmount, taxCodeMetaData);
 			}
-			catch (Exception x)
+			catch (Exception exception)
 			{
-                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "SetTaxLocally", x);
+                DecoratorFaultContinuationAction requestedAction = InvokeServiceFault(typeof(IIntPurchaseOrderService), "SetTaxLocally", exception);
 
                 if (requestedAction == DecoratorFaultContinuationAction.RetryMethodCall)
                 {
@@ -1640,7 +1640,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (requestedAction == DecoratorFaultContinuationAction.AbortInvocation)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.SetTaxLocally", x);
+                    throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPurchaseOrderService.SetTaxLocally", exception);
                 }
 
 				throw;
