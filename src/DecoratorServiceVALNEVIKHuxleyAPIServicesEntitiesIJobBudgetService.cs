@@ -27,7 +27,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // the catch block below.
                 return base.WrappedService.GetNewJobBudget(jobId, accountId);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
                 // Retry path: when the handler answers TryAgain, the same member is
                 // called again through this decorator, not on the wrapped service. The retry
@@ -36,14 +36,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // the number of retries. Each failed attempt adds a stack frame and a depth level,
                 // so how many retries happen depends only on what InvokeServiceFault returns.
                 // Every other member follows this same pattern.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetNewJobBudget", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetNewJobBudget", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService)this).GetNewJobBudget(jobId, accountId);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetNewJobBudget", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetNewJobBudget", exception);
                 // Any action other than TryAgain or Abort ends up here. This includes
                 // any enum values not tested above. A bare throw rethrows the original exception
-                // with its original stack trace, whereas throw wex would reset the trace to this
+                // with its original stack trace, whereas throw exception would reset the trace to this
                 // line.
                 throw;
             }
@@ -63,15 +63,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.GetJobBudgetByJobAndAccountId(jobId, accountId);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
                 // Same order as the other members: report the fault, then retry, then wrap on
                 // Abort, and otherwise rethrow.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetJobBudgetByJobAndAccountId", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetJobBudgetByJobAndAccountId", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService)this).GetJobBudgetByJobAndAccountId(jobId, accountId);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetJobBudgetByJobAndAccountId", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetJobBudgetByJobAndAccountId", exception);
                 throw;
             }
             finally
@@ -91,13 +91,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // handler. The same applies to every member that returns an IEnumerable.
                 return base.WrappedService.GetJobBudgetsByJobId(jobId);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetJobBudgetsByJobId", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetJobBudgetsByJobId", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService)this).GetJobBudgetsByJobId(jobId);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetJobBudgetsByJobId", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetJobBudgetsByJobId", exception);
                 throw;
             }
             finally
@@ -112,13 +112,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.GetNewItem();
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetNewItem", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetNewItem", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).GetNewItem();
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetNewItem", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetNewItem", exception);
                 throw;
             }
             finally
@@ -133,13 +133,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.GetAllItems();
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetAllItems", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetAllItems", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).GetAllItems();
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetAllItems", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetAllItems", exception);
                 throw;
             }
             finally
@@ -157,13 +157,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // results on the second attempt.
                 return base.WrappedService.GetMultipleItemsById(ids);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetMultipleItemsById", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetMultipleItemsById", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).GetMultipleItemsById(ids);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetMultipleItemsById", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetMultipleItemsById", exception);
                 throw;
             }
             finally
@@ -178,13 +178,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.GetItemById(id);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetItemById", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetItemById", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).GetItemById(id);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetItemById", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetItemById", exception);
                 throw;
             }
             finally
@@ -202,13 +202,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // attempt runs against the changed data.
                 return base.WrappedService.DeleteItems(items);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItems", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItems", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).DeleteItems(items);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.DeleteItems", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.DeleteItems", exception);
                 throw;
             }
             finally
@@ -232,13 +232,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // value. On a retry, the caller receives the results produced by the retry.
                 return base.WrappedService.DeleteItems(items, out validationResults);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItems", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItems", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).DeleteItems(items, out validationResults);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.DeleteItems", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.DeleteItems", exception);
                 throw;
             }
             finally
@@ -255,13 +255,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // to that instance stay in place for the second attempt.
                 return base.WrappedService.InsertItem(item);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItem", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItem", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).InsertItem(item);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItem", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItem", exception);
                 throw;
             }
             finally
@@ -276,13 +276,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.InsertItem(item, out validationResults);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItem", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItem", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).InsertItem(item, out validationResults);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItem", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItem", exception);
                 throw;
             }
             finally
@@ -299,13 +299,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // does not track which items, if any, were stored before the failure.
                 return base.WrappedService.InsertItems(items);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItems", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItems", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).InsertItems(items);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItems", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItems", exception);
                 throw;
             }
             finally
@@ -320,13 +320,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.InsertItems(items, out validationResults);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItems", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "InsertItems", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).InsertItems(items, out validationResults);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItems", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.InsertItems", exception);
                 throw;
             }
             finally
@@ -343,13 +343,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // attempt made to it.
                 return base.WrappedService.UpdateItem(item);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItem", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItem", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).UpdateItem(item);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItem", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItem", exception);
                 throw;
             }
             finally
@@ -364,13 +364,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.UpdateItem(item, out validationResults);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItem", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItem", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).UpdateItem(item, out validationResults);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItem", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItem", exception);
                 throw;
             }
             finally
@@ -388,13 +388,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // attempt finally succeeds.
                 return base.WrappedService.UpdateItems(items, out validationResults);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItems", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItems", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).UpdateItems(items, out validationResults);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItems", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItems", exception);
                 throw;
             }
             finally
@@ -409,13 +409,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.UpdateItems(items);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItems", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "UpdateItems", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<global::VALNEVIK.Huxley.API.Entities.IJobBudget>)this).UpdateItems(items);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItems", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.UpdateItems", exception);
                 throw;
             }
             finally
@@ -438,16 +438,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 base.WrappedService.DeleteItem(itemToDelete);
                 return;
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItem", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItem", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                 {
                     ((global::VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
                     return;
                 }
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.DeleteItem", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.DeleteItem", exception);
                 throw;
             }
             finally
@@ -466,13 +466,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.DeleteItem(itemToDelete, out results);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItem", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "DeleteItem", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.DeleteItem", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.DeleteItem", exception);
                 throw;
             }
             finally
@@ -489,13 +489,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // with the same id.
                 return base.WrappedService.ItemExists(id);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "ItemExists", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "ItemExists", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.ItemExists", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.ItemExists", exception);
                 throw;
             }
             finally
@@ -512,13 +512,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // it, so each retry queries it again.
                 return base.WrappedService.ItemCount();
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "ItemCount", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "ItemCount", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.ItemCount", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.ItemCount", exception);
                 throw;
             }
             finally
@@ -541,13 +541,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // same depth tracking and fault handling as the methods.
                     return base.WrappedService.CompanyFile;
                 }
-                catch (global::System.Exception wex)
+                catch (global::System.Exception exception)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", wex);
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                         return ((global::VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                     if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                        throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", wex);
+                        throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     throw;
                 }
                 finally
@@ -568,13 +568,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return base.WrappedService.Application;
                 }
-                catch (global::System.Exception wex)
+                catch (global::System.Exception exception)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", wex);
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                         return ((global::VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                        throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", wex);
+                        throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     throw;
                 }
                 finally
@@ -597,13 +597,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // handling.
                 return base.WrappedService.Validate(entity);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "Validate", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "Validate", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.Validate", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.Validate", exception);
                 throw;
             }
             finally
@@ -618,13 +618,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.Validate(entity, propertyName);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "Validate", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "Validate", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.Validate", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.Validate", exception);
                 throw;
             }
             finally
@@ -643,13 +643,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.GetValidationRules(t);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetValidationRules", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "GetValidationRules", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetValidationRules", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.GetValidationRules", exception);
                 throw;
             }
             finally
@@ -668,13 +668,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return base.WrappedService.Validate(entity, propertyNames);
             }
-            catch (global::System.Exception wex)
+            catch (global::System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "Validate", wex);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.Entities.IJobBudgetService), "Validate", exception);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.TryAgain)
                     return ((global::VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                 if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
-                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.Validate", wex);
+                    throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IJobBudgetService.Validate", exception);
                 throw;
             }
             finally
