@@ -41,8 +41,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetNewItem", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetNewItem", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // Resume calls this member again through the interface, so the retry passes
                     // through this wrapper once more. The depth is raised a second time while the
@@ -53,7 +53,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         // The abort error names the service member as its message. It keeps the
                         // caught exception as its inner exception, so the first failure is still
@@ -91,8 +91,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetAllItems", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetAllItems", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The retry passes the same call through this wrapper again and adds one depth
                     // level while the retry runs.
@@ -100,7 +100,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.GetAllItems", ex);
                     }
@@ -129,15 +129,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetMultipleItemsById", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetMultipleItemsById", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The same ids object is reused for the retry.
                     return ((IBusinessObjectService<IPaymentMethod>)(this)).GetMultipleItemsById(ids);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.GetMultipleItemsById", ex);
                     }
@@ -163,14 +163,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetItemById", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetItemById", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     return ((IBusinessObjectService<IPaymentMethod>)(this)).GetItemById(id);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.GetItemById", ex);
                     }
@@ -199,14 +199,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "DeleteItems", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "DeleteItems", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     return ((IBusinessObjectService<IPaymentMethod>)(this)).DeleteItems(items);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.DeleteItems", ex);
                     }
@@ -236,8 +236,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "DeleteItems", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "DeleteItems", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The retry writes validationResults again. The caller sees only the results
                     // from the attempt that returned.
@@ -245,7 +245,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         // The abort message carries no overload detail. Both DeleteItems overloads
                         // produce the same text.
@@ -276,8 +276,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "InsertItem", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "InsertItem", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // On Resume the same item object is passed again. Any change the failed
                     // attempt made to that object is still in place for the retry.
@@ -285,7 +285,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.InsertItem", ex);
                     }
@@ -314,8 +314,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "InsertItem", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "InsertItem", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // A retry replaces any results the failed attempt produced with those of the
                     // new attempt.
@@ -323,7 +323,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.InsertItem", ex);
                     }
@@ -351,8 +351,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "InsertItems", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "InsertItems", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The same items sequence is handed to the retry, so a sequence that can be
                     // read only once may already be used up.
@@ -360,7 +360,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.InsertItems", ex);
                     }
@@ -388,15 +388,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "InsertItems", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "InsertItems", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The retry passes the same items and overwrites validationResults.
                     return ((IBusinessObjectService<IPaymentMethod>)(this)).InsertItems(items, out validationResults);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.InsertItems", ex);
                     }
@@ -424,8 +424,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "UpdateItem", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "UpdateItem", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The same item instance is retried. Changes the wrapped service made to it
                     // before failing are still there.
@@ -433,7 +433,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.UpdateItem", ex);
                     }
@@ -461,14 +461,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "UpdateItem", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "UpdateItem", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     return ((IBusinessObjectService<IPaymentMethod>)(this)).UpdateItem(item, out validationResults);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.UpdateItem", ex);
                     }
@@ -497,15 +497,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "UpdateItems", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "UpdateItems", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The retry reuses items and overwrites validationResults.
                     return ((IBusinessObjectService<IPaymentMethod>)(this)).UpdateItems(items, out validationResults);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.UpdateItems", ex);
                     }
@@ -533,15 +533,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "UpdateItems", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "UpdateItems", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The same items sequence goes to the retry.
                     return ((IBusinessObjectService<IPaymentMethod>)(this)).UpdateItems(items);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.UpdateItems", ex);
                     }
@@ -570,16 +570,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "DeleteItem", ex);
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "DeleteItem", ex);
                 // There is no return value. After a successful retry, control falls through to the
                 // finally block, which lowers this level's depth, and the method ends normally.
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     ((IDeletingService)(this)).DeleteItem(itemToDelete);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         // Only Abort wraps the exception. Every other value that is not Resume
                         // rethrows it.
@@ -609,15 +609,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "DeleteItem", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "DeleteItem", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The retry goes through the interface and assigns results again.
                     return ((IDeletingService)(this)).DeleteItem(itemToDelete, out results);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.DeleteItem", ex);
                     }
@@ -645,8 +645,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "ItemExists", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "ItemExists", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The retry goes through IBusinessObjectServiceBase, so it calls the overload
                     // without a session.
@@ -654,7 +654,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.ItemExists", ex);
                     }
@@ -683,14 +683,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "ItemCount", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "ItemCount", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     return ((IBusinessObjectServiceBase)(this)).ItemCount();
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.ItemCount", ex);
                     }
@@ -726,8 +726,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The first argument to the fault handler is always the service interface
                     // type, never this wrapper's type, so a handler can match on the interface.
-                    DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((fault == DecoratorFaultContinuationAction.Resume))
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+                    if ((action == DecoratorFaultContinuationAction.Resume))
                     {
                         // Resume reads the property again through IService, which goes back
                         // through this getter and adds a depth level.
@@ -735,7 +735,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if ((fault == DecoratorFaultContinuationAction.Abort))
+                        if ((action == DecoratorFaultContinuationAction.Abort))
                         {
                             // The abort message joins the service name and the full property key
                             // with a dot.
@@ -767,15 +767,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((fault == DecoratorFaultContinuationAction.Resume))
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+                    if ((action == DecoratorFaultContinuationAction.Resume))
                     {
                         // The retry goes through IServiceBase and re-enters this getter.
                         return ((IServiceBase)(this)).Application;
                     }
                     else
                     {
-                        if ((fault == DecoratorFaultContinuationAction.Abort))
+                        if ((action == DecoratorFaultContinuationAction.Abort))
                         {
                             throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
                         }
@@ -806,15 +806,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "Validate", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "Validate", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The same entity is validated again through this wrapper.
                     return ((IValidator)(this)).Validate(entity);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.Validate", ex);
                     }
@@ -842,14 +842,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "Validate", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "Validate", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     return ((IValidator)(this)).Validate(entity, propertyName);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.Validate", ex);
                     }
@@ -878,14 +878,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetValidationRules", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetValidationRules", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     return ((IValidator)(this)).GetValidationRules(t);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.GetValidationRules", ex);
                     }
@@ -913,15 +913,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "Validate", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "Validate", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The same propertyNames sequence is reused for the retry.
                     return ((IValidator)(this)).Validate(entity, propertyNames);
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.Validate", ex);
                     }
@@ -950,8 +950,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "ItemExists", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "ItemExists", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // Resume keeps the same session ds for the retry. It goes through
                     // IIntBusinessObjectServiceBase, so it calls this overload and not the one
@@ -960,7 +960,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.ItemExists", ex);
                     }
@@ -989,8 +989,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetPaymentMethodByDescription", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetPaymentMethodByDescription", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The retry goes through IPaymentMethodService, so it re-enters this wrapper
                     // with the same description.
@@ -998,7 +998,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.GetPaymentMethodByDescription", ex);
                     }
@@ -1028,15 +1028,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction fault = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetAllPaymentMethods", ex);
-                if ((fault == DecoratorFaultContinuationAction.Resume))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntPaymentMethodService), "GetAllPaymentMethods", ex);
+                if ((action == DecoratorFaultContinuationAction.Resume))
                 {
                     // The retry re-enters this wrapper and raises the depth while it runs.
                     return ((IPaymentMethodService)(this)).GetAllPaymentMethods();
                 }
                 else
                 {
-                    if ((fault == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IIntPaymentMethodService.GetAllPaymentMethods", ex);
                     }
