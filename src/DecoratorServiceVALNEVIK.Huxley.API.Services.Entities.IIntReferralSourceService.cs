@@ -42,8 +42,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The fault handler is told the interface type and the site name, and its answer
                 // alone decides between retry, wrapped abort and rethrow. The same pattern repeats
                 // in every member below.
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "GetNewItem", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "GetNewItem", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// Continue retries by calling back through this decorator rather than the
                 	// wrapped service, so the retry is counted at a deeper site depth and a second
@@ -51,7 +51,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 	// the handler returns Continue; no count is kept here.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).GetNewItem();
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     // AbortYield turns any failure into a DecoratorAbortException carrying the
                     // original fault, so callers can catch one exception type for aborted calls.
@@ -89,12 +89,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "GetAllItems", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "GetAllItems", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).GetAllItems();
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.GetAllItems", fault);
                 }
@@ -123,14 +123,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "GetMultipleItemsById", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "GetMultipleItemsById", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// The retry passes the same ids, so it repeats the whole lookup rather than
                 	// resuming where the failure happened.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).GetMultipleItemsById(ids);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.GetMultipleItemsById", fault);
                 }
@@ -156,12 +156,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "GetItemById", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "GetItemById", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).GetItemById(id);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.GetItemById", fault);
                 }
@@ -189,14 +189,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "DeleteItems", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "DeleteItems", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// A retry repeats the whole delete request with the same ids. Any items the
                 	// failed attempt had already removed are asked to be deleted again.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).DeleteItems(items);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.DeleteItems", fault);
                 }
@@ -225,15 +225,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "DeleteItems", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "DeleteItems", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// The retry assigns validationResults itself, which satisfies the out rule on
                 	// this path. The caller receives only the results from the attempt that
                 	// succeeds.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).DeleteItems(items, out validationResults);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.DeleteItems", fault);
                 }
@@ -261,15 +261,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "InsertItem", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "InsertItem", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// Retrying an insert sends the same item again. Whether a partial first
                 	// attempt left a record behind depends on the wrapped service, not on this
                 	// code.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).InsertItem(item);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.InsertItem", fault);
                 }
@@ -296,14 +296,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "InsertItem", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "InsertItem", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// As with the other out overloads, validationResults comes from the last
                 	// attempt that completes.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).InsertItem(item, out validationResults);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.InsertItem", fault);
                 }
@@ -329,14 +329,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "InsertItems", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "InsertItems", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// The whole batch is resent on retry, not only the items after the point of
                 	// failure.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).InsertItems(items);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.InsertItems", fault);
                 }
@@ -363,12 +363,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "InsertItems", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "InsertItems", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).InsertItems(items, out validationResults);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.InsertItems", fault);
                 }
@@ -394,14 +394,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "UpdateItem", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "UpdateItem", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// An update retry reapplies the same item through this decorator, so it is
                 	// again counted and guarded.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).UpdateItem(item);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.UpdateItem", fault);
                 }
@@ -428,12 +428,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "UpdateItem", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "UpdateItem", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).UpdateItem(item, out validationResults);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.UpdateItem", fault);
                 }
@@ -462,12 +462,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "UpdateItems", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "UpdateItems", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).UpdateItems(items, out validationResults);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.UpdateItems", fault);
                 }
@@ -493,12 +493,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "UpdateItems", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "UpdateItems", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReferralSource>)this).UpdateItems(items);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.UpdateItems", fault);
                 }
@@ -529,12 +529,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // On Continue the retry goes through the IDeletingService view of this object,
                 // which resolves back to this same method, and control then falls out of the catch
                 // with no value to return.
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "DeleteItem", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "DeleteItem", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	((VALNEVIK.Huxley.API.Services.Core.IDeletingService )(this)).DeleteItem(itemToDelete);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.DeleteItem", fault);
                 }
@@ -564,14 +564,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "DeleteItem", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "DeleteItem", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// The retry goes through the IDeletingService view of this object, so it
                 	// reaches this explicit member again and not the public void overload.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService )(this)).DeleteItem(itemToDelete, out results);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.DeleteItem", fault);
                 }
@@ -599,12 +599,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "ItemExists", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "ItemExists", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.ItemExists", fault);
                 }
@@ -629,14 +629,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "ItemCount", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "ItemCount", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// A retried count is a fresh request, so its value reflects the data at the
                 	// time of the retry.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.ItemCount", fault);
                 }
@@ -667,14 +667,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         		}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// The retry reads the property through the IService view of this object, so it
                 	// comes back into this getter.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     // The abort text repeats the full interface path after the BLAPI prefix,
                     // unlike the method sites, which use only the short name.
@@ -706,14 +706,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         		}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	// The retry goes through the IServiceBase view of this object, so it comes
                 	// back into this getter.
                 	return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", fault);
                 }
@@ -742,12 +742,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "Validate", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "Validate", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.Validate", fault);
                 }
@@ -775,12 +775,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "Validate", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "Validate", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.Validate", fault);
                 }
@@ -806,12 +806,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "GetValidationRules", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "GetValidationRules", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.GetValidationRules", fault);
                 }
@@ -839,12 +839,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "Validate", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "Validate", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.Validate", fault);
                 }
@@ -873,12 +873,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         	}
 		catch (Exception fault)
 		{
-                DecoratorFaultContinuationAction fact = InvokeServiceFault(typeof(IIntReferralSourceService), "ItemExists", fault);
-                if (fact == DecoratorFaultContinuationAction.Continue)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntReferralSourceService), "ItemExists", fault);
+                if (action == DecoratorFaultContinuationAction.Continue)
                 {
                 	return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
                 }
-                else if (fact == DecoratorFaultContinuationAction.AbortYield)
+                else if (action == DecoratorFaultContinuationAction.AbortYield)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Entities.IIntReferralSourceService.ItemExists", fault);
                 }

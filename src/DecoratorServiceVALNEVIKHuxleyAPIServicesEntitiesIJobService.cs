@@ -36,8 +36,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     // The fault is reported under the service interface type, not the decorator
                     // type, together with the member name. Overloads share a name here, such as
                     // DeleteItems, InsertItem or Validate, so the handler cannot tell them apart.
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetJobsByCard", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetJobsByCard", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         // A retry goes through this decorator, not straight to WrappedService, so
                         // it raises the depth again and nests a full frame inside the current
                         // catch block. Each retry therefore adds one depth level and one stack
@@ -46,7 +46,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                         // come from the handler.
                         return ((VALNEVIK.Huxley.API.Services.Entities.IJobService)this).GetJobsByCard(cardID);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         // The first argument is a fixed string naming the service and member, and
                         // the original exception is kept as the inner exception so its details are
                         // not lost.
@@ -75,11 +75,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return WrappedService.GetCompleteJobsByCard(cardID);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetCompleteJobsByCard", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetCompleteJobsByCard", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Entities.IJobService)this).GetCompleteJobsByCard(cardID);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.GetCompleteJobsByCard", e);
                     }
                     else {
@@ -96,11 +96,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return WrappedService.GetIncompleteJobsByCard(cardID);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetIncompleteJobsByCard", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetIncompleteJobsByCard", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Entities.IJobService)this).GetIncompleteJobsByCard(cardID);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.GetIncompleteJobsByCard", e);
                     }
                     else {
@@ -121,11 +121,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return WrappedService.GetDetailJobs();
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetDetailJobs", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetDetailJobs", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Entities.IJobService)this).GetDetailJobs();
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.GetDetailJobs", e);
                     }
                     else {
@@ -145,13 +145,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return WrappedService.GetDetailJobs(parentJob);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetDetailJobs", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetDetailJobs", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         // The retry passes the same parentJob reference. Any change the failed
                         // call made to that object is still there when the call runs again.
                         return ((VALNEVIK.Huxley.API.Services.Entities.IJobService)this).GetDetailJobs(parentJob);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.GetDetailJobs", e);
                     }
                     else {
@@ -168,11 +168,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return WrappedService.GetJobByIdentifier(identifier);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetJobByIdentifier", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetJobByIdentifier", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Entities.IJobService)this).GetJobByIdentifier(identifier);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.GetJobByIdentifier", e);
                     }
                     else {
@@ -194,11 +194,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).GetNewItem();
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetNewItem", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetNewItem", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).GetNewItem();
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.GetNewItem", e);
                     }
                     else {
@@ -220,11 +220,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).GetAllItems();
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetAllItems", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetAllItems", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).GetAllItems();
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.GetAllItems", e);
                     }
                     else {
@@ -245,11 +245,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).GetMultipleItemsById(ids);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetMultipleItemsById", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetMultipleItemsById", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).GetMultipleItemsById(ids);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.GetMultipleItemsById", e);
                     }
                     else {
@@ -266,11 +266,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).GetItemById(id);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetItemById", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetItemById", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).GetItemById(id);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.GetItemById", e);
                     }
                     else {
@@ -292,11 +292,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).DeleteItems(items);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "DeleteItems", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "DeleteItems", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).DeleteItems(items);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.DeleteItems", e);
                     }
                     else {
@@ -318,14 +318,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).DeleteItems(items, out validationResults);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "DeleteItems", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "DeleteItems", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         // The retry's out argument writes straight into this method's
                         // validationResults, so the caller sees the results from the attempt that
                         // finally succeeded.
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).DeleteItems(items, out validationResults);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.DeleteItems", e);
                     }
                     else {
@@ -345,11 +345,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).InsertItem(item);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "InsertItem", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "InsertItem", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).InsertItem(item);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.InsertItem", e);
                     }
                     else {
@@ -366,11 +366,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).InsertItem(item, out validationResults);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "InsertItem", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "InsertItem", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).InsertItem(item, out validationResults);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.InsertItem", e);
                     }
                     else {
@@ -391,11 +391,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).InsertItems(items);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "InsertItems", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "InsertItems", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).InsertItems(items);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.InsertItems", e);
                     }
                     else {
@@ -412,11 +412,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).InsertItems(items, out validationResults);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "InsertItems", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "InsertItems", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).InsertItems(items, out validationResults);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.InsertItems", e);
                     }
                     else {
@@ -433,11 +433,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).UpdateItem(item);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "UpdateItem", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "UpdateItem", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).UpdateItem(item);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.UpdateItem", e);
                     }
                     else {
@@ -454,11 +454,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).UpdateItem(item, out validationResults);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "UpdateItem", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "UpdateItem", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).UpdateItem(item, out validationResults);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.UpdateItem", e);
                     }
                     else {
@@ -479,11 +479,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).UpdateItems(items, out validationResults);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "UpdateItems", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "UpdateItems", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).UpdateItems(items, out validationResults);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.UpdateItems", e);
                     }
                     else {
@@ -500,11 +500,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)WrappedService).UpdateItems(items);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "UpdateItems", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "UpdateItems", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IJob>)this).UpdateItems(items);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.UpdateItems", e);
                     }
                     else {
@@ -528,15 +528,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return;
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "DeleteItem", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "DeleteItem", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
                         // Without this return, a successful retry would fall out of the if and
                         // reach the end of the catch, and the method would finish normally anyway.
                         // The return makes it clear that the retry's success is the result.
                         return;
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.DeleteItem", e);
                     }
                     else {
@@ -557,11 +557,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)WrappedService).DeleteItem(itemToDelete, out results);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "DeleteItem", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "DeleteItem", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.DeleteItem", e);
                     }
                     else {
@@ -582,11 +582,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)WrappedService).ItemExists(id);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "ItemExists", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "ItemExists", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.ItemExists", e);
                     }
                     else {
@@ -603,11 +603,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)WrappedService).ItemCount();
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "ItemCount", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "ItemCount", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.ItemCount", e);
                     }
                     else {
@@ -630,11 +630,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)WrappedService).CompanyFile;
                     }
                     catch (Exception e) {
-                        DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                        if (fca == DecoratorFaultContinuationAction.Retry) {
+                        DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                        if (action == DecoratorFaultContinuationAction.Retry) {
                             return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                         }
-                        else if (fca == DecoratorFaultContinuationAction.Abort) {
+                        else if (action == DecoratorFaultContinuationAction.Abort) {
                             // The abort text is the fixed service prefix followed by the full site
                             // name used above.
                             throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
@@ -659,11 +659,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)WrappedService).Application;
                     }
                     catch (Exception e) {
-                        DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                        if (fca == DecoratorFaultContinuationAction.Retry) {
+                        DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                        if (action == DecoratorFaultContinuationAction.Retry) {
                             return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                         }
-                        else if (fca == DecoratorFaultContinuationAction.Abort) {
+                        else if (action == DecoratorFaultContinuationAction.Abort) {
                             throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                         }
                         else {
@@ -685,11 +685,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)WrappedService).Validate(entity);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "Validate", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "Validate", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.Validate", e);
                     }
                     else {
@@ -710,11 +710,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)WrappedService).Validate(entity, propertyName);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "Validate", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "Validate", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.Validate", e);
                     }
                     else {
@@ -734,11 +734,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)WrappedService).GetValidationRules(t);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetValidationRules", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "GetValidationRules", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.GetValidationRules", e);
                     }
                     else {
@@ -759,11 +759,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)WrappedService).Validate(entity, propertyNames);
                 }
                 catch (Exception e) {
-                    DecoratorFaultContinuationAction fca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "Validate", e);
-                    if (fca == DecoratorFaultContinuationAction.Retry) {
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IJobService), "Validate", e);
+                    if (action == DecoratorFaultContinuationAction.Retry) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                     }
-                    else if (fca == DecoratorFaultContinuationAction.Abort) {
+                    else if (action == DecoratorFaultContinuationAction.Abort) {
                         throw new DecoratorAbortException("BLAPI.Services.Entities.IJobService.Validate", e);
                     }
                     else {
