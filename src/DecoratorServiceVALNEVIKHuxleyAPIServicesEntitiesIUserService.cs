@@ -39,8 +39,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The handler sees every exception type, including non-service errors, and its
                 // answer alone picks the continuation. Any value other than Retry or Abort falls
                 // through to a rethrow.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011147 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "ChangePassword", serviceFaultDecoratorEx);
-                if ((continuationAction553011147 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "ChangePassword", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The retry is a recursive call on this decorator, not on WrappedService. The
                     // second attempt therefore gets its own depth increment and its own fault
@@ -49,7 +49,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return;
                 }
                 else
-                    if ((continuationAction553011147 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     // The abort message is a fixed "BLAPI..." label rather than this type's
                     // namespace. The original exception is kept as the inner exception.
@@ -88,8 +88,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Every overload reports the same member name "CreateNewUser" to the handler, so
                 // the handler cannot tell the overloads apart.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011148 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateNewUser", serviceFaultDecoratorEx);
-                if ((continuationAction553011148 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateNewUser", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The cast to IUserService is needed because the member is explicitly
                     // implemented. Without it, the call would not compile against this class. The
@@ -97,7 +97,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).CreateNewUser(userName, password);
                 }
                 else
-                    if ((continuationAction553011148 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.CreateNewUser", serviceFaultDecoratorEx);
                 }
@@ -125,14 +125,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011149 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateNewUser", serviceFaultDecoratorEx);
-                if ((continuationAction553011149 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateNewUser", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The retry resends the same roleIds instance.
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).CreateNewUser(userName, password, roleIds);
                 }
                 else
-                    if ((continuationAction553011149 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.CreateNewUser", serviceFaultDecoratorEx);
                 }
@@ -160,13 +160,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011150 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateNewUser", serviceFaultDecoratorEx);
-                if ((continuationAction553011150 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateNewUser", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).CreateNewUser(userName, password, userEmail, mydotIdentity, isAdvisor, setupOnlineAccess, isOnlineAdministrator, roleIds);
                 }
                 else
-                    if ((continuationAction553011150 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.CreateNewUser", serviceFaultDecoratorEx);
                 }
@@ -195,13 +195,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011151 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateNewUser", serviceFaultDecoratorEx);
-                if ((continuationAction553011151 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateNewUser", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).CreateNewUser(userName, password, userEmail, mydotIdentity, isAdvisor, setupOnlineAccess, isOnlineAdministrator, roleIds);
                 }
                 else
-                    if ((continuationAction553011151 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.CreateNewUser", serviceFaultDecoratorEx);
                 }
@@ -230,8 +230,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011152 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "DeleteUser", serviceFaultDecoratorEx);
-                if ((continuationAction553011152 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "DeleteUser", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // As in every void member, return follows the retry so that a successful retry
                     // does not fall into the abort or rethrow branches.
@@ -239,7 +239,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     return;
                 }
                 else
-                    if ((continuationAction553011152 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.DeleteUser", serviceFaultDecoratorEx);
                 }
@@ -266,13 +266,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011153 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateSystemUser", serviceFaultDecoratorEx);
-                if ((continuationAction553011153 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateSystemUser", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).CreateSystemUser(userName, password);
                 }
                 else
-                    if ((continuationAction553011153 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.CreateSystemUser", serviceFaultDecoratorEx);
                 }
@@ -301,14 +301,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011154 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "DeleteSystemUser", serviceFaultDecoratorEx);
-                if ((continuationAction553011154 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "DeleteSystemUser", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     this.DeleteSystemUser(id);
                     return;
                 }
                 else
-                    if ((continuationAction553011154 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.DeleteSystemUser", serviceFaultDecoratorEx);
                 }
@@ -336,14 +336,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011155 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "ResetPassword", serviceFaultDecoratorEx);
-                if ((continuationAction553011155 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "ResetPassword", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     this.ResetPassword(userName, password);
                     return;
                 }
                 else
-                    if ((continuationAction553011155 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.ResetPassword", serviceFaultDecoratorEx);
                 }
@@ -372,14 +372,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011156 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "MakeUserActive", serviceFaultDecoratorEx);
-                if ((continuationAction553011156 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "MakeUserActive", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     this.MakeUserActive(userName);
                     return;
                 }
                 else
-                    if ((continuationAction553011156 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.MakeUserActive", serviceFaultDecoratorEx);
                 }
@@ -404,14 +404,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011157 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "MakeUserInactive", serviceFaultDecoratorEx);
-                if ((continuationAction553011157 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "MakeUserInactive", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     this.MakeUserInactive(userName);
                     return;
                 }
                 else
-                    if ((continuationAction553011157 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.MakeUserInactive", serviceFaultDecoratorEx);
                 }
@@ -440,14 +440,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011158 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CopyPermissions", serviceFaultDecoratorEx);
-                if ((continuationAction553011158 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CopyPermissions", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     this.CopyPermissions(userName, copyPermissionsUser);
                     return;
                 }
                 else
-                    if ((continuationAction553011158 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.CopyPermissions", serviceFaultDecoratorEx);
                 }
@@ -475,13 +475,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011159 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "GetUser", serviceFaultDecoratorEx);
-                if ((continuationAction553011159 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "GetUser", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).GetUser(userName);
                 }
                 else
-                    if ((continuationAction553011159 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.GetUser", serviceFaultDecoratorEx);
                 }
@@ -509,13 +509,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction553011160 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "GetItemById", serviceFaultDecoratorEx);
-                if ((continuationAction553011160 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "GetItemById", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).GetItemById(id);
                 }
                 else
-                    if ((continuationAction553011160 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.GetItemById", serviceFaultDecoratorEx);
                 }
@@ -546,13 +546,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction5530111601 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "GetAllUsers", serviceFaultDecoratorEx);
-                if ((continuationAction5530111601 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "GetAllUsers", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).GetAllUsers();
                 }
                 else
-                    if ((continuationAction5530111601 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.GetAllUsers", serviceFaultDecoratorEx);
                 }
@@ -581,14 +581,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction5530111602 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "Logout", serviceFaultDecoratorEx);
-                if ((continuationAction5530111602 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "Logout", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     this.Logout(session, userName);
                     return;
                 }
                 else
-                    if ((continuationAction5530111602 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.Logout", serviceFaultDecoratorEx);
                 }
@@ -615,13 +615,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction5530111603 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "GetLoginSession", serviceFaultDecoratorEx);
-                if ((continuationAction5530111603 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "GetLoginSession", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).GetLoginSession(sessionId, userName);
                 }
                 else
-                    if ((continuationAction5530111603 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.GetLoginSession", serviceFaultDecoratorEx);
                 }
@@ -649,13 +649,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction5530111604 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "MultipleUsersExist", serviceFaultDecoratorEx);
-                if ((continuationAction5530111604 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "MultipleUsersExist", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).MultipleUsersExist();
                 }
                 else
-                    if ((continuationAction5530111604 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.MultipleUsersExist", serviceFaultDecoratorEx);
                 }
@@ -684,14 +684,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction5530111605 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "UpdateUser", serviceFaultDecoratorEx);
-                if ((continuationAction5530111605 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "UpdateUser", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     this.UpdateUser(user, setupOnlineAccess);
                     return;
                 }
                 else
-                    if ((continuationAction5530111605 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.UpdateUser", serviceFaultDecoratorEx);
                 }
@@ -719,13 +719,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction5530111606 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "IsPasswordSameAsAdmin", serviceFaultDecoratorEx);
-                if ((continuationAction5530111606 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "IsPasswordSameAsAdmin", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).IsPasswordSameAsAdmin(username, password);
                 }
                 else
-                    if ((continuationAction5530111606 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.IsPasswordSameAsAdmin", serviceFaultDecoratorEx);
                 }
@@ -753,13 +753,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction5530111607 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "GetAllUsersLoggedIntoCompanyFile", serviceFaultDecoratorEx);
-                if ((continuationAction5530111607 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "GetAllUsersLoggedIntoCompanyFile", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).GetAllUsersLoggedIntoCompanyFile();
                 }
                 else
-                    if ((continuationAction5530111607 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.GetAllUsersLoggedIntoCompanyFile", serviceFaultDecoratorEx);
                 }
@@ -787,14 +787,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction5530111608 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "LinkMydotUser", serviceFaultDecoratorEx);
-                if ((continuationAction5530111608 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "LinkMydotUser", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     this.LinkMydotUser(userName, mydotUsername);
                     return;
                 }
                 else
-                    if ((continuationAction5530111608 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.LinkMydotUser", serviceFaultDecoratorEx);
                 }
@@ -821,13 +821,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception serviceFaultDecoratorEx)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction5530111609 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateNewUserForMydot", serviceFaultDecoratorEx);
-                if ((continuationAction5530111609 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "CreateNewUserForMydot", serviceFaultDecoratorEx);
+                if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Entities.IUserService)(this)).CreateNewUserForMydot(username, password, mydotUsername);
                 }
                 else
-                    if ((continuationAction5530111609 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.CreateNewUserForMydot", serviceFaultDecoratorEx);
                 }
@@ -863,15 +863,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The handler is given typeof(IUserService), not IService, so faults from this
                     // property are reported under the user service.
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction5530111610 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", serviceFaultDecoratorEx);
-                    if ((continuationAction5530111610 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", serviceFaultDecoratorEx);
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                     {
                         // The retry reads the property again through this decorator, which again
                         // requires the cast, this time on this.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
                     else
-                        if ((continuationAction5530111610 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                        if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", serviceFaultDecoratorEx);
                     }
@@ -903,15 +903,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception serviceFaultDecoratorEx)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction5530111611 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", serviceFaultDecoratorEx);
-                    if ((continuationAction5530111611 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IUserService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", serviceFaultDecoratorEx);
+                    if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                     {
                         // The retry goes through this decorator's explicit IServiceBase
                         // implementation, so it gets its own depth increment.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     else
-                        if ((continuationAction5530111611 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                        if ((continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IUserService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", serviceFaultDecoratorEx);
                     }
