@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq.Expressions;
 
-using BLAPIServiceInterfaceDescription    = global::VALNEVIK.Huxley.API.Services.Entities.CategoryCacheKey;
+using CategoryCacheKey                    = global::VALNEVIK.Huxley.API.Services.Entities.CategoryCacheKey;
 using BLAPIServiceInterfaceType           = global::VALNEVIK.Huxley.API.Services.Entities.ICategoryCacheService;
 
 
@@ -43,7 +43,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// </summary>
 		/// <param name="item">The item to be updated</param>
 		/// <returns>Updated item</returns>
-		VALNEVIK.Huxley.API.Entities.ICategoryCache VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, BLAPIServiceInterfaceDescription>.Update(VALNEVIK.Huxley.API.Entities.ICategoryCache item)
+		VALNEVIK.Huxley.API.Entities.ICategoryCache VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, CategoryCacheKey>.Update(VALNEVIK.Huxley.API.Entities.ICategoryCache item)
 		{
 			// The depth is raised before the try so that the finally only runs once this increment
 			// has happened. If IncrementSiteDepth throws, no matching decrement follows and the
@@ -69,7 +69,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// one level deeper. Each retry adds a stack frame, and nothing here limits the
 					// count: a handler that keeps answering RetryCall recurses until the call
 					// succeeds or the stack runs out.
-					return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, BLAPIServiceInterfaceDescription>)this).Update(item);
+					return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, CategoryCacheKey>)this).Update(item);
 				}
 				else if (action == DecoratorFaultContinuationAction.AbortCall)
 				{
@@ -115,7 +115,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(BLAPIServiceInterfaceType), "Update", e);
 				if (action == DecoratorFaultContinuationAction.RetryCall)
 				{
-					((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, BLAPIServiceInterfaceDescription>)this).Update(item);
+					((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, CategoryCacheKey>)this).Update(item);
 					// Without this return, a successful retry would fall through the catch and end
 					// normally anyway. The return makes the success path explicit.
 					return;
@@ -140,7 +140,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// </summary>
 		/// <param name="key">Key to be searched</param>
 		/// <returns>Item associated with keys</returns>
-		VALNEVIK.Huxley.API.Entities.ICategoryCache VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, BLAPIServiceInterfaceDescription>.GetItemByKey(BLAPIServiceInterfaceDescription key)
+		VALNEVIK.Huxley.API.Entities.ICategoryCache VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, CategoryCacheKey>.GetItemByKey(CategoryCacheKey key)
 		{
 			IncrementSiteDepth("GetItemByKey");
 			try
@@ -152,7 +152,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(BLAPIServiceInterfaceType), "GetItemByKey", e);
 				if (action == DecoratorFaultContinuationAction.RetryCall)
 				{
-					return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, BLAPIServiceInterfaceDescription>)this).GetItemByKey(key);
+					return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, CategoryCacheKey>)this).GetItemByKey(key);
 				}
 				else if (action == DecoratorFaultContinuationAction.AbortCall)
 				{
@@ -174,7 +174,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		/// </summary>
 		/// <param name="keys">Keys to be searched</param>
 		/// <returns>Items associated with keys</returns>
-		IEnumerable<VALNEVIK.Huxley.API.Entities.ICategoryCache> VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, BLAPIServiceInterfaceDescription>.GetItems(IEnumerable<BLAPIServiceInterfaceDescription> keys)
+		IEnumerable<VALNEVIK.Huxley.API.Entities.ICategoryCache> VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, CategoryCacheKey>.GetItems(IEnumerable<CategoryCacheKey> keys)
 		{
 			IncrementSiteDepth("GetItems");
 			try
@@ -189,7 +189,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(BLAPIServiceInterfaceType), "GetItems", e);
 				if (action == DecoratorFaultContinuationAction.RetryCall)
 				{
-					return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, BLAPIServiceInterfaceDescription>)this).GetItems(keys);
+					return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.ICategoryCache, CategoryCacheKey>)this).GetItems(keys);
 				}
 				else if (action == DecoratorFaultContinuationAction.AbortCall)
 				{

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Decorators;
 using VALNEVIK.Huxley.UI.Decorators.Exceptions;
-using IAPI = VALNEVIK.Huxley.UI.API;
+using UIAPI = VALNEVIK.Huxley.UI.API;
 using BLAPI = VALNEVIK.Huxley.API;
 
 namespace VALNEVIK.Huxley.UI.Decorators.Services
