@@ -163,14 +163,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The ids are passed through unchanged. Any check for empty, null or duplicate
 				// input is left to the wrapped service, and a retry passes the same sequence
 				// again, which may be enumerated more than once.
-				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).GetMultipleItemsById((IEnumerable<Int32>) ids);
+				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).GetMultipleItemsById(ids);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "GetMultipleItemsById", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).GetMultipleItemsById((IEnumerable<Int32>) ids);
+						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).GetMultipleItemsById(ids);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.GetMultipleItemsById", ex);
 				}
@@ -215,14 +215,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 			try
 			{
-				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).DeleteItems((IEnumerable<Int32>) items);
+				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).DeleteItems(items);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "DeleteItems", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).DeleteItems((IEnumerable<Int32>) items);
+						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).DeleteItems(items);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.DeleteItems", ex);
 				}
@@ -246,7 +246,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The out value comes only from whichever call finally succeeds. On Abort or
 				// rethrow no value is assigned, which C# permits because the method exits by
 				// throwing.
-				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).DeleteItems((IEnumerable<Int32>) items, out validationResults);
+				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).DeleteItems(items, out validationResults);
 			}
 			catch(Exception ex)
 			{
@@ -255,7 +255,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     case DecoratorFaultContinuationAction.Retry:
 						// The retry assigns validationResults afresh, so results from the failed
 						// attempt never reach the caller.
-						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).DeleteItems((IEnumerable<Int32>) items, out validationResults);
+						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).DeleteItems(items, out validationResults);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.DeleteItems", ex);
 				}
@@ -276,14 +276,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// A failing insert that the handler retries sends the same item again. Whether a
 				// partial first attempt leaves a duplicate depends on the wrapped service.
-				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).InsertItem((VALNEVIK.Huxley.API.Entities.ICustomReport) item);
+				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).InsertItem(item);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "InsertItem", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).InsertItem((VALNEVIK.Huxley.API.Entities.ICustomReport) item);
+						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).InsertItem(item);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.InsertItem", ex);
 				}
@@ -302,14 +302,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 			try
 			{
-				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).InsertItem((VALNEVIK.Huxley.API.Entities.ICustomReport) item, out validationResults);
+				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).InsertItem(item, out validationResults);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "InsertItem", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).InsertItem((VALNEVIK.Huxley.API.Entities.ICustomReport) item, out validationResults);
+						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).InsertItem(item, out validationResults);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.InsertItem", ex);
 				}
@@ -330,14 +330,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Retrying a batch insert resubmits the whole sequence, including any items the
 				// failed attempt may already have stored.
-				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).InsertItems((IEnumerable<VALNEVIK.Huxley.API.Entities.ICustomReport>) items);
+				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).InsertItems(items);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "InsertItems", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).InsertItems((IEnumerable<VALNEVIK.Huxley.API.Entities.ICustomReport>) items);
+						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).InsertItems(items);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.InsertItems", ex);
 				}
@@ -356,14 +356,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 			try
 			{
-				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).InsertItems((IEnumerable<VALNEVIK.Huxley.API.Entities.ICustomReport>) items, out validationResults);
+				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).InsertItems(items, out validationResults);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "InsertItems", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).InsertItems((IEnumerable<VALNEVIK.Huxley.API.Entities.ICustomReport>) items, out validationResults);
+						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).InsertItems(items, out validationResults);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.InsertItems", ex);
 				}
@@ -382,14 +382,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 			try
 			{
-				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).UpdateItem((VALNEVIK.Huxley.API.Entities.ICustomReport) item);
+				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).UpdateItem(item);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "UpdateItem", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).UpdateItem((VALNEVIK.Huxley.API.Entities.ICustomReport) item);
+						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).UpdateItem(item);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.UpdateItem", ex);
 				}
@@ -408,14 +408,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 			try
 			{
-				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).UpdateItem((VALNEVIK.Huxley.API.Entities.ICustomReport) item, out validationResults);
+				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).UpdateItem(item, out validationResults);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "UpdateItem", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).UpdateItem((VALNEVIK.Huxley.API.Entities.ICustomReport) item, out validationResults);
+						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).UpdateItem(item, out validationResults);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.UpdateItem", ex);
 				}
@@ -436,14 +436,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// UpdateItems with validation results appears before the overload without them.
 				// Both share the "UpdateItems" site name.
-				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).UpdateItems((IEnumerable<VALNEVIK.Huxley.API.Entities.ICustomReport>) items, out validationResults);
+				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).UpdateItems(items, out validationResults);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "UpdateItems", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).UpdateItems((IEnumerable<VALNEVIK.Huxley.API.Entities.ICustomReport>) items, out validationResults);
+						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).UpdateItems(items, out validationResults);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.UpdateItems", ex);
 				}
@@ -462,14 +462,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 			try
 			{
-				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).UpdateItems((IEnumerable<VALNEVIK.Huxley.API.Entities.ICustomReport>) items);
+				return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this.WrappedService).UpdateItems(items);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "UpdateItems", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).UpdateItems((IEnumerable<VALNEVIK.Huxley.API.Entities.ICustomReport>) items);
+						return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.ICustomReport>)this).UpdateItems(items);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.UpdateItems", ex);
 				}
@@ -494,14 +494,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			// the caller cannot tell that a retry happened.
 			try
 			{
-				((IDeletingService)this.WrappedService).DeleteItem((Int32) itemToDelete);
+				((IDeletingService)this.WrappedService).DeleteItem(itemToDelete);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "DeleteItem", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						((IDeletingService)this).DeleteItem((Int32) itemToDelete);
+						((IDeletingService)this).DeleteItem(itemToDelete);
 						return;
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.DeleteItem", ex);
@@ -523,14 +523,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 			try
 			{
-				return ((IDeletingService)this.WrappedService).DeleteItem((Int32) itemToDelete, out results);
+				return ((IDeletingService)this.WrappedService).DeleteItem(itemToDelete, out results);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "DeleteItem", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IDeletingService)this).DeleteItem((Int32) itemToDelete, out results);
+						return ((IDeletingService)this).DeleteItem(itemToDelete, out results);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.DeleteItem", ex);
 				}
@@ -551,14 +551,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// A failure in the existence check passes through the same handler, so a Retry
 				// result may repeat the lookup any number of times.
-				return ((IBusinessObjectServiceBase)this.WrappedService).ItemExists((Int32) id);
+				return ((IBusinessObjectServiceBase)this.WrappedService).ItemExists(id);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "ItemExists", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IBusinessObjectServiceBase)this).ItemExists((Int32) id);
+						return ((IBusinessObjectServiceBase)this).ItemExists(id);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.ItemExists", ex);
 				}
@@ -673,14 +673,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// All three Validate overloads share the "Validate" site name, so the handler
 				// cannot tell which overload failed.
-				return ((IValidator)this.WrappedService).Validate((Object) entity);
+				return ((IValidator)this.WrappedService).Validate(entity);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "Validate", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IValidator)this).Validate((Object) entity);
+						return ((IValidator)this).Validate(entity);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.Validate", ex);
 				}
@@ -699,14 +699,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 			try
 			{
-				return ((IValidator)this.WrappedService).Validate((Object) entity, (String) propertyName);
+				return ((IValidator)this.WrappedService).Validate(entity, propertyName);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "Validate", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IValidator)this).Validate((Object) entity, (String) propertyName);
+						return ((IValidator)this).Validate(entity, propertyName);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.Validate", ex);
 				}
@@ -727,14 +727,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The type argument is forwarded as given. The wrapped service decides what a null
 				// or unknown type yields.
-				return ((IValidator)this.WrappedService).GetValidationRules((Type) t);
+				return ((IValidator)this.WrappedService).GetValidationRules(t);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "GetValidationRules", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IValidator)this).GetValidationRules((Type) t);
+						return ((IValidator)this).GetValidationRules(t);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.GetValidationRules", ex);
 				}
@@ -753,14 +753,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
 			try
 			{
-				return ((IValidator)this.WrappedService).Validate((Object) entity, (IEnumerable<String>) propertyNames);
+				return ((IValidator)this.WrappedService).Validate(entity, propertyNames);
 			}
 			catch(Exception ex)
 			{
 				switch(InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.ICustomReportService), "Validate", ex))
 				{
                     case DecoratorFaultContinuationAction.Retry:
-						return ((IValidator)this).Validate((Object) entity, (IEnumerable<String>) propertyNames);
+						return ((IValidator)this).Validate(entity, propertyNames);
                     case DecoratorFaultContinuationAction.Abort:
 						throw new DecoratorAbortException("BLAPI.Services.Entities.ICustomReportService.Validate", ex);
 				}

@@ -535,12 +535,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("ItemExists");
 			try {
 				// ItemExists is reached through WrappedService as typed, with no interface cast.
-				return ((bool)(WrappedService.ItemExists(id)));
+				return WrappedService.ItemExists(id);
 			}
 			catch (Exception ex) {
 				DecoratorFaultContinuationAction continueOption = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService), "ItemExists", ex);
 				if ((continueOption == DecoratorFaultContinuationAction.TryAgain)) {
-					return ((bool)(((VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService)(this)).ItemExists(id)));
+					return ((VALNEVIK.Huxley.API.Services.Entities.IProfitSplitService)(this)).ItemExists(id);
 				}
 				if ((continueOption == DecoratorFaultContinuationAction.AbortAndThrow)) {
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IProfitSplitService.ItemExists", ex);
