@@ -49,8 +49,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
             // The handler gets the service interface type, not this decorator's type, plus the
             // same site name that was counted on entry. Overloads share one name, so the handler
             // cannot tell them apart.
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetNewItem", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetNewItem", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 // The retry goes through this decorator's own interface member, not straight to
                 // WrappedService. The retried call therefore counts its site again, and its own
@@ -62,7 +62,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     // The abort exception wraps the original as its inner exception, so callers
                     // can still reach the real cause. Its text uses the "BLAPI." prefix and the
@@ -99,14 +99,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetAllItems", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetAllItems", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryTransaction>)this).GetAllItems();
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.GetAllItems", theException);
                 }
@@ -135,14 +135,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetMultipleItemsById", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetMultipleItemsById", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryTransaction>)this).GetMultipleItemsById(ids);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.GetMultipleItemsById", theException);
                 }
@@ -171,14 +171,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetItemById", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetItemById", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryTransaction>)this).GetItemById(id);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.GetItemById", theException);
                 }
@@ -209,8 +209,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "DeleteItems", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "DeleteItems", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 // The retry goes through IBusinessObjectService<IInventoryTransaction>, because
                 // the member is an explicit implementation and is not callable on this directly.
@@ -218,7 +218,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.DeleteItems", theException);
                 }
@@ -251,14 +251,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "DeleteItems", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "DeleteItems", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryTransaction>)this).DeleteItems(items, out validationResults);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.DeleteItems", theException);
                 }
@@ -287,8 +287,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "InsertItem", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "InsertItem", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 // The retried insert's result replaces the failed attempt. Its site count is
                 // nested one level deeper than this call's.
@@ -296,7 +296,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.InsertItem", theException);
                 }
@@ -324,14 +324,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "InsertItem", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "InsertItem", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryTransaction>)this).InsertItem(item, out validationResults);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.InsertItem", theException);
                 }
@@ -360,14 +360,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "InsertItems", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "InsertItems", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryTransaction>)this).InsertItems(items);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.InsertItems", theException);
                 }
@@ -396,14 +396,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "InsertItems", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "InsertItems", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryTransaction>)this).InsertItems(items, out validationResults);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.InsertItems", theException);
                 }
@@ -432,14 +432,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "UpdateItem", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "UpdateItem", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryTransaction>)this).UpdateItem(item);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.UpdateItem", theException);
                 }
@@ -467,14 +467,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "UpdateItem", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "UpdateItem", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryTransaction>)this).UpdateItem(item, out validationResults);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.UpdateItem", theException);
                 }
@@ -502,14 +502,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "UpdateItems", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "UpdateItems", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryTransaction>)this).UpdateItems(items, out validationResults);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.UpdateItems", theException);
                 }
@@ -538,14 +538,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "UpdateItems", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "UpdateItems", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IInventoryTransaction>)this).UpdateItems(items);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.UpdateItems", theException);
                 }
@@ -575,8 +575,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "DeleteItem", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "DeleteItem", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 // No return is needed. The method is void, and the nested call does its own
                 // counting and fault handling.
@@ -584,7 +584,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.DeleteItem", theException);
                 }
@@ -617,8 +617,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "DeleteItem", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "DeleteItem", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 // The retry casts to IDeletingService, because this overload is only visible
                 // through that interface. A plain this.DeleteItem(itemToDelete, out results) call
@@ -627,7 +627,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.DeleteItem", theException);
                 }
@@ -657,8 +657,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "ItemExists", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "ItemExists", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 // The retry casts to IBusinessObjectServiceBase, because this overload is explicit
                 // on that interface.
@@ -666,7 +666,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.ItemExists", theException);
                 }
@@ -694,14 +694,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "ItemCount", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "ItemCount", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.ItemCount", theException);
                 }
@@ -737,8 +737,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
             }
             catch (System.Exception theException)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", theException);
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", theException);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
                 {
                     // The retry re-reads the property through IService, so the read is counted
                     // again and its failure also reaches the handler.
@@ -746,7 +746,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
                 }
                 else
                 {
-                    if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         // The abort text here is the "BLAPI." prefix joined to the full site key,
                         // so it contains the interface name twice over.
@@ -781,8 +781,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
             }
             catch (System.Exception theException)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", theException);
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", theException);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
                 {
                     // The retry re-reads Application through IServiceBase. It never returns a
                     // value cached from the failed read.
@@ -790,7 +790,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
                 }
                 else
                 {
-                    if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", theException);
                     }
@@ -821,14 +821,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "Validate", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "Validate", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.Validate", theException);
                 }
@@ -857,14 +857,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "Validate", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "Validate", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.Validate", theException);
                 }
@@ -892,14 +892,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetValidationRules", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetValidationRules", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.GetValidationRules", theException);
                 }
@@ -927,14 +927,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "Validate", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "Validate", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.Validate", theException);
                 }
@@ -963,8 +963,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "ItemExists", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "ItemExists", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 // Cast to IIntBusinessObjectServiceBase to reach this explicit overload, not the
                 // one taking only an id.
@@ -972,7 +972,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.ItemExists", theException);
                 }
@@ -1005,14 +1005,14 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetTransactionsByEventId", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "GetTransactionsByEventId", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 return ((VALNEVIK.Huxley.API.Services.Entities.IInventoryTransactionService)this).GetTransactionsByEventId(eventId);
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Entities.IIntInventoryTransactionService.GetTransactionsByEventId", theException);
                 }
@@ -1044,8 +1044,8 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
         }
         catch (System.Exception theException)
         {
-            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "CreateMoveItemTransaction", theException);
-            if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
+            VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService), "CreateMoveItemTransaction", theException);
+            if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryPreviousCall))
             {
                 // Void retry: after the nested call finishes, control falls through to finally. If
                 // the retried call fails and the handler aborts or rethrows, that exception
@@ -1054,7 +1054,7 @@ public class DecoratorServiceVALNEVIKHuxleyAPIServicesEntitiesIIntInventoryTrans
             }
             else
             {
-                if ((Action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                 {
                     // Thrown from inside the catch, so finally still counts down before the abort
                     // exception leaves.
