@@ -40,12 +40,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetCompositeObjectById(objectSetVersions, id);
 			}
-			catch (Exception ex6A0D1E61)
+			catch (Exception exception)
 			{
 				// The handler receives the wrapped interface type, the member name and the
 				// original exception. Its answer alone picks retry, abort or rethrow.
-				var actionDF868B2C = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetCompositeObjectById", ex6A0D1E61);
-				if(actionDF868B2C == DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetCompositeObjectById", exception);
+				if(action == DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry goes back through this decorator rather than straight to
 					// WrappedService, so the retried call is counted and fault-handled again. The
@@ -53,12 +53,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// one's.
 					return ((this as global::VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>).GetCompositeObjectById(objectSetVersions, id));
 				}
-				else if(actionDF868B2C == DecoratorFaultContinuationAction.Abort)
+				else if(action == DecoratorFaultContinuationAction.Abort)
 				{
 					// Abort wraps the original exception under a dotted member name. Callers can
 					// then catch one exception type and still reach the cause through the inner
 					// exception.
-					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetCompositeObjectById", ex6A0D1E61);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetCompositeObjectById", exception);
 				}
 				else
 					throw;
@@ -78,16 +78,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetContainerObjectById(id);
 			}
-			catch (Exception ex44BE96CB)
+			catch (Exception exception)
 			{
-				var actionEA57D10F = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetContainerObjectById", ex44BE96CB);
-				if(actionEA57D10F == DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetContainerObjectById", exception);
+				if(action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((this as global::VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>).GetContainerObjectById(id));
 				}
-				else if(actionEA57D10F == DecoratorFaultContinuationAction.Abort)
+				else if(action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetContainerObjectById", ex44BE96CB);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetContainerObjectById", exception);
 				}
 				else
 					throw;
@@ -105,16 +105,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetCompositeObjectNewContainer(objectSetVersions);
 			}
-			catch (Exception exF2F96F9F)
+			catch (Exception exception)
 			{
-				var action9AED6C59 = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetCompositeObjectNewContainer", exF2F96F9F);
-				if(action9AED6C59 == DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetCompositeObjectNewContainer", exception);
+				if(action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((this as global::VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>).GetCompositeObjectNewContainer(objectSetVersions));
 				}
-				else if(action9AED6C59 == DecoratorFaultContinuationAction.Abort)
+				else if(action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetCompositeObjectNewContainer", exF2F96F9F);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetCompositeObjectNewContainer", exception);
 				}
 				else
 					throw;
@@ -132,16 +132,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetNewContainer();
 			}
-			catch (Exception ex4ABF9220)
+			catch (Exception exception)
 			{
-				var actionAEEEB0C7 = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetNewContainer", ex4ABF9220);
-				if(actionAEEEB0C7 == DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetNewContainer", exception);
+				if(action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((this as global::VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>).GetNewContainer());
 				}
-				else if(actionAEEEB0C7 == DecoratorFaultContinuationAction.Abort)
+				else if(action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetNewContainer", ex4ABF9220);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetNewContainer", exception);
 				}
 				else
 					throw;
@@ -161,20 +161,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// reads or changes it.
 				return WrappedService.ProcessContainer(container, out results);
 			}
-			catch (Exception ex65851E00)
+			catch (Exception exception)
 			{
-				var action6BB8F973 = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "ProcessContainer", ex65851E00);
+				var action = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "ProcessContainer", exception);
 				// A retried call that succeeds returns its value as if the first attempt had
 				// worked. The caller sees only the final outcome.
-				if(action6BB8F973 == DecoratorFaultContinuationAction.Retry)
+				if(action == DecoratorFaultContinuationAction.Retry)
 				{
 					// On retry, results gets its value from the nested call. If every path throws,
 					// the caller never sees results, because the exception propagates.
 					return ((this as global::VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>).ProcessContainer(container, out results));
 				}
-				else if(action6BB8F973 == DecoratorFaultContinuationAction.Abort)
+				else if(action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.ProcessContainer", ex65851E00);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.ProcessContainer", exception);
 				}
 				else
 					throw;
@@ -194,21 +194,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				WrappedService.ProcessContainer(container);
 			}
-			catch (Exception exDB5E88A2)
+			catch (Exception exception)
 			{
-				var actionFB0A530A = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "ProcessContainer", exDB5E88A2);
+				var action = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "ProcessContainer", exception);
 				// A retry calls this overload again through the interface, so the site depth rises
 				// once more and the fault handler runs again if the retried call fails. Nothing
 				// here limits the number of retries; only the handler stopping its Retry answer
 				// ends the loop, and each retry adds a stack frame.
-				if(actionFB0A530A == DecoratorFaultContinuationAction.Retry)
+				if(action == DecoratorFaultContinuationAction.Retry)
 				{
 					(this as global::VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>).ProcessContainer(container);
 					return ;
 				}
-				else if(actionFB0A530A == DecoratorFaultContinuationAction.Abort)
+				else if(action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.ProcessContainer", exDB5E88A2);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.ProcessContainer", exception);
 				}
 				else
 					throw;
@@ -226,16 +226,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetCompositeObject(setVersions);
 			}
-			catch (Exception exB5D100D0)
+			catch (Exception exception)
 			{
-				var action0106C3C4 = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetCompositeObject", exB5D100D0);
-				if(action0106C3C4 == DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetCompositeObject", exception);
+				if(action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((this as global::VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>).GetCompositeObject(setVersions));
 				}
-				else if(action0106C3C4 == DecoratorFaultContinuationAction.Abort)
+				else if(action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetCompositeObject", exB5D100D0);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetCompositeObject", exception);
 				}
 				else
 					throw;
@@ -255,16 +255,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetCompositeObject();
 			}
-			catch (Exception ex8C72E61C)
+			catch (Exception exception)
 			{
-				var actionF6E6C232 = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetCompositeObject", ex8C72E61C);
-				if(actionF6E6C232 == DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "GetCompositeObject", exception);
+				if(action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((this as global::VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>).GetCompositeObject());
 				}
-				else if(actionF6E6C232 == DecoratorFaultContinuationAction.Abort)
+				else if(action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetCompositeObject", ex8C72E61C);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.GetCompositeObject", exception);
 				}
 				else
 					throw;
@@ -287,20 +287,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return WrappedService.CompanyFile;
 				}
-				catch (Exception ex2922B3EA)
+				catch (Exception exception)
 				{
 					// This name must stay the same as the one passed to IncrementSiteDepth so the
 					// fault report and the depth counter refer to the same site.
-					var action3956E303 = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex2922B3EA);
-					if(action3956E303 == DecoratorFaultContinuationAction.Retry)
+					var action = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+					if(action == DecoratorFaultContinuationAction.Retry)
 					{
 						// A retry reads the property through this decorator again, so the depth
 						// count and fault handling repeat for each attempt.
 						return ((this as VALNEVIK.Huxley.API.Services.Core.IService).CompanyFile);
 					}
-					else if(action3956E303 == DecoratorFaultContinuationAction.Abort)
+					else if(action == DecoratorFaultContinuationAction.Abort)
 					{
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex2922B3EA);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					}
 					else
 						throw;
@@ -323,16 +323,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return WrappedService.Application;
 				}
-				catch (Exception ex1F6FBA9F)
+				catch (Exception exception)
 				{
-					var action857FF3B5 = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex1F6FBA9F);
-					if(action857FF3B5 == DecoratorFaultContinuationAction.Retry)
+					var action = InvokeServiceFault(typeof(global::VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopySaleOrderContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+					if(action == DecoratorFaultContinuationAction.Retry)
 					{
 						return ((this as VALNEVIK.Huxley.API.Services.Core.IServiceBase).Application);
 					}
-					else if(action857FF3B5 == DecoratorFaultContinuationAction.Abort)
+					else if(action == DecoratorFaultContinuationAction.Abort)
 					{
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex1F6FBA9F);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopySaleOrderContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					}
 					else
 						throw;

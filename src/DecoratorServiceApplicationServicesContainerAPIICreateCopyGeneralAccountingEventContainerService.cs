@@ -30,8 +30,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The service type passed here is always the outer container service interface,
 				// even though this member belongs to a base interface. The fault handler therefore
 				// sees every member of this decorator under one service type.
-				var sroo = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetCompositeObjectById", e);
-				if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetCompositeObjectById", e);
+				if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
 				{
 					// The retry goes through this decorator rather than WrappedService, so it
 					// raises the site depth again and passes through the fault handler again. Each
@@ -39,7 +39,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// the handler returns something other than RetryImmediately.
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)this).GetCompositeObjectById(objectSetVersions, id);
 				}
-				else if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					// The abort message names the interface and the member. The original exception
 					// is kept as the inner exception, so callers can still inspect the underlying
@@ -67,12 +67,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var sroo = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetContainerObjectById", e);
-				if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetContainerObjectById", e);
+				if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)this).GetContainerObjectById(id);
 				}
-				else if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService.GetContainerObjectById", e);
 				}
@@ -92,12 +92,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var sroo = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetCompositeObjectNewContainer", e);
-				if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetCompositeObjectNewContainer", e);
+				if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
 				}
-				else if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService.GetCompositeObjectNewContainer", e);
 				}
@@ -117,12 +117,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var sroo = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetNewContainer", e);
-				if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetNewContainer", e);
+				if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)this).GetNewContainer();
 				}
-				else if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService.GetNewContainer", e);
 				}
@@ -149,12 +149,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var sroo = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "ProcessContainer", e);
-				if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "ProcessContainer", e);
+				if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)this).ProcessContainer(container, out results);
 				}
-				else if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService.ProcessContainer", e);
 				}
@@ -179,15 +179,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var sroo = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "ProcessContainer", e);
-				if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "ProcessContainer", e);
+				if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
 				{
 					((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)this).ProcessContainer(container);
 					// The return is needed so that a successful retry skips the abort and rethrow
 					// branches below.
 					return;
 				}
-				else if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService.ProcessContainer", e);
 				}
@@ -211,12 +211,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var sroo = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetCompositeObject", e);
-				if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetCompositeObject", e);
+				if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)this).GetCompositeObject(setVersions);
 				}
-				else if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService.GetCompositeObject", e);
 				}
@@ -236,12 +236,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var sroo = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetCompositeObject", e);
-				if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "GetCompositeObject", e);
+				if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)this).GetCompositeObject();
 				}
-				else if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService.GetCompositeObject", e);
 				}
@@ -268,14 +268,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (System.Exception e)
 				{
-					var sroo = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-					if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
+					var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+					if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
 					{
 						// A retry re-reads the property through this decorator, so the getter's
 						// depth tracking and fault handling apply again.
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
-					else if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+					else if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					{
 						// Property abort messages append the full interface-qualified site name
 						// after the service name.
@@ -304,12 +304,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (System.Exception e)
 				{
-					var sroo = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-					if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
+					var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+					if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryImmediately)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					else if (sroo == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+					else if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					{
 						throw new Exceptions.DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyGeneralAccountingEventContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 					}

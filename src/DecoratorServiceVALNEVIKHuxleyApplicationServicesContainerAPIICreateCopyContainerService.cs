@@ -41,13 +41,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 // The fault handler always receives ICreateCopyContainerService as the service
                 // type, even for members inherited from the generic base interfaces. A handler
                 // keyed on type sees every member of this wrapper as one service.
-                DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "ProcessContainer", e);
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "ProcessContainer", e);
                 // A retry goes back through this decorator, not straight to WrappedService. The
                 // depth is raised once more while the outer call still holds its level, and the
                 // handler runs again if the retry fails. With one retry the depth goes up by two
                 // and comes back down in reverse order as the nested finally blocks unwind.
                 // Retries repeat as long as the handler keeps returning RetryCallInvocation.
-                if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                     ((Huxley.ApplicationServices.Container.API.ICreateCopyContainerService)(this)).ProcessContainer(container, out lastSavedScheduleId);
                     return;
                 }
@@ -55,7 +55,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     // Abort replaces the original error with DecoratorAbortException. The original
                     // is kept as the inner exception, and the message is the interface path plus
                     // the member name.
-                    if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                    if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                         // The empty string literal appended here leaves the message unchanged.
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.ProcessContainer" +
                                 "", e);
@@ -88,14 +88,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.ProcessContainer(container, out results, out lastSavedScheduleId);
             }
             catch (System.Exception e) {
-                DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "ProcessContainer", e);
-                if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "ProcessContainer", e);
+                if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                     // The retry re-enters this explicit member through the interface cast, with
                     // the same nested depth behaviour as the public overload.
                     return ((Huxley.ApplicationServices.Container.API.ICreateCopyContainerService)(this)).ProcessContainer(container, out results, out lastSavedScheduleId);
                 }
                 else {
-                    if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                    if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.ProcessContainer" +
                                 "", e);
                     }
@@ -120,12 +120,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return ((Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this.WrappedService)).GetCompositeObjectById(objectSetVersions, id);
             }
             catch (System.Exception e) {
-                DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetCompositeObjectById", e);
-                if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetCompositeObjectById", e);
+                if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                     return ((Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this)).GetCompositeObjectById(objectSetVersions, id);
                 }
                 else {
-                    if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                    if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                         // The message is split across two literals, but the concatenated text is
                         // the plain member path.
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.GetCompositeObjectB" +
@@ -151,12 +151,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return ((Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this.WrappedService)).GetContainerObjectById(id);
             }
             catch (System.Exception e) {
-                DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetContainerObjectById", e);
-                if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetContainerObjectById", e);
+                if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                     return ((Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this)).GetContainerObjectById(id);
                 }
                 else {
-                    if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                    if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.GetContainerObject" +
                                 "ById", e);
                     }
@@ -180,12 +180,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return ((Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this.WrappedService)).GetCompositeObjectNewContainer(objectSetVersions);
             }
             catch (System.Exception e) {
-                DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetCompositeObjectNewContainer", e);
-                if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetCompositeObjectNewContainer", e);
+                if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                     return ((Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this)).GetCompositeObjectNewContainer(objectSetVersions);
                 }
                 else {
-                    if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                    if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.GetCompositeObjectNew" +
                                 "Container", e);
                     }
@@ -208,12 +208,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return ((Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this.WrappedService)).GetNewContainer();
             }
             catch (System.Exception e) {
-                DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetNewContainer", e);
-                if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetNewContainer", e);
+                if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                     return ((Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this)).GetNewContainer();
                 }
                 else {
-                    if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                    if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.GetNewContainer", e);
                     }
                     else {
@@ -237,12 +237,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return ((Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this.WrappedService)).ProcessContainer(container, out results);
             }
             catch (System.Exception e) {
-                DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "ProcessContainer", e);
-                if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "ProcessContainer", e);
+                if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                     return ((Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this)).ProcessContainer(container, out results);
                 }
                 else {
-                    if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                    if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.ProcessContainer" +
                                 "", e);
                     }
@@ -268,13 +268,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return;
             }
             catch (System.Exception e) {
-                DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "ProcessContainer", e);
-                if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "ProcessContainer", e);
+                if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                     ((Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this)).ProcessContainer(container);
                     return;
                 }
                 else {
-                    if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                    if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.ProcessContainer" +
                                 "", e);
                     }
@@ -298,12 +298,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return ((Huxley.ApplicationServices.Container.API.IObjectContainerService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this.WrappedService)).GetCompositeObject(setVersions);
             }
             catch (System.Exception e) {
-                DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetCompositeObject", e);
-                if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetCompositeObject", e);
+                if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                     return ((Huxley.ApplicationServices.Container.API.IObjectContainerService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this)).GetCompositeObject(setVersions);
                 }
                 else {
-                    if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                    if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.GetCompositeObject" +
                                 "", e);
                     }
@@ -326,12 +326,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return ((Huxley.ApplicationServices.Container.API.IObjectContainerService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this.WrappedService)).GetCompositeObject();
             }
             catch (System.Exception e) {
-                DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetCompositeObject", e);
-                if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "GetCompositeObject", e);
+                if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                     return ((Huxley.ApplicationServices.Container.API.IObjectContainerService<Huxley.ApplicationServices.Container.API.ICreateCopyContainer>)(this)).GetCompositeObject();
                 }
                 else {
-                    if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                    if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.GetCompositeObject" +
                                 "", e);
                     }
@@ -357,14 +357,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((Huxley.API.Services.Core.IService)(this.WrappedService)).CompanyFile;
                 }
                 catch (System.Exception e) {
-                    DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                    if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                         // A retry reads the property again through this wrapper, so it nests one
                         // depth level deeper.
                         return ((Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
                     else {
-                        if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                        if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                             // The abort message here joins the service path with the full
                             // interface-qualified property name.
                             throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.VALNEVIK.Huxley.API.Se" +
@@ -391,14 +391,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((Huxley.API.Services.Core.IServiceBase)(this.WrappedService)).Application;
                 }
                 catch (System.Exception e) {
-                    DecoratorFaultContinuationAction temp = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                    if ((temp == DecoratorFaultContinuationAction.RetryCallInvocation)) {
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.ICreateCopyContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if ((action == DecoratorFaultContinuationAction.RetryCallInvocation)) {
                         // A retry reads Application through this wrapper's explicit
                         // implementation, not directly from WrappedService.
                         return ((Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     else {
-                        if ((temp == DecoratorFaultContinuationAction.AbortContinuation)) {
+                        if ((action == DecoratorFaultContinuationAction.AbortContinuation)) {
                             throw new DecoratorAbortException("ApplicationServices.Container.API.ICreateCopyContainerService.VALNEVIK.Huxley.API.Se" +
                                     "rvices.Core.IServiceBaseApplication", e);
                         }

@@ -375,9 +375,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IService)WrappedService).CompanyFile;
 				}
-				catch (Exception x)
+				catch (Exception serviceException)
 				{
-					switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IIdentifierContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", x))
+					switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IIdentifierContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", serviceException))
 					{
 						case DecoratorFaultContinuationAction.Retry:
 							// A retry reads the property through this decorator, so the getter
@@ -385,7 +385,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 
 						case DecoratorFaultContinuationAction.Abort:
-							throw new DecoratorAbortException("ApplicationServices.Container.API.IIdentifierContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", x);
+							throw new DecoratorAbortException("ApplicationServices.Container.API.IIdentifierContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", serviceException);
 
 						default:
 							throw;
@@ -412,15 +412,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)WrappedService).Application;
 				}
-				catch (Exception x)
+				catch (Exception serviceException)
 				{
-					switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IIdentifierContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", x))
+					switch (InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IIdentifierContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", serviceException))
 					{
 						case DecoratorFaultContinuationAction.Retry:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 
 						case DecoratorFaultContinuationAction.Abort:
-							throw new DecoratorAbortException("ApplicationServices.Container.API.IIdentifierContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", x);
+							throw new DecoratorAbortException("ApplicationServices.Container.API.IIdentifierContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", serviceException);
 
 						default:
 							throw;

@@ -34,13 +34,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return this.WrappedService.GetPayBillOnlineData(documentId);
             }
-            catch (System.Exception exc_0)
+            catch (System.Exception exception)
             {
                 // The handler always receives the container service type, even for members
                 // inherited from the base container interfaces. Handler rules keyed on a type
                 // therefore have to use this interface to cover every member of this class.
-                DecoratorFaultContinuationAction action_0 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetPayBillOnlineData", exc_0);
-                if ((action_0 == DecoratorFaultContinuationAction.RetryRequest))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetPayBillOnlineData", exception);
+                if ((action == DecoratorFaultContinuationAction.RetryRequest))
                 {
                     // The retry goes back through this decorator, not straight to WrappedService.
                     // The retry therefore raises the site depth again while the outer call is
@@ -50,17 +50,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((action_0 == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         // The original exception is kept as the inner exception, so callers that
                         // catch DecoratorAbortException can still inspect the cause. The label is
                         // a fixed string and does not include the VALNEVIK.Huxley prefix.
-                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetPayBillOnlineData", exc_0);
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetPayBillOnlineData", exception);
                     }
                     else
                     {
                         // A bare throw keeps the original stack trace of the wrapped service's
-                        // exception. Throwing exc_0 instead would reset the trace to this line.
+                        // exception. Throwing exception instead would reset the trace to this line.
                         throw;
                     }
                 }
@@ -84,10 +84,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // interface.
                 return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainer>)(this.WrappedService)).GetCompositeObjectById(objectSetVersions, id);
             }
-            catch (System.Exception exc_1)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction action_1 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetCompositeObjectById", exc_1);
-                if ((action_1 == DecoratorFaultContinuationAction.RetryRequest))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetCompositeObjectById", exception);
+                if ((action == DecoratorFaultContinuationAction.RetryRequest))
                 {
                     // The retry casts this to the same generic interface so the call reaches the
                     // explicit implementation above, not some other member with the same name.
@@ -95,9 +95,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((action_1 == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetCompositeObjectById", exc_1);
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetCompositeObjectById", exception);
                     }
                     else
                     {
@@ -118,10 +118,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainer>)(this.WrappedService)).GetContainerObjectById(id);
             }
-            catch (System.Exception exc_2)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction action_2 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetContainerObjectById", exc_2);
-                if ((action_2 == DecoratorFaultContinuationAction.RetryRequest))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetContainerObjectById", exception);
+                if ((action == DecoratorFaultContinuationAction.RetryRequest))
                 {
                     // The id is passed unchanged on retry, so the repeated call asks for the same
                     // container.
@@ -129,9 +129,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((action_2 == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetContainerObjectById", exc_2);
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetContainerObjectById", exception);
                     }
                     else
                     {
@@ -152,10 +152,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainer>)(this.WrappedService)).GetCompositeObjectNewContainer(objectSetVersions);
             }
-            catch (System.Exception exc_3)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction action_3 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetCompositeObjectNewContainer", exc_3);
-                if ((action_3 == DecoratorFaultContinuationAction.RetryRequest))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetCompositeObjectNewContainer", exception);
+                if ((action == DecoratorFaultContinuationAction.RetryRequest))
                 {
                     // The same objectSetVersions sequence is passed to the retry. A lazily
                     // evaluated sequence is enumerated again by the repeated call.
@@ -163,9 +163,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((action_3 == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetCompositeObjectNewContainer", exc_3);
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetCompositeObjectNewContainer", exception);
                     }
                     else
                     {
@@ -186,10 +186,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainer>)(this.WrappedService)).GetNewContainer();
             }
-            catch (System.Exception exc_4)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction action_4 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetNewContainer", exc_4);
-                if ((action_4 == DecoratorFaultContinuationAction.RetryRequest))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetNewContainer", exception);
+                if ((action == DecoratorFaultContinuationAction.RetryRequest))
                 {
                     // A retry asks for another new container. Nothing from the failed attempt is
                     // reused.
@@ -197,9 +197,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((action_4 == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetNewContainer", exc_4);
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetNewContainer", exception);
                     }
                     else
                     {
@@ -227,10 +227,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // method exits by throwing.
                 return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainer>)(this.WrappedService)).ProcessContainer(container, out results);
             }
-            catch (System.Exception exc_5)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction action_5 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "ProcessContainer", exc_5);
-                if ((action_5 == DecoratorFaultContinuationAction.RetryRequest))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "ProcessContainer", exception);
+                if ((action == DecoratorFaultContinuationAction.RetryRequest))
                 {
                     // On retry, results is whatever the repeated call assigns. Nothing from the
                     // failed attempt survives.
@@ -238,9 +238,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((action_5 == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.ProcessContainer", exc_5);
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.ProcessContainer", exception);
                     }
                     else
                     {
@@ -268,10 +268,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // only the fault handler decides whether the call is repeated.
                 return;
             }
-            catch (System.Exception exc_6)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction action_6 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "ProcessContainer", exc_6);
-                if ((action_6 == DecoratorFaultContinuationAction.RetryRequest))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "ProcessContainer", exception);
+                if ((action == DecoratorFaultContinuationAction.RetryRequest))
                 {
                     ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainer>)(this)).ProcessContainer(container);
                     // After a retry that completes without an exception, the original exception is
@@ -280,9 +280,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((action_6 == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.ProcessContainer", exc_6);
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.ProcessContainer", exception);
                     }
                     else
                     {
@@ -307,18 +307,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainer>)(this.WrappedService)).GetCompositeObject(setVersions);
             }
-            catch (System.Exception exc_7)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction action_7 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetCompositeObject", exc_7);
-                if ((action_7 == DecoratorFaultContinuationAction.RetryRequest))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetCompositeObject", exception);
+                if ((action == DecoratorFaultContinuationAction.RetryRequest))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainer>)(this)).GetCompositeObject(setVersions);
                 }
                 else
                 {
-                    if ((action_7 == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetCompositeObject", exc_7);
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetCompositeObject", exception);
                     }
                     else
                     {
@@ -339,18 +339,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainer>)(this.WrappedService)).GetCompositeObject();
             }
-            catch (System.Exception exc_8)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction action_8 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetCompositeObject", exc_8);
-                if ((action_8 == DecoratorFaultContinuationAction.RetryRequest))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "GetCompositeObject", exception);
+                if ((action == DecoratorFaultContinuationAction.RetryRequest))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainer>)(this)).GetCompositeObject();
                 }
                 else
                 {
-                    if ((action_8 == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetCompositeObject", exc_8);
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.GetCompositeObject", exception);
                     }
                     else
                     {
@@ -380,10 +380,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return WrappedService.CompanyFile;
                 }
-                catch (System.Exception exc_9)
+                catch (System.Exception exception)
                 {
-                    DecoratorFaultContinuationAction action_9 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc_9);
-                    if ((action_9 == DecoratorFaultContinuationAction.RetryRequest))
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+                    if ((action == DecoratorFaultContinuationAction.RetryRequest))
                     {
                         // The retry reads the property through the interface on this decorator, so
                         // the getter runs again with its own increment and fault handling.
@@ -391,9 +391,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if ((action_9 == DecoratorFaultContinuationAction.Abort))
+                        if ((action == DecoratorFaultContinuationAction.Abort))
                         {
-                            throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc_9);
+                            throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                         }
                         else
                         {
@@ -421,18 +421,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return WrappedService.Application;
                 }
-                catch (System.Exception exc_10)
+                catch (System.Exception exception)
                 {
-                    DecoratorFaultContinuationAction action_10 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc_10);
-                    if ((action_10 == DecoratorFaultContinuationAction.RetryRequest))
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IPurchaseEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+                    if ((action == DecoratorFaultContinuationAction.RetryRequest))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     else
                     {
-                        if ((action_10 == DecoratorFaultContinuationAction.Abort))
+                        if ((action == DecoratorFaultContinuationAction.Abort))
                         {
-                            throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc_10);
+                            throw new DecoratorAbortException("ApplicationServices.Container.API.IPurchaseEventContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                         }
                         else
                         {

@@ -39,8 +39,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The fault handler receives the service interface type, the member name and the
 				// caught exception, and returns the action to take. The member name passed here
 				// must match the one used for the depth calls.
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetCompositeObjectById", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetCompositeObjectById", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					// Retry calls back through this decorator, not the wrapped service, so the
@@ -78,8 +78,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetContainerObjectById", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetContainerObjectById", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainer>)this).GetContainerObjectById(id);
@@ -106,8 +106,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetCompositeObjectNewContainer", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetCompositeObjectNewContainer", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
@@ -134,8 +134,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetNewContainer", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetNewContainer", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainer>)this).GetNewContainer();
@@ -166,8 +166,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "ProcessContainer", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "ProcessContainer", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					// On retry the out parameter is assigned again by the recursive call, so the
@@ -201,8 +201,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "ProcessContainer", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "ProcessContainer", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainer>)this).ProcessContainer(container);
@@ -237,8 +237,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetCompositeObject", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetCompositeObject", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainer>)this).GetCompositeObject(setVersions);
@@ -265,8 +265,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetCompositeObject", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "GetCompositeObject", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainer>)this).GetCompositeObject();
@@ -299,8 +299,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					// Retry reads the property again through this decorator, so the repeated read
@@ -335,8 +335,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IReferralSourceContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;

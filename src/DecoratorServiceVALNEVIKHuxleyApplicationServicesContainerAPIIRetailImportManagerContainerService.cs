@@ -32,8 +32,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IRetailImportManagerContainerService), "SetCache", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IRetailImportManagerContainerService), "SetCache", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					((VALNEVIK.Huxley.ApplicationServices.Container.API.IRetailImportManagerContainerService)this).SetCache(dataCache);
@@ -69,8 +69,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IRetailImportManagerContainerService), "ImportData", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IRetailImportManagerContainerService), "ImportData", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IRetailImportManagerContainerService)this).ImportData(rows, suppressChanges, fileVersion);
@@ -103,8 +103,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IRetailImportManagerContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IRetailImportManagerContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
@@ -137,8 +137,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch(System.Exception localException)
             {
-				DecoratorFaultContinuationAction continuationUIDecoratorServices2 = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IRetailImportManagerContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", localException);
-                switch (continuationUIDecoratorServices2)
+				DecoratorFaultContinuationAction action = base.InvokeServiceFault(typeof (VALNEVIK.Huxley.ApplicationServices.Container.API.IRetailImportManagerContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", localException);
+                switch (action)
                 {
                     case DecoratorFaultContinuationAction.Retry:
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;

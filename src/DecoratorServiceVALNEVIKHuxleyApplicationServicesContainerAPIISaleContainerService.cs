@@ -46,13 +46,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				WrappedService.ProcessContainer(container, out savedSaleId, out savedSaleUId, out savedCardId, out savedEventId);
 				return;
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
 				// The fault is always reported against ISaleContainerService, even for members
 				// inherited from base interfaces, so the host sees one service type for this
 				// decorator.
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainer", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainer", exception);
+				switch (action)
 				{
 					// A retry re-enters through this decorator rather than calling WrappedService
 					// directly. It therefore raises the depth again before this frame's finally
@@ -65,7 +65,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// Wraps the original exception as the inner exception under the
 						// interface-qualified member name, so an abort can be told apart from an
 						// unhandled service error.
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainer", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainer", exception);
 					default:
 						// A bare rethrow keeps the original exception and its stack trace. Every
 						// action other than Retry or Throw ends up here.
@@ -91,15 +91,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.ProcessContainer(container, out results, out savedSaleId, out savedSaleUId, out savedCardId, out savedEventId);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainer", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainer", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).ProcessContainer(container, out results, out savedSaleId, out savedSaleUId, out savedCardId, out savedEventId);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainer", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainer", exception);
 					default:
 						throw;
 				}
@@ -125,15 +125,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// partly run, goes to the host. A Retry answer repeats the whole call.
 				return WrappedService.ProcessContainerWithReset(container, objectSetVersions, out savedSaleId, out savedSaleUId, out savedCardId, out savedEventId);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainerWithReset", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainerWithReset", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).ProcessContainerWithReset(container, objectSetVersions, out savedSaleId, out savedSaleUId, out savedCardId, out savedEventId);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainerWithReset", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainerWithReset", exception);
 					default:
 						throw;
 				}
@@ -156,15 +156,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.ProcessContainerWithReset(container, objectSetVersions, out results, out savedSaleId, out savedSaleUId, out savedCardId, out savedEventId);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainerWithReset", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainerWithReset", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).ProcessContainerWithReset(container, objectSetVersions, out results, out savedSaleId, out savedSaleUId, out savedCardId, out savedEventId);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainerWithReset", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainerWithReset", exception);
 					default:
 						throw;
 				}
@@ -188,15 +188,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetCompositeObjectNewSaleEventContainer(objectSetVersions, resetParameters);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObjectNewSaleEventContainer", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObjectNewSaleEventContainer", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).GetCompositeObjectNewSaleEventContainer(objectSetVersions, resetParameters);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObjectNewSaleEventContainer", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObjectNewSaleEventContainer", exception);
 					default:
 						throw;
 				}
@@ -219,15 +219,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetSaleEventContainerById(objectSetVersions, id, isReversal);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetSaleEventContainerById", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetSaleEventContainerById", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).GetSaleEventContainerById(objectSetVersions, id, isReversal);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetSaleEventContainerById", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetSaleEventContainerById", exception);
 					default:
 						throw;
 				}
@@ -247,15 +247,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetSaleEventContainerFromTemplateByActionId(objectSetVersions, actionId);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetSaleEventContainerFromTemplateByActionId", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetSaleEventContainerFromTemplateByActionId", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).GetSaleEventContainerFromTemplateByActionId(objectSetVersions, actionId);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetSaleEventContainerFromTemplateByActionId", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetSaleEventContainerFromTemplateByActionId", exception);
 					default:
 						throw;
 				}
@@ -275,15 +275,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetSaleQuoteContainerByid(objectSetVersions, id, isTemplate, actionId);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetSaleQuoteContainerByid", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetSaleQuoteContainerByid", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).GetSaleQuoteContainerByid(objectSetVersions, id, isTemplate, actionId);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetSaleQuoteContainerByid", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetSaleQuoteContainerByid", exception);
 					default:
 						throw;
 				}
@@ -303,15 +303,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetCompositeObjectNewSaleQuoteContainer(objectSetVersions, resetParameters);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObjectNewSaleQuoteContainer", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObjectNewSaleQuoteContainer", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).GetCompositeObjectNewSaleQuoteContainer(objectSetVersions, resetParameters);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObjectNewSaleQuoteContainer", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObjectNewSaleQuoteContainer", exception);
 					default:
 						throw;
 				}
@@ -331,15 +331,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetCompositeObjectNewSaleOrderContainer(objectSetVersions, resetParameters);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObjectNewSaleOrderContainer", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObjectNewSaleOrderContainer", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).GetCompositeObjectNewSaleOrderContainer(objectSetVersions, resetParameters);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObjectNewSaleOrderContainer", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObjectNewSaleOrderContainer", exception);
 					default:
 						throw;
 				}
@@ -359,15 +359,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetSaleOrderContainerById(objectSetVersions, saleOrderId, isTemplate, actionId);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetSaleOrderContainerById", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetSaleOrderContainerById", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).GetSaleOrderContainerById(objectSetVersions, saleOrderId, isTemplate, actionId);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetSaleOrderContainerById", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetSaleOrderContainerById", exception);
 					default:
 						throw;
 				}
@@ -391,15 +391,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetBuildBuyOrBackOrderList(saleEventId, isNew, saleItemLines);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetBuildBuyOrBackOrderList", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetBuildBuyOrBackOrderList", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).GetBuildBuyOrBackOrderList(saleEventId, isNew, saleItemLines);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetBuildBuyOrBackOrderList", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetBuildBuyOrBackOrderList", exception);
 					default:
 						throw;
 				}
@@ -423,15 +423,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.IsNegativeInventory(saleEventId, isNew, saleItemLines, out backOrderList);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "IsNegativeInventory", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "IsNegativeInventory", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).IsNegativeInventory(saleEventId, isNew, saleItemLines, out backOrderList);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.IsNegativeInventory", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.IsNegativeInventory", exception);
 					default:
 						throw;
 				}
@@ -455,15 +455,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.ProcessContainerWithNegativeInventoryCheck(container, saleEventId, isNew, saleItemLines, out results, out savedSaleId, out savedSaleUId, out savedCardId, out savedEventId, out backOrderList);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainerWithNegativeInventoryCheck", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainerWithNegativeInventoryCheck", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).ProcessContainerWithNegativeInventoryCheck(container, saleEventId, isNew, saleItemLines, out results, out savedSaleId, out savedSaleUId, out savedCardId, out savedEventId, out backOrderList);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainerWithNegativeInventoryCheck", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainerWithNegativeInventoryCheck", exception);
 					default:
 						throw;
 				}
@@ -486,15 +486,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.ProcessContainerWithNegativeInventoryCheckAndReset(container, objectSetVersions, saleEventId, isNew, saleItemLines, out results, out savedSaleId, out savedSaleUId, out savedCardId, out savedEventId, out backOrderList);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainerWithNegativeInventoryCheckAndReset", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainerWithNegativeInventoryCheckAndReset", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).ProcessContainerWithNegativeInventoryCheckAndReset(container, objectSetVersions, saleEventId, isNew, saleItemLines, out results, out savedSaleId, out savedSaleUId, out savedCardId, out savedEventId, out backOrderList);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainerWithNegativeInventoryCheckAndReset", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainerWithNegativeInventoryCheckAndReset", exception);
 					default:
 						throw;
 				}
@@ -517,15 +517,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.LinkDocument(document);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "LinkDocument", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "LinkDocument", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).LinkDocument(document);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.LinkDocument", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.LinkDocument", exception);
 					default:
 						throw;
 				}
@@ -545,15 +545,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.UnlinkDocument(document);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "UnlinkDocument", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "UnlinkDocument", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).UnlinkDocument(document);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.UnlinkDocument", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.UnlinkDocument", exception);
 					default:
 						throw;
 				}
@@ -577,15 +577,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.GetDocumentMetadata(documentId);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetDocumentMetadata", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetDocumentMetadata", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).GetDocumentMetadata(documentId);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetDocumentMetadata", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetDocumentMetadata", exception);
 					default:
 						throw;
 				}
@@ -605,15 +605,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.AddAttachments(container);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "AddAttachments", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "AddAttachments", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).AddAttachments(container);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.AddAttachments", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.AddAttachments", exception);
 					default:
 						throw;
 				}
@@ -636,15 +636,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return WrappedService.CopyLinkedDocumentsFromOrderToInvoice(orderUID, invoiceUID, lifecycleUID);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "CopyLinkedDocumentsFromOrderToInvoice", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "CopyLinkedDocumentsFromOrderToInvoice", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((ISaleContainerService)this).CopyLinkedDocumentsFromOrderToInvoice(orderUID, invoiceUID, lifecycleUID);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.CopyLinkedDocumentsFromOrderToInvoice", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.CopyLinkedDocumentsFromOrderToInvoice", exception);
 					default:
 						throw;
 				}
@@ -671,19 +671,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// instance passed to the constructor.
 				return ((IObjectContainerBusinessService<ISaleContainer>)WrappedService).GetCompositeObjectById(objectSetVersions, id);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
 				// The member name is given without its declaring interface, so the fault looks the
 				// same as it would from ISaleContainerService.
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObjectById", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObjectById", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						// The retry is cast to the same interface, so it re-enters this explicit
 						// implementation and not an overload of the same name.
 						return ((IObjectContainerBusinessService<ISaleContainer>)this).GetCompositeObjectById(objectSetVersions, id);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObjectById", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObjectById", exception);
 					default:
 						throw;
 				}
@@ -703,15 +703,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((IObjectContainerBusinessService<ISaleContainer>)WrappedService).GetContainerObjectById(id);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetContainerObjectById", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetContainerObjectById", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((IObjectContainerBusinessService<ISaleContainer>)this).GetContainerObjectById(id);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetContainerObjectById", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetContainerObjectById", exception);
 					default:
 						throw;
 				}
@@ -731,15 +731,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((IObjectContainerBusinessService<ISaleContainer>)WrappedService).GetCompositeObjectNewContainer(objectSetVersions);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObjectNewContainer", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObjectNewContainer", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((IObjectContainerBusinessService<ISaleContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObjectNewContainer", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObjectNewContainer", exception);
 					default:
 						throw;
 				}
@@ -762,15 +762,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((IObjectContainerBusinessService<ISaleContainer>)WrappedService).GetNewContainer();
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetNewContainer", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetNewContainer", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((IObjectContainerBusinessService<ISaleContainer>)this).GetNewContainer();
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetNewContainer", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetNewContainer", exception);
 					default:
 						throw;
 				}
@@ -794,15 +794,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((IObjectContainerProcessService<ISaleContainer>)WrappedService).ProcessContainer(container, out results);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainer", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainer", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((IObjectContainerProcessService<ISaleContainer>)this).ProcessContainer(container, out results);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainer", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainer", exception);
 					default:
 						throw;
 				}
@@ -829,10 +829,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// handling.
 				return;
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainer", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "ProcessContainer", exception);
+				switch (action)
 				{
 					// The retry goes through the interface cast and so resolves back to this
 					// public method.
@@ -840,7 +840,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						((IObjectContainerProcessService<ISaleContainer>)this).ProcessContainer(container);
 						return;
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainer", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.ProcessContainer", exception);
 					default:
 						throw;
 				}
@@ -864,15 +864,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((IObjectContainerService<ISaleContainer>)WrappedService).GetCompositeObject(setVersions);
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObject", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObject", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((IObjectContainerService<ISaleContainer>)this).GetCompositeObject(setVersions);
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObject", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObject", exception);
 					default:
 						throw;
 				}
@@ -892,15 +892,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((IObjectContainerService<ISaleContainer>)WrappedService).GetCompositeObject();
 			}
-			catch (Exception s)
+			catch (Exception exception)
 			{
-				var u = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObject", s);
-				switch (u)
+				var action = InvokeServiceFault(typeof(ISaleContainerService), "GetCompositeObject", exception);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((IObjectContainerService<ISaleContainer>)this).GetCompositeObject();
 					case DecoratorFaultContinuationAction.Throw:
-						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObject", s);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.GetCompositeObject", exception);
 					default:
 						throw;
 				}
@@ -928,19 +928,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IService)WrappedService).CompanyFile;
 				}
-				catch (Exception s)
+				catch (Exception exception)
 				{
 					// This is the same prefixed name that appears in the abort message below. A
 					// rename has to change all three strings.
-					var u = InvokeServiceFault(typeof(ISaleContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", s);
-					switch (u)
+					var action = InvokeServiceFault(typeof(ISaleContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+					switch (action)
 					{
 						case DecoratorFaultContinuationAction.Retry:
 							// A retry reads the property again through this decorator, so the
 							// depth rises just as it does for a method retry.
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 						case DecoratorFaultContinuationAction.Throw:
-							throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", s);
+							throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 						default:
 							throw;
 					}
@@ -967,15 +967,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// Read through IServiceBase, the interface that declares Application.
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)WrappedService).Application;
 				}
-				catch (Exception s)
+				catch (Exception exception)
 				{
-					var u = InvokeServiceFault(typeof(ISaleContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", s);
-					switch (u)
+					var action = InvokeServiceFault(typeof(ISaleContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+					switch (action)
 					{
 						case DecoratorFaultContinuationAction.Retry:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 						case DecoratorFaultContinuationAction.Throw:
-							throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", s);
+							throw new DecoratorAbortException("ApplicationServices.Container.API.ISaleContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 						default:
 							throw;
 					}

@@ -27,19 +27,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			this.IncrementSiteDepth("CheckAndUpdatePayDirectRegistrationStatus");
 			try
 			{
-				DecoratorFaultContinuationAction _action_;
+				DecoratorFaultContinuationAction action;
 				try
 				{
 					// Only failures thrown by the wrapped service are caught here; a successful
 					// result is returned unchanged.
 					return WrappedService.CheckAndUpdatePayDirectRegistrationStatus();
 				}
-				catch (System.Exception _ex_)
+				catch (System.Exception exception)
 				{
 					// The fault handler decides the outcome: Retry repeats the call, Abort wraps
 					// the failure, and any other action rethrows the original exception.
-					_action_ = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.IPayDirectOnlineContainerService), "CheckAndUpdatePayDirectRegistrationStatus", _ex_);
-					if (_action_ == DecoratorFaultContinuationAction.Retry)
+					action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.IPayDirectOnlineContainerService), "CheckAndUpdatePayDirectRegistrationStatus", exception);
+					if (action == DecoratorFaultContinuationAction.Retry)
 					{
 						// Retry goes through this decorator again rather than straight to the
 						// wrapped service, so the repeat is counted and handled as a fresh call.
@@ -49,11 +49,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					}
 					else
 					{
-						if (_action_ == DecoratorFaultContinuationAction.Abort)
+						if (action == DecoratorFaultContinuationAction.Abort)
 						{
 							// The original exception becomes the inner exception, so callers can
 							// tell an abort chosen by the user from the underlying failure.
-							throw new DecoratorAbortException("ApplicationServices.Container.IPayDirectOnlineContainerService.CheckAndUpdatePayDirectRegistrationStatus", _ex_);
+							throw new DecoratorAbortException("ApplicationServices.Container.IPayDirectOnlineContainerService.CheckAndUpdatePayDirectRegistrationStatus", exception);
 						}
 						else
 						{
@@ -78,25 +78,25 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
 				try
 				{
-					DecoratorFaultContinuationAction _action_;
+					DecoratorFaultContinuationAction action;
 					try
 					{
 						// The cast is needed because CompanyFile is implemented explicitly on the
 						// interface.
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)WrappedService).CompanyFile;
 					}
-					catch (System.Exception _ex_)
+					catch (System.Exception exception)
 					{
-						_action_ = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.IPayDirectOnlineContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", _ex_);
-						if (_action_ == DecoratorFaultContinuationAction.Retry)
+						action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.IPayDirectOnlineContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+						if (action == DecoratorFaultContinuationAction.Retry)
 						{
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 						}
 						else
 						{
-							if (_action_ == DecoratorFaultContinuationAction.Abort)
+							if (action == DecoratorFaultContinuationAction.Abort)
 							{
-								throw new DecoratorAbortException("ApplicationServices.Container.IPayDirectOnlineContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", _ex_);
+								throw new DecoratorAbortException("ApplicationServices.Container.IPayDirectOnlineContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 							}
 							else
 							{
@@ -119,23 +119,23 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
 				try
 				{
-					DecoratorFaultContinuationAction _action_;
+					DecoratorFaultContinuationAction action;
 					try
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)WrappedService).Application;
 					}
-					catch (System.Exception _ex_)
+					catch (System.Exception exception)
 					{
-						_action_ = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.IPayDirectOnlineContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", _ex_);
-						if (_action_ == DecoratorFaultContinuationAction.Retry)
+						action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.IPayDirectOnlineContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+						if (action == DecoratorFaultContinuationAction.Retry)
 						{
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 						}
 						else
 						{
-							if (_action_ == DecoratorFaultContinuationAction.Abort)
+							if (action == DecoratorFaultContinuationAction.Abort)
 							{
-								throw new DecoratorAbortException("ApplicationServices.Container.IPayDirectOnlineContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", _ex_);
+								throw new DecoratorAbortException("ApplicationServices.Container.IPayDirectOnlineContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 							}
 							else
 							{

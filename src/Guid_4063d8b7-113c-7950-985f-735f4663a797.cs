@@ -48,8 +48,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The fault is reported under the decorated interface type and the member name,
 				// not the concrete type of the wrapped service, so handler rules are keyed on the
 				// interface.
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "DeleteItems", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "DeleteItems", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// Retry re-enters this public method rather than calling the wrapped service
 					// again, so the depth counter goes up once more for each retry and is balanced
@@ -57,7 +57,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// happen; nothing in this class limits them.
 					DeleteItems(accountIds, out results);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					// Abort swaps the original error for a DecoratorAbortException that keeps it
 					// as the inner exception. The first argument names the interface and member,
@@ -97,14 +97,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "DeleteItems", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "DeleteItems", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry keeps the flag, so a retried call applies the same rule setting as
 					// the first attempt.
 					DeleteItems(accountIds, out results, ignoreHeaderAccountDeleteRegisterValuesRule);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.DeleteItems", ex);
 				}
@@ -136,15 +136,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetAccountContainerWithAccountInfo", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetAccountContainerWithAccountInfo", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry goes through the interface on this instance, not through
 					// WrappedService, because the member is implemented explicitly. That way the
 					// retry is tracked and handled again.
 					return ((IAccountContainerService)this).GetAccountContainerWithAccountInfo(id);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.GetAccountContainerWithAccountInfo", ex);
 				}
@@ -178,14 +178,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetCompositeObjectById", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetCompositeObjectById", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// Casting this to the same interface sends the retry back through the
 					// decorator rather than straight to the wrapped service.
 					return ((IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainer>)this).GetCompositeObjectById(objectSetVersions, id);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.GetCompositeObjectById", ex);
 				}
@@ -213,12 +213,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetContainerObjectById", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetContainerObjectById", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainer>)this).GetContainerObjectById(id);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.GetContainerObjectById", ex);
 				}
@@ -246,12 +246,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetCompositeObjectNewContainer", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetCompositeObjectNewContainer", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.GetCompositeObjectNewContainer", ex);
 				}
@@ -279,12 +279,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetNewContainer", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetNewContainer", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainer>)this).GetNewContainer();
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.GetNewContainer", ex);
 				}
@@ -316,12 +316,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "ProcessContainer", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "ProcessContainer", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainer>)this).ProcessContainer(container, out results);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.ProcessContainer", ex);
 				}
@@ -349,12 +349,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "ProcessContainer", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "ProcessContainer", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					((IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainer>)this).ProcessContainer(container);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.ProcessContainer", ex);
 				}
@@ -386,12 +386,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetCompositeObject", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetCompositeObject", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainer>)this).GetCompositeObject(setVersions);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.GetCompositeObject", ex);
 				}
@@ -415,12 +415,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetCompositeObject", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "GetCompositeObject", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainer>)this).GetCompositeObject();
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.GetCompositeObject", ex);
 				}
@@ -456,14 +456,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch(System.Exception ex)
 				{
-					var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-					if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+					var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+					if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 					{
 						// The retry reads the property again through this decorator, so depth goes
 						// up once more for the nested attempt.
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
-					else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+					else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					{
 						// The abort name is the service path followed by the full prefixed
 						// property key.
@@ -499,12 +499,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch(System.Exception ex)
 				{
-					var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-					if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+					var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+					if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+					else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					{
 						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					}
@@ -536,12 +536,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "DeleteItem", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "DeleteItem", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					DeleteItem(itemToDelete);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.DeleteItem", ex);
 				}
@@ -570,14 +570,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "DeleteItem", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountContainerService), "DeleteItem", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry goes through the IDeletingService view of this decorator so that
 					// the explicit overload is picked again.
 					return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountContainerService.DeleteItem", ex);
 				}
@@ -634,12 +634,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The type given to the handler is the list service interface, so handler rules
 				// for the account service do not apply here.
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService), "GetCompositeObject", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService), "GetCompositeObject", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainer>)this).GetCompositeObject(setVersions);
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountListContainerService.GetCompositeObject", ex);
 				}
@@ -663,12 +663,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(System.Exception ex)
 			{
-				var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService), "GetCompositeObject", ex);
-				if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService), "GetCompositeObject", ex);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainer>)this).GetCompositeObject();
 				}
-				else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountListContainerService.GetCompositeObject", ex);
 				}
@@ -699,12 +699,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch(System.Exception ex)
 				{
-					var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-					if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+					var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+					if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
-					else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+					else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					{
 						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountListContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
 					}
@@ -736,12 +736,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch(System.Exception ex)
 				{
-					var action0 = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-					if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+					var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.IAccountListContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+					if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					else if(action0 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+					else if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					{
 						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("ApplicationServices.Container.API.IAccountListContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					}
