@@ -1,20 +1,20 @@
 namespace VALNEVIK.Huxley.UI.Decorators.Services {
     using System;
-    using const0 = VALNEVIK.Huxley.ApplicationServices.Container.API.IItemListContainerService;
-    using const1 = VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction;
-    using const2 = VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException;
-    using parameter0 = VALNEVIK.Huxley.ApplicationServices.Container.API.ICompositeObject<VALNEVIK.Huxley.ApplicationServices.Container.API.IItemListContainer>;
-    using parameter1 = VALNEVIK.Huxley.ApplicationServices.Container.API.IItemListContainer;
-    using parameter2 = VALNEVIK.Huxley.Presentation.API.PresentationEntities.ItemType;
-    using parameter3 = string;
-    using parameter4 = bool;
-    using parameter5 = System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.Presentation.API.PresentationEntities.ItemType>;
-    using parameter6 = System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>;
-    using parameter7 = System.Collections.Generic.IEnumerable<int>;
-    using parameter8 = System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.ApplicationServices.Container.API.IItemListContainer>;
-    using parameter9 = System.Collections.Generic.IEnumerable<long?>;
-    using parameter10 = System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>;
-    using parameter11 = VALNEVIK.Huxley.API.Core.ICompanyFile;
+    using IItemListContainerService = VALNEVIK.Huxley.ApplicationServices.Container.API.IItemListContainerService;
+    using DecoratorFaultContinuationAction = VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction;
+    using DecoratorAbortException = VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException;
+    using ItemListCompositeObject = VALNEVIK.Huxley.ApplicationServices.Container.API.ICompositeObject<VALNEVIK.Huxley.ApplicationServices.Container.API.IItemListContainer>;
+    using IItemListContainer = VALNEVIK.Huxley.ApplicationServices.Container.API.IItemListContainer;
+    using ItemType = VALNEVIK.Huxley.Presentation.API.PresentationEntities.ItemType;
+    using String = string;
+    using Boolean = bool;
+    using ItemTypes = System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.Presentation.API.PresentationEntities.ItemType>;
+    using ObjectSetVersions = System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>;
+    using Int32s = System.Collections.Generic.IEnumerable<int>;
+    using ItemListContainers = System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.ApplicationServices.Container.API.IItemListContainer>;
+    using NullableInt64s = System.Collections.Generic.IEnumerable<long?>;
+    using ValidationResults = System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>;
+    using ICompanyFile = VALNEVIK.Huxley.API.Core.ICompanyFile;
     
     
     /// <summary>
@@ -23,17 +23,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// picks retry, abort or rethrow.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemListContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<const0>, const0 {
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemListContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<IItemListContainerService>, IItemListContainerService {
         
         /// <summary>
         /// The wrapped service is passed to the base class and read back through WrappedService;
         /// every member here depends on it.
         /// </summary>
-        public DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemListContainerService(const0 serviceToWrap) : 
+        public DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemListContainerService(IItemListContainerService serviceToWrap) : 
                 base(serviceToWrap) {
         }
         
-        parameter0 const0.GetItemListContainer(parameter2 itemType, parameter3 itemDescription, parameter3 primarySupplier, parameter3 supplierItemNo) {
+        ItemListCompositeObject IItemListContainerService.GetItemListContainer(ItemType itemType, String itemDescription, String primarySupplier, String supplierItemNo) {
             this.IncrementSiteDepth("GetItemListContainer");
             try {
                 return this.WrappedService.GetItemListContainer(itemType, itemDescription, primarySupplier, supplierItemNo);
@@ -41,19 +41,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             catch (System.Exception e) {
                 // The fault handler receives the service interface type, the member name and the
                 // exception, and its answer alone decides which of the three exits below is taken.
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "GetItemListContainer", e);
-                if ((fhAction == const1.Retry)) {
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemListContainerService), "GetItemListContainer", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
                     // Retry goes back through this decorator, not straight to the wrapped service,
                     // so the repeat is depth-tracked and fault-handled too. Retries are bounded
                     // only by the handler returning something other than Retry; each one adds a
                     // stack frame and a depth increment.
-                    return ((const0)(this)).GetItemListContainer(itemType, itemDescription, primarySupplier, supplierItemNo);
+                    return ((IItemListContainerService)(this)).GetItemListContainer(itemType, itemDescription, primarySupplier, supplierItemNo);
                 }
-                if ((fhAction == const1.Abort)) {
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
                     // Abort wraps the original exception as the inner exception, with the
                     // interface-qualified member name as the message, so the first failure is not
                     // lost.
-                    throw new const2("ApplicationServices.Container.API.IItemListContainerService.GetItemListContainer", e);
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemListContainerService.GetItemListContainer", e);
                 }
                 // A bare rethrow keeps the original stack trace. Any action other than Retry or
                 // Abort ends here.
@@ -67,22 +67,22 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
         }
         
-        parameter0 VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>.GetCompositeObjectById(parameter6 objectSetVersions, int id) {
+        ItemListCompositeObject VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>.GetCompositeObjectById(ObjectSetVersions objectSetVersions, int id) {
             this.IncrementSiteDepth("GetCompositeObjectById");
             try {
                 // Members inherited from base interfaces are implemented explicitly. The cast is
                 // needed to reach them on the wrapped service.
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>)(this.WrappedService)).GetCompositeObjectById(objectSetVersions, id);
+                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>)(this.WrappedService)).GetCompositeObjectById(objectSetVersions, id);
             }
             catch (System.Exception e) {
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "GetCompositeObjectById", e);
-                if ((fhAction == const1.Retry)) {
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemListContainerService), "GetCompositeObjectById", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
                     // The cast to the base interface is what sends the retry through this
                     // decorator's explicit implementation.
-                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>)(this)).GetCompositeObjectById(objectSetVersions, id);
+                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>)(this)).GetCompositeObjectById(objectSetVersions, id);
                 }
-                if ((fhAction == const1.Abort)) {
-                    throw new const2("ApplicationServices.Container.API.IItemListContainerService.GetCompositeObjectById", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemListContainerService.GetCompositeObjectById", e);
                 }
                 throw;
             }
@@ -91,18 +91,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
         }
         
-        parameter1 VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>.GetContainerObjectById(int id) {
+        IItemListContainer VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>.GetContainerObjectById(int id) {
             this.IncrementSiteDepth("GetContainerObjectById");
             try {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>)(this.WrappedService)).GetContainerObjectById(id);
+                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>)(this.WrappedService)).GetContainerObjectById(id);
             }
             catch (System.Exception e) {
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "GetContainerObjectById", e);
-                if ((fhAction == const1.Retry)) {
-                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>)(this)).GetContainerObjectById(id);
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemListContainerService), "GetContainerObjectById", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
+                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>)(this)).GetContainerObjectById(id);
                 }
-                if ((fhAction == const1.Abort)) {
-                    throw new const2("ApplicationServices.Container.API.IItemListContainerService.GetContainerObjectById", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemListContainerService.GetContainerObjectById", e);
                 }
                 throw;
             }
@@ -111,18 +111,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
         }
         
-        parameter0 VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>.GetCompositeObjectNewContainer(parameter6 objectSetVersions) {
+        ItemListCompositeObject VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>.GetCompositeObjectNewContainer(ObjectSetVersions objectSetVersions) {
             this.IncrementSiteDepth("GetCompositeObjectNewContainer");
             try {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>)(this.WrappedService)).GetCompositeObjectNewContainer(objectSetVersions);
+                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>)(this.WrappedService)).GetCompositeObjectNewContainer(objectSetVersions);
             }
             catch (System.Exception e) {
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "GetCompositeObjectNewContainer", e);
-                if ((fhAction == const1.Retry)) {
-                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>)(this)).GetCompositeObjectNewContainer(objectSetVersions);
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemListContainerService), "GetCompositeObjectNewContainer", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
+                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>)(this)).GetCompositeObjectNewContainer(objectSetVersions);
                 }
-                if ((fhAction == const1.Abort)) {
-                    throw new const2("ApplicationServices.Container.API.IItemListContainerService.GetCompositeObjectNewContainer", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemListContainerService.GetCompositeObjectNewContainer", e);
                 }
                 throw;
             }
@@ -131,18 +131,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
         }
         
-        parameter1 VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>.GetNewContainer() {
+        IItemListContainer VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>.GetNewContainer() {
             this.IncrementSiteDepth("GetNewContainer");
             try {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>)(this.WrappedService)).GetNewContainer();
+                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>)(this.WrappedService)).GetNewContainer();
             }
             catch (System.Exception e) {
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "GetNewContainer", e);
-                if ((fhAction == const1.Retry)) {
-                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<parameter1>)(this)).GetNewContainer();
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemListContainerService), "GetNewContainer", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
+                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<IItemListContainer>)(this)).GetNewContainer();
                 }
-                if ((fhAction == const1.Abort)) {
-                    throw new const2("ApplicationServices.Container.API.IItemListContainerService.GetNewContainer", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemListContainerService.GetNewContainer", e);
                 }
                 throw;
             }
@@ -155,18 +155,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
         /// The out parameter must be assigned on every successful path. A retry assigns it through
         /// the repeated call, and the throwing paths do not need it.
         /// </summary>
-        parameter4 VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<parameter1>.ProcessContainer(parameter1 container, out parameter10 results) {
+        Boolean VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<IItemListContainer>.ProcessContainer(IItemListContainer container, out ValidationResults results) {
             this.IncrementSiteDepth("ProcessContainer");
             try {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<parameter1>)(this.WrappedService)).ProcessContainer(container, out results);
+                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<IItemListContainer>)(this.WrappedService)).ProcessContainer(container, out results);
             }
             catch (System.Exception e) {
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "ProcessContainer", e);
-                if ((fhAction == const1.Retry)) {
-                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<parameter1>)(this)).ProcessContainer(container, out results);
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemListContainerService), "ProcessContainer", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
+                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<IItemListContainer>)(this)).ProcessContainer(container, out results);
                 }
-                if ((fhAction == const1.Abort)) {
-                    throw new const2("ApplicationServices.Container.API.IItemListContainerService.ProcessContainer", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemListContainerService.ProcessContainer", e);
                 }
                 throw;
             }
@@ -179,10 +179,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
         /// Unlike the other members, this overload is public rather than an explicit interface
         /// implementation, but it wraps the call in the same way.
         /// </summary>
-        public void ProcessContainer(parameter1 container) {
+        public void ProcessContainer(IItemListContainer container) {
             this.IncrementSiteDepth("ProcessContainer");
             try {
-                ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<parameter1>)(this.WrappedService)).ProcessContainer(container);
+                ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<IItemListContainer>)(this.WrappedService)).ProcessContainer(container);
                 // This explicit return is needed so a successful void call does not fall into the
                 // fault handling.
                 return;
@@ -190,13 +190,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             catch (System.Exception e) {
                 // Both ProcessContainer overloads report the same member name, so the fault
                 // handler and depth tracking cannot tell them apart.
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "ProcessContainer", e);
-                if ((fhAction == const1.Retry)) {
-                    ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<parameter1>)(this)).ProcessContainer(container);
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemListContainerService), "ProcessContainer", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
+                    ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<IItemListContainer>)(this)).ProcessContainer(container);
                     return;
                 }
-                if ((fhAction == const1.Abort)) {
-                    throw new const2("ApplicationServices.Container.API.IItemListContainerService.ProcessContainer", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemListContainerService.ProcessContainer", e);
                 }
                 throw;
             }
@@ -205,18 +205,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
         }
         
-        parameter0 VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>.GetCompositeObject(parameter6 setVersions) {
+        ItemListCompositeObject VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemListContainer>.GetCompositeObject(ObjectSetVersions setVersions) {
             this.IncrementSiteDepth("GetCompositeObject");
             try {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>)(this.WrappedService)).GetCompositeObject(setVersions);
+                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemListContainer>)(this.WrappedService)).GetCompositeObject(setVersions);
             }
             catch (System.Exception e) {
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "GetCompositeObject", e);
-                if ((fhAction == const1.Retry)) {
-                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>)(this)).GetCompositeObject(setVersions);
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemListContainerService), "GetCompositeObject", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
+                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemListContainer>)(this)).GetCompositeObject(setVersions);
                 }
-                if ((fhAction == const1.Abort)) {
-                    throw new const2("ApplicationServices.Container.API.IItemListContainerService.GetCompositeObject", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemListContainerService.GetCompositeObject", e);
                 }
                 throw;
             }
@@ -229,18 +229,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
         /// This overload shares the depth and fault name "GetCompositeObject" with the overload
         /// that takes set versions.
         /// </summary>
-        parameter0 VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>.GetCompositeObject() {
+        ItemListCompositeObject VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemListContainer>.GetCompositeObject() {
             this.IncrementSiteDepth("GetCompositeObject");
             try {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>)(this.WrappedService)).GetCompositeObject();
+                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemListContainer>)(this.WrappedService)).GetCompositeObject();
             }
             catch (System.Exception e) {
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "GetCompositeObject", e);
-                if ((fhAction == const1.Retry)) {
-                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>)(this)).GetCompositeObject();
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemListContainerService), "GetCompositeObject", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
+                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemListContainer>)(this)).GetCompositeObject();
                 }
-                if ((fhAction == const1.Abort)) {
-                    throw new const2("ApplicationServices.Container.API.IItemListContainerService.GetCompositeObject", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemListContainerService.GetCompositeObject", e);
                 }
                 throw;
             }
@@ -249,7 +249,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
         }
         
-        parameter11 VALNEVIK.Huxley.API.Services.Core.IService.CompanyFile {
+        ICompanyFile VALNEVIK.Huxley.API.Services.Core.IService.CompanyFile {
             get {
                 // For properties, the site name joins the declaring interface's full name to the
                 // property name with no separator, and the same string is used for the increment,
@@ -259,16 +259,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IService)(this.WrappedService)).CompanyFile;
                 }
                 catch (System.Exception e) {
-                    const1 fhAction = this.InvokeServiceFault(typeof(const0), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                    if ((fhAction == const1.Retry)) {
+                    DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemListContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
                         // Retrying a property getter reads the property again through this
                         // decorator, so the fault handler can run again for each failed read.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
-                    if ((fhAction == const1.Abort)) {
+                    if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
                         // The abort message takes the item list service prefix even though the
                         // property belongs to a core service interface.
-                        throw new const2("ApplicationServices.Container.API.IItemListContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IItemListContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
                     }
                     throw;
                 }
@@ -285,12 +285,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this.WrappedService)).Application;
                 }
                 catch (System.Exception e) {
-                    const1 fhAction = this.InvokeServiceFault(typeof(const0), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                    if ((fhAction == const1.Retry)) {
+                    DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemListContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
-                    if ((fhAction == const1.Abort)) {
-                        throw new const2("ApplicationServices.Container.API.IItemListContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IItemListContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                     }
                     throw;
                 }

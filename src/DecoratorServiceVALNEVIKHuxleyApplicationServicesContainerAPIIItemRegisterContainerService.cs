@@ -1,14 +1,14 @@
 namespace VALNEVIK.Huxley.UI.Decorators.Services {
     using System;
-    using const0 = VALNEVIK.Huxley.ApplicationServices.Container.API.IItemRegisterContainerService;
-    using const1 = VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction;
-    using const2 = VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException;
-    using parameter0 = VALNEVIK.Huxley.ApplicationServices.Container.API.ICompositeObject<VALNEVIK.Huxley.ApplicationServices.Container.API.IItemRegisterContainer>;
-    using parameter1 = VALNEVIK.Huxley.ApplicationServices.Container.API.IItemRegisterContainer;
-    using parameter2 = System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>;
-    using parameter3 = System.DateTime;
-    using parameter4 = System.Nullable<int>;
-    using parameter5 = VALNEVIK.Huxley.API.Core.ICompanyFile;
+    using IItemRegisterContainerService = VALNEVIK.Huxley.ApplicationServices.Container.API.IItemRegisterContainerService;
+    using DecoratorFaultContinuationAction = VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction;
+    using DecoratorAbortException = VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException;
+    using ItemRegisterCompositeObject = VALNEVIK.Huxley.ApplicationServices.Container.API.ICompositeObject<VALNEVIK.Huxley.ApplicationServices.Container.API.IItemRegisterContainer>;
+    using IItemRegisterContainer = VALNEVIK.Huxley.ApplicationServices.Container.API.IItemRegisterContainer;
+    using ObjectSetVersions = System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>;
+    using DateTime = System.DateTime;
+    using NullableInt32 = System.Nullable<int>;
+    using ICompanyFile = VALNEVIK.Huxley.API.Core.ICompanyFile;
     
     
     /// <summary>
@@ -17,16 +17,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
     /// abort or rethrow.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemRegisterContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<const0>, const0 {
+    public class DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemRegisterContainerService : VALNEVIK.Huxley.UI.Decorators.UIDecoratorService<IItemRegisterContainerService>, IItemRegisterContainerService {
         
         /// <summary>
         /// The wrapped service is kept by the base class and reached through WrappedService.
         /// </summary>
-        public DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemRegisterContainerService(const0 serviceToWrap) : 
+        public DecoratorServiceVALNEVIKHuxleyApplicationServicesContainerAPIIItemRegisterContainerService(IItemRegisterContainerService serviceToWrap) : 
                 base(serviceToWrap) {
         }
         
-        parameter0 const0.GetItemRegisterList(parameter2 objectSetVersions, parameter3 currentDate, parameter3 fromDate, parameter3 toDate, parameter4 itemId) {
+        ItemRegisterCompositeObject IItemRegisterContainerService.GetItemRegisterList(ObjectSetVersions objectSetVersions, DateTime currentDate, DateTime fromDate, DateTime toDate, NullableInt32 itemId) {
             this.IncrementSiteDepth("GetItemRegisterList");
             try {
                 return this.WrappedService.GetItemRegisterList(objectSetVersions, currentDate, fromDate, toDate, itemId);
@@ -34,17 +34,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             catch (System.Exception e) {
                 // The handler is given the register service type even for members declared on base
                 // interfaces, so it classifies faults by the wrapping service.
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "GetItemRegisterList", e);
-                if ((fhAction == const1.Retry)) {
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemRegisterContainerService), "GetItemRegisterList", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
                     // All five arguments, including the nullable item id and the three dates, are
                     // passed unchanged to the retry through this decorator. A retry re-applies the
                     // same date window; nothing is recalculated.
-                    return ((const0)(this)).GetItemRegisterList(objectSetVersions, currentDate, fromDate, toDate, itemId);
+                    return ((IItemRegisterContainerService)(this)).GetItemRegisterList(objectSetVersions, currentDate, fromDate, toDate, itemId);
                 }
-                if ((fhAction == const1.Abort)) {
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
                     // Abort keeps the original exception as the inner exception, and the message
                     // names the register service and the member.
-                    throw new const2("ApplicationServices.Container.API.IItemRegisterContainerService.GetItemRegisterList", e);
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemRegisterContainerService.GetItemRegisterList", e);
                 }
                 // Any other action rethrows with the original stack trace preserved.
                 throw;
@@ -56,20 +56,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
         }
         
-        parameter0 VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>.GetCompositeObject(parameter2 setVersions) {
+        ItemRegisterCompositeObject VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemRegisterContainer>.GetCompositeObject(ObjectSetVersions setVersions) {
             this.IncrementSiteDepth("GetCompositeObject");
             try {
                 // The cast is needed because GetCompositeObject is implemented explicitly on a
                 // base interface of the wrapped service.
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>)(this.WrappedService)).GetCompositeObject(setVersions);
+                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemRegisterContainer>)(this.WrappedService)).GetCompositeObject(setVersions);
             }
             catch (System.Exception e) {
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "GetCompositeObject", e);
-                if ((fhAction == const1.Retry)) {
-                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>)(this)).GetCompositeObject(setVersions);
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemRegisterContainerService), "GetCompositeObject", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
+                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemRegisterContainer>)(this)).GetCompositeObject(setVersions);
                 }
-                if ((fhAction == const1.Abort)) {
-                    throw new const2("ApplicationServices.Container.API.IItemRegisterContainerService.GetCompositeObject", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemRegisterContainerService.GetCompositeObject", e);
                 }
                 throw;
             }
@@ -82,18 +82,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
         /// This overload with no parameters shares the site name with the overload that takes set
         /// versions.
         /// </summary>
-        parameter0 VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>.GetCompositeObject() {
+        ItemRegisterCompositeObject VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemRegisterContainer>.GetCompositeObject() {
             this.IncrementSiteDepth("GetCompositeObject");
             try {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>)(this.WrappedService)).GetCompositeObject();
+                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemRegisterContainer>)(this.WrappedService)).GetCompositeObject();
             }
             catch (System.Exception e) {
-                const1 fhAction = this.InvokeServiceFault(typeof(const0), "GetCompositeObject", e);
-                if ((fhAction == const1.Retry)) {
-                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<parameter1>)(this)).GetCompositeObject();
+                DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemRegisterContainerService), "GetCompositeObject", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
+                    return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<IItemRegisterContainer>)(this)).GetCompositeObject();
                 }
-                if ((fhAction == const1.Abort)) {
-                    throw new const2("ApplicationServices.Container.API.IItemRegisterContainerService.GetCompositeObject", e);
+                if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("ApplicationServices.Container.API.IItemRegisterContainerService.GetCompositeObject", e);
                 }
                 throw;
             }
@@ -102,7 +102,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             }
         }
         
-        parameter5 VALNEVIK.Huxley.API.Services.Core.IService.CompanyFile {
+        ICompanyFile VALNEVIK.Huxley.API.Services.Core.IService.CompanyFile {
             get {
                 // The property site name is the interface's full name with the property name added
                 // directly after it.
@@ -111,14 +111,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IService)(this.WrappedService)).CompanyFile;
                 }
                 catch (System.Exception e) {
-                    const1 fhAction = this.InvokeServiceFault(typeof(const0), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                    if ((fhAction == const1.Retry)) {
+                    DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemRegisterContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
                         // Retry reads the property again through this decorator, so a repeated
                         // failure goes back to the handler.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
-                    if ((fhAction == const1.Abort)) {
-                        throw new const2("ApplicationServices.Container.API.IItemRegisterContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IItemRegisterContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
                     }
                     throw;
                 }
@@ -137,12 +137,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this.WrappedService)).Application;
                 }
                 catch (System.Exception e) {
-                    const1 fhAction = this.InvokeServiceFault(typeof(const0), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                    if ((fhAction == const1.Retry)) {
+                    DecoratorFaultContinuationAction fhAction = this.InvokeServiceFault(typeof(IItemRegisterContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if ((fhAction == DecoratorFaultContinuationAction.Retry)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
-                    if ((fhAction == const1.Abort)) {
-                        throw new const2("ApplicationServices.Container.API.IItemRegisterContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if ((fhAction == DecoratorFaultContinuationAction.Abort)) {
+                        throw new DecoratorAbortException("ApplicationServices.Container.API.IItemRegisterContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                     }
                     throw;
                 }

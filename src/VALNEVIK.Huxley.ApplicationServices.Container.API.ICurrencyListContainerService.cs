@@ -1,7 +1,7 @@
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
     using System.Diagnostics;
-    using Class = VALNEVIK.Huxley.ApplicationServices.Container.API.ICurrencyListContainerService;
+    using ICurrencyListContainerService = VALNEVIK.Huxley.ApplicationServices.Container.API.ICurrencyListContainerService;
     using Interface = VALNEVIK.Huxley.ApplicationServices.Container.API.ICurrencyListContainerService;
     using VALNEVIK.Huxley.UI.Decorators.Exceptions;
     using VALNEVIK.Huxley.UI.API.Base;
@@ -45,7 +45,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // picks one of three outcomes: retry the whole call, wrap the error in
                 // DecoratorAbortException, or rethrow it. Any value other than the two named cases
                 // falls to the default and rethrows.
-                switch (InvokeServiceFault(typeof(Class), "GetCompositeObjectById", ex))
+                switch (InvokeServiceFault(typeof(ICurrencyListContainerService), "GetCompositeObjectById", ex))
                 {
                     //DecoratorFaultContinuationAction.AttemptContinueExecution
                     case DecoratorFaultContinuationAction.AttemptContinueExecution:
@@ -87,7 +87,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                switch (InvokeServiceFault(typeof(Class), "GetContainerObjectById", ex))
+                switch (InvokeServiceFault(typeof(ICurrencyListContainerService), "GetContainerObjectById", ex))
                 {
                     //DecoratorFaultContinuationAction.AttemptContinueExecution
                     case DecoratorFaultContinuationAction.AttemptContinueExecution:
@@ -115,7 +115,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                switch (InvokeServiceFault(typeof(Class), "GetCompositeObjectNewContainer", ex))
+                switch (InvokeServiceFault(typeof(ICurrencyListContainerService), "GetCompositeObjectNewContainer", ex))
                 {
                     //DecoratorFaultContinuationAction.AttemptContinueExecution
                     case DecoratorFaultContinuationAction.AttemptContinueExecution:
@@ -146,7 +146,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                switch (InvokeServiceFault(typeof(Class), "GetNewContainer", ex))
+                switch (InvokeServiceFault(typeof(ICurrencyListContainerService), "GetNewContainer", ex))
                 {
                     //DecoratorFaultContinuationAction.AttemptContinueExecution
                     case DecoratorFaultContinuationAction.AttemptContinueExecution:
@@ -179,7 +179,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                switch (InvokeServiceFault(typeof(Class), "ProcessContainer", ex))
+                switch (InvokeServiceFault(typeof(ICurrencyListContainerService), "ProcessContainer", ex))
                 {
                     //DecoratorFaultContinuationAction.AttemptContinueExecution
                     case DecoratorFaultContinuationAction.AttemptContinueExecution:
@@ -216,7 +216,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                switch (InvokeServiceFault(typeof(Class), "ProcessContainer", ex))
+                switch (InvokeServiceFault(typeof(ICurrencyListContainerService), "ProcessContainer", ex))
                 {
                     //DecoratorFaultContinuationAction.AttemptContinueExecution
                     case DecoratorFaultContinuationAction.AttemptContinueExecution:
@@ -248,7 +248,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                switch (InvokeServiceFault(typeof(Class), "GetCompositeObject", ex))
+                switch (InvokeServiceFault(typeof(ICurrencyListContainerService), "GetCompositeObject", ex))
                 {
                     //DecoratorFaultContinuationAction.AttemptContinueExecution
                     case DecoratorFaultContinuationAction.AttemptContinueExecution:
@@ -280,7 +280,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                switch (InvokeServiceFault(typeof(Class), "GetCompositeObject", ex))
+                switch (InvokeServiceFault(typeof(ICurrencyListContainerService), "GetCompositeObject", ex))
                 {
                     //DecoratorFaultContinuationAction.AttemptContinueExecution
                     case DecoratorFaultContinuationAction.AttemptContinueExecution:
@@ -313,7 +313,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception ex)
                 {
-                    switch (InvokeServiceFault(typeof(Class), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex))
+                    switch (InvokeServiceFault(typeof(ICurrencyListContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex))
                     {
                         //DecoratorFaultContinuationAction.AttemptContinueExecution
                         case DecoratorFaultContinuationAction.AttemptContinueExecution:
@@ -346,7 +346,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception ex)
                 {
-                    switch (InvokeServiceFault(typeof(Class), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex))
+                    switch (InvokeServiceFault(typeof(ICurrencyListContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex))
                     {
                         //DecoratorFaultContinuationAction.AttemptContinueExecution
                         case DecoratorFaultContinuationAction.AttemptContinueExecution:
