@@ -32,9 +32,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("GetCompositeObjectById");
             try
             {
-                // The wrapped service is cast to the full service interface because this method is
-                // reached through one of its inherited interfaces.
-                return ((IFindTransactionsContainerService)this.WrappedService).GetCompositeObjectById(objectSetVersions, id);
+                // This method is reached through one of the inherited interfaces, which the wrapped
+                // service has through its full service interface.
+                return this.WrappedService.GetCompositeObjectById(objectSetVersions, id);
             }
             catch (System.Exception ex)
             {
@@ -79,7 +79,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("GetContainerObjectById");
             try
             {
-                return ((IFindTransactionsContainerService)this.WrappedService).GetContainerObjectById(id);
+                return this.WrappedService.GetContainerObjectById(id);
             }
             catch (System.Exception ex)
             {
@@ -109,7 +109,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("GetCompositeObjectNewContainer");
             try
             {
-                return ((IFindTransactionsContainerService)this.WrappedService).GetCompositeObjectNewContainer(objectSetVersions);
+                return this.WrappedService.GetCompositeObjectNewContainer(objectSetVersions);
             }
             catch (System.Exception ex)
             {
@@ -139,7 +139,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("GetNewContainer");
             try
             {
-                return ((IFindTransactionsContainerService)this.WrappedService).GetNewContainer();
+                return this.WrappedService.GetNewContainer();
             }
             catch (System.Exception ex)
             {
@@ -176,7 +176,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // When the wrapped call throws, C# requires the out parameter to be set on every
                 // path that returns normally, and only the retry path returns, so results is
                 // always assigned there by the retried call.
-                return ((IFindTransactionsContainerService)this.WrappedService).ProcessContainer(container, out results);
+                return this.WrappedService.ProcessContainer(container, out results);
             }
             catch (System.Exception ex)
             {
@@ -212,7 +212,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("ProcessContainer");
             try
             {
-                ((IFindTransactionsContainerService)this.WrappedService).ProcessContainer(container);
+                this.WrappedService.ProcessContainer(container);
                 return;
             }
             catch (System.Exception ex)
@@ -247,7 +247,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("GetCompositeObject");
             try
             {
-                return ((IFindTransactionsContainerService)this.WrappedService).GetCompositeObject(setVersions);
+                return this.WrappedService.GetCompositeObject(setVersions);
             }
             catch (System.Exception ex)
             {
@@ -276,7 +276,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("GetCompositeObject");
             try
             {
-                return ((IFindTransactionsContainerService)this.WrappedService).GetCompositeObject();
+                return this.WrappedService.GetCompositeObject();
             }
             catch (System.Exception ex)
             {

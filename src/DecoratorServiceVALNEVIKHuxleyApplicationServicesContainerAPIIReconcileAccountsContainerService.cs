@@ -208,7 +208,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // This member belongs to the business-service base interface. It is forwarded
                 // through the container service interface, which inherits it.
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IReconcileAccountsContainerService)(this.WrappedService)).GetCompositeObjectById(objectSetVersions, id);
+                return this.WrappedService.GetCompositeObjectById(objectSetVersions, id);
             }
             catch (System.Exception e)
             {
@@ -240,7 +240,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("GetContainerObjectById");
             try
             {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IReconcileAccountsContainerService)(this.WrappedService)).GetContainerObjectById(id);
+                return this.WrappedService.GetContainerObjectById(id);
             }
             catch (System.Exception e)
             {
@@ -267,7 +267,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("GetCompositeObjectNewContainer");
             try
             {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IReconcileAccountsContainerService)(this.WrappedService)).GetCompositeObjectNewContainer(objectSetVersions);
+                return this.WrappedService.GetCompositeObjectNewContainer(objectSetVersions);
             }
             catch (System.Exception e)
             {
@@ -297,7 +297,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("GetNewContainer");
             try
             {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IReconcileAccountsContainerService)(this.WrappedService)).GetNewContainer();
+                return this.WrappedService.GetNewContainer();
             }
             catch (System.Exception e)
             {
@@ -330,7 +330,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // results is left unassigned if this throws. Only a successful retry assigns it
                 // before returning.
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IReconcileAccountsContainerService)(this.WrappedService)).ProcessContainer(container, out results);
+                return this.WrappedService.ProcessContainer(container, out results);
             }
             catch (System.Exception e)
             {
@@ -361,7 +361,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("ProcessContainer");
             try
             {
-                ((VALNEVIK.Huxley.ApplicationServices.Container.API.IReconcileAccountsContainerService)(this.WrappedService)).ProcessContainer(container);
+                this.WrappedService.ProcessContainer(container);
                 // The explicit return leaves the try block. Without it, control would still fall
                 // out to the end, so it is not required.
                 return;
@@ -398,7 +398,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("GetCompositeObject");
             try
             {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IReconcileAccountsContainerService)(this.WrappedService)).GetCompositeObject(setVersions);
+                return this.WrappedService.GetCompositeObject(setVersions);
             }
             catch (System.Exception e)
             {
@@ -428,7 +428,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             this.IncrementSiteDepth("GetCompositeObject");
             try
             {
-                return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IReconcileAccountsContainerService)(this.WrappedService)).GetCompositeObject();
+                return this.WrappedService.GetCompositeObject();
             }
             catch (System.Exception e)
             {

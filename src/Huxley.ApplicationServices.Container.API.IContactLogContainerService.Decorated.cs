@@ -65,9 +65,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
         ICompositeObject<IContactLogContainer> IObjectContainerBusinessService<IContactLogContainer>.GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id) {
             this.IncrementSiteDepth("GetCompositeObjectById");
             try {
-                // The wrapped service is cast to the concrete interface because this member comes
-                // from a base interface.
-                return ((IContactLogContainerService)(this.WrappedService)).GetCompositeObjectById(objectSetVersions, id);
+                // This member comes from a base interface, which the wrapped service inherits
+                // through its full service interface.
+                return this.WrappedService.GetCompositeObjectById(objectSetVersions, id);
             }
             catch (Exception exception) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IContactLogContainerService), "GetCompositeObjectById", exception);
@@ -92,7 +92,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
         IContactLogContainer IObjectContainerBusinessService<IContactLogContainer>.GetContainerObjectById(int id) {
             this.IncrementSiteDepth("GetContainerObjectById");
             try {
-                return ((IContactLogContainerService)(this.WrappedService)).GetContainerObjectById(id);
+                return this.WrappedService.GetContainerObjectById(id);
             }
             catch (Exception exception) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IContactLogContainerService), "GetContainerObjectById", exception);
@@ -141,7 +141,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
         IContactLogContainer IObjectContainerBusinessService<IContactLogContainer>.GetNewContainer() {
             this.IncrementSiteDepth("GetNewContainer");
             try {
-                return ((IContactLogContainerService)(this.WrappedService)).GetNewContainer();
+                return this.WrappedService.GetNewContainer();
             }
             catch (Exception exception) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IContactLogContainerService), "GetNewContainer", exception);
@@ -165,7 +165,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 // When the call throws, results is not assigned here. It is only assigned by a
                 // successful retry, and the other branches throw.
-                return ((IContactLogContainerService)(this.WrappedService)).ProcessContainer(container, out results);
+                return this.WrappedService.ProcessContainer(container, out results);
             }
             catch (Exception exception) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IContactLogContainerService), "ProcessContainer", exception);
@@ -192,7 +192,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
         public void ProcessContainer(IContactLogContainer container) {
             this.IncrementSiteDepth("ProcessContainer");
             try {
-                ((IContactLogContainerService)(this.WrappedService)).ProcessContainer(container);
+                this.WrappedService.ProcessContainer(container);
                 return;
             }
             catch (Exception exception) {
@@ -216,7 +216,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
         ICompositeObject<IContactLogContainer> IObjectContainerService<IContactLogContainer>.GetCompositeObject(IEnumerable<IObjectSetVersion> setVersions) {
             this.IncrementSiteDepth("GetCompositeObject");
             try {
-                return ((IContactLogContainerService)(this.WrappedService)).GetCompositeObject(setVersions);
+                return this.WrappedService.GetCompositeObject(setVersions);
             }
             catch (Exception exception) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IContactLogContainerService), "GetCompositeObject", exception);
@@ -238,7 +238,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
         ICompositeObject<IContactLogContainer> IObjectContainerService<IContactLogContainer>.GetCompositeObject() {
             this.IncrementSiteDepth("GetCompositeObject");
             try {
-                return ((IContactLogContainerService)(this.WrappedService)).GetCompositeObject();
+                return this.WrappedService.GetCompositeObject();
             }
             catch (Exception exception) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IContactLogContainerService), "GetCompositeObject", exception);

@@ -21,7 +21,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             // fault handlers cannot tell them apart.
             this.IncrementSiteDepth("GetCompositeObject");
             try {
-                return ((IContactLogListContainerService)(this.WrappedService)).GetCompositeObject(setVersions);
+                return this.WrappedService.GetCompositeObject(setVersions);
             }
             catch (Exception exception) {
                 // Faults are reported against the list service interface, whichever concrete type
@@ -52,7 +52,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
         ICompositeObject<IContactLogListContainer> IObjectContainerService<IContactLogListContainer>.GetCompositeObject() {
             this.IncrementSiteDepth("GetCompositeObject");
             try {
-                return ((IContactLogListContainerService)(this.WrappedService)).GetCompositeObject();
+                return this.WrappedService.GetCompositeObject();
             }
             catch (Exception exception) {
                 DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IContactLogListContainerService), "GetCompositeObject", exception);
