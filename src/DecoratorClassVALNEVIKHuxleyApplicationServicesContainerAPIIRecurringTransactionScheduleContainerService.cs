@@ -29,31 +29,31 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ICompositeObject<IRecurringTransactionScheduleContainerBase> ___result = WrappedService.GetCompositeObjectById(objectSetVersions, id, containerType);
-				return ___result;
+				ICompositeObject<IRecurringTransactionScheduleContainerBase> result = WrappedService.GetCompositeObjectById(objectSetVersions, id, containerType);
+				return result;
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
 				// The fault handler is given the interface type and member name, and its answer
 				// decides the path: Retry, Abort, or anything else rethrows.
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObjectById", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObjectById", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					// Retry re-enters this decorator rather than the wrapped service, so the
 					// retried call is tracked and fault-handled again; there is no retry limit
 					// here, so repeated Retry answers nest one call per attempt.
 					return ((IRecurringTransactionScheduleContainerService)this).GetCompositeObjectById(objectSetVersions, id, containerType);
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					// Abort keeps the original exception as the inner exception so the cause
 					// survives the wrap.
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObjectById", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObjectById", exception);
 				}
 				else
 				{
-					// A bare throw keeps the original stack trace, which throw __e would reset.
+					// A bare throw keeps the original stack trace, which throw exception would reset.
 					throw;
 				}
 			}
@@ -69,20 +69,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ICompositeObject<IRecurringTransactionScheduleContainerBase> ___result = WrappedService.GetCompositeObjectNewContainer(objectSetVersions, containerType);
-				return ___result;
+				ICompositeObject<IRecurringTransactionScheduleContainerBase> result = WrappedService.GetCompositeObjectNewContainer(objectSetVersions, containerType);
+				return result;
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObjectNewContainer", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObjectNewContainer", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IRecurringTransactionScheduleContainerService)this).GetCompositeObjectNewContainer(objectSetVersions, containerType);
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObjectNewContainer", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObjectNewContainer", exception);
 				}
 				else
 				{
@@ -103,22 +103,22 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The cast selects the two-argument base interface overload; the three-argument
 				// overload with a container type is a separate member with the same site name.
-				ICompositeObject<IRecurringTransactionScheduleContainerBase> ___result = ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetCompositeObjectById(objectSetVersions, id);
-				return ___result;
+				ICompositeObject<IRecurringTransactionScheduleContainerBase> result = ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetCompositeObjectById(objectSetVersions, id);
+				return result;
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
 				// This reports the same member name as the three-argument overload, so the fault
 				// handler cannot tell the two apart by name.
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObjectById", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObjectById", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)this).GetCompositeObjectById(objectSetVersions, id);
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObjectById", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObjectById", exception);
 				}
 				else
 				{
@@ -137,20 +137,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				IRecurringTransactionScheduleContainerBase ___result = ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetContainerObjectById(id);
-				return ___result;
+				IRecurringTransactionScheduleContainerBase result = ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetContainerObjectById(id);
+				return result;
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetContainerObjectById", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetContainerObjectById", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)this).GetContainerObjectById(id);
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetContainerObjectById", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetContainerObjectById", exception);
 				}
 				else
 				{
@@ -169,20 +169,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ICompositeObject<IRecurringTransactionScheduleContainerBase> ___result = ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetCompositeObjectNewContainer(objectSetVersions);
-				return ___result;
+				ICompositeObject<IRecurringTransactionScheduleContainerBase> result = ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetCompositeObjectNewContainer(objectSetVersions);
+				return result;
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObjectNewContainer", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObjectNewContainer", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)this).GetCompositeObjectNewContainer(objectSetVersions);
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObjectNewContainer", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObjectNewContainer", exception);
 				}
 				else
 				{
@@ -201,20 +201,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				IRecurringTransactionScheduleContainerBase ___result = ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetNewContainer();
-				return ___result;
+				IRecurringTransactionScheduleContainerBase result = ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetNewContainer();
+				return result;
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetNewContainer", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetNewContainer", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerBusinessService<IRecurringTransactionScheduleContainerBase>)this).GetNewContainer();
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetNewContainer", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetNewContainer", exception);
 				}
 				else
 				{
@@ -237,22 +237,22 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				bool ___result = ((IObjectContainerProcessService<IRecurringTransactionScheduleContainerBase>)WrappedService).ProcessContainer(container, out results);
-				return ___result;
+				bool result = ((IObjectContainerProcessService<IRecurringTransactionScheduleContainerBase>)WrappedService).ProcessContainer(container, out results);
+				return result;
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "ProcessContainer", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "ProcessContainer", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					// The out parameter is assigned only by the call that completes, either the
 					// first call or the retried one.
 					return ((IObjectContainerProcessService<IRecurringTransactionScheduleContainerBase>)this).ProcessContainer(container, out results);
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.ProcessContainer", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.ProcessContainer", exception);
 				}
 				else
 				{
@@ -277,17 +277,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				((IObjectContainerProcessService<IRecurringTransactionScheduleContainerBase>)WrappedService).ProcessContainer(container);
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "ProcessContainer", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "ProcessContainer", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					((IObjectContainerProcessService<IRecurringTransactionScheduleContainerBase>)this).ProcessContainer(container);
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.ProcessContainer", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.ProcessContainer", exception);
 				}
 				else
 				{
@@ -306,20 +306,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ICompositeObject<IRecurringTransactionScheduleContainerBase> ___result = ((IObjectContainerService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetCompositeObject(setVersions);
-				return ___result;
+				ICompositeObject<IRecurringTransactionScheduleContainerBase> result = ((IObjectContainerService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetCompositeObject(setVersions);
+				return result;
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObject", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObject", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerService<IRecurringTransactionScheduleContainerBase>)this).GetCompositeObject(setVersions);
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObject", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObject", exception);
 				}
 				else
 				{
@@ -338,20 +338,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ICompositeObject<IRecurringTransactionScheduleContainerBase> ___result = ((IObjectContainerService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetCompositeObject();
-				return ___result;
+				ICompositeObject<IRecurringTransactionScheduleContainerBase> result = ((IObjectContainerService<IRecurringTransactionScheduleContainerBase>)WrappedService).GetCompositeObject();
+				return result;
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObject", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "GetCompositeObject", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerService<IRecurringTransactionScheduleContainerBase>)this).GetCompositeObject();
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObject", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.GetCompositeObject", exception);
 				}
 				else
 				{
@@ -373,22 +373,22 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				
 				try
 				{
-					ICompanyFile ___result = ((IService)WrappedService).CompanyFile;
-					return ___result;
+					ICompanyFile result = ((IService)WrappedService).CompanyFile;
+					return result;
 				}
-				catch (Exception __e)
+				catch (Exception exception)
 				{
-					DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", __e);
+					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					
-					if (__action == DecoratorFaultContinuationAction.Retry)
+					if (action == DecoratorFaultContinuationAction.Retry)
 					{
 						// The retry goes through the interface on this decorator, so the nested
 						// getter tracks depth and handles faults on its own.
 						return ((IService)this).CompanyFile;
 					}
-					else if (__action == DecoratorFaultContinuationAction.Abort)
+					else if (action == DecoratorFaultContinuationAction.Abort)
 					{
-						throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", __e);
+						throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					}
 					else
 					{
@@ -409,20 +409,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				
 				try
 				{
-					IApplication ___result = ((IServiceBase)WrappedService).Application;
-					return ___result;
+					IApplication result = ((IServiceBase)WrappedService).Application;
+					return result;
 				}
-				catch (Exception __e)
+				catch (Exception exception)
 				{
-					DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", __e);
+					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionScheduleContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					
-					if (__action == DecoratorFaultContinuationAction.Retry)
+					if (action == DecoratorFaultContinuationAction.Retry)
 					{
 						return ((IServiceBase)this).Application;
 					}
-					else if (__action == DecoratorFaultContinuationAction.Abort)
+					else if (action == DecoratorFaultContinuationAction.Abort)
 					{
-						throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", __e);
+						throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionScheduleContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					}
 					else
 					{

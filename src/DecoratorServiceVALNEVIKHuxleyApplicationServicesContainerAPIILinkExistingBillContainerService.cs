@@ -39,8 +39,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetPurchaseEvents", e);
-                if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetPurchaseEvents", e);
+                if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                 {
                     // The retry goes through this decorator rather than WrappedService, so it runs
                     // the depth tracking and fault handling again. Depth grows by one for each
@@ -48,7 +48,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // retries, so the fault handler alone decides when a retry chain stops.
                     return ((ILinkExistingBillContainerService)(this)).GetPurchaseEvents(objectSetVersions, filter);
                 }
-                if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                 {
                     // The abort exception keeps the original exception as its inner exception. The
                     // message is the qualified member name; the appended empty string adds
@@ -77,12 +77,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "LinkDocument", e);
-                if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "LinkDocument", e);
+                if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                 {
                     return ((ILinkExistingBillContainerService)(this)).LinkDocument(document);
                 }
-                if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                 {
                     throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkExistingBillContainerService.LinkDocument" +
                             "", e);
@@ -110,14 +110,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The fault handler always receives typeof(ILinkExistingBillContainerService),
                 // even for members declared on the base container interfaces. The member name
                 // string is the only thing that tells these calls apart.
-                DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetCompositeObjectById", e);
-                if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetCompositeObjectById", e);
+                if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                 {
                     // The retry casts this decorator to the same interface so that it reaches this
                     // explicit implementation again and not the wrapped service directly.
                     return ((IObjectContainerBusinessService<ILinkExistingBillContainer>)(this)).GetCompositeObjectById(objectSetVersions, id);
                 }
-                if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                 {
                     throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkExistingBillContainerService.GetCompositeObjectById" +
                             "", e);
@@ -139,12 +139,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetContainerObjectById", e);
-                if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetContainerObjectById", e);
+                if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                 {
                     return ((IObjectContainerBusinessService<ILinkExistingBillContainer>)(this)).GetContainerObjectById(id);
                 }
-                if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                 {
                     throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkExistingBillContainerService.GetContainerObjectById" +
                             "", e);
@@ -166,12 +166,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetCompositeObjectNewContainer", e);
-                if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetCompositeObjectNewContainer", e);
+                if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                 {
                     return ((IObjectContainerBusinessService<ILinkExistingBillContainer>)(this)).GetCompositeObjectNewContainer(objectSetVersions);
                 }
-                if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                 {
                     throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkExistingBillContainerService.GetCompositeObjectNewContainer" +
                             "", e);
@@ -193,12 +193,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetNewContainer", e);
-                if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetNewContainer", e);
+                if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                 {
                     return ((IObjectContainerBusinessService<ILinkExistingBillContainer>)(this)).GetNewContainer();
                 }
-                if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                 {
                     throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkExistingBillContainerService.GetNewContainer" +
                             "", e);
@@ -225,14 +225,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "ProcessContainer", e);
-                if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "ProcessContainer", e);
+                if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                 {
                     // This retry fills results from the new attempt. Whatever the failed attempt
                     // may have set is replaced.
                     return ((IObjectContainerProcessService<ILinkExistingBillContainer>)(this)).ProcessContainer(container, out results);
                 }
-                if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                 {
                     throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkExistingBillContainerService.ProcessContainer" +
                             "", e);
@@ -260,16 +260,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "ProcessContainer", e);
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "ProcessContainer", e);
                 // After a successful retry, control leaves the catch normally and the finally
                 // still decrements depth. No return is needed because the method is void.
-                if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                 {
                     ((IObjectContainerProcessService<ILinkExistingBillContainer>)(this)).ProcessContainer(container);
                 }
                 else
                 {
-                    if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                    if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                     {
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkExistingBillContainerService.ProcessContainer" +
                                 "", e);
@@ -294,12 +294,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetCompositeObject", e);
-                if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetCompositeObject", e);
+                if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                 {
                     return ((IObjectContainerService<ILinkExistingBillContainer>)(this)).GetCompositeObject(setVersions);
                 }
-                if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                 {
                     throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkExistingBillContainerService.GetCompositeObject" +
                             "", e);
@@ -325,12 +325,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetCompositeObject", e);
-                if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "GetCompositeObject", e);
+                if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                 {
                     return ((IObjectContainerService<ILinkExistingBillContainer>)(this)).GetCompositeObject();
                 }
-                if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                 {
                     throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkExistingBillContainerService.GetCompositeObject" +
                             "", e);
@@ -361,12 +361,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // As with the methods, the fault handler is given the service interface type
                     // and the combined property site name.
-                    DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                    if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
-                    if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                    if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                     {
                         // The literal is split across two lines but forms one unbroken name. Keep
                         // both halves together when changing it.
@@ -395,12 +395,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception e)
                 {
-                    DecoratorFaultContinuationAction _action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                    if ((_action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(ILinkExistingBillContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if ((action == DecoratorFaultContinuationAction.CompleteActionReinvokeService))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
-                    if ((_action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
+                    if ((action == DecoratorFaultContinuationAction.RethrowActionExceptionAsDecorationAbandonException))
                     {
                         throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkExistingBillContainerService.VALNEVIK.Huxley.API.S" +
                                 "ervices.Core.IServiceBaseApplication", e);

@@ -29,24 +29,24 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ICompositeObject<IRecurringTransactionsContainer> ___result = ((IObjectContainerService<IRecurringTransactionsContainer>)WrappedService).GetCompositeObject(setVersions);
-				return ___result;
+				ICompositeObject<IRecurringTransactionsContainer> result = ((IObjectContainerService<IRecurringTransactionsContainer>)WrappedService).GetCompositeObject(setVersions);
+				return result;
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionsContainerService), "GetCompositeObject", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionsContainerService), "GetCompositeObject", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					// Retry re-enters this decorator, so each attempt adds depth and reaches the
 					// fault handler again, with no count limiting attempts.
 					return ((IObjectContainerService<IRecurringTransactionsContainer>)this).GetCompositeObject(setVersions);
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					// Abort wraps the original exception with the member path; any other action
 					// rethrows it unchanged with its stack intact.
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionsContainerService.GetCompositeObject", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionsContainerService.GetCompositeObject", exception);
 				}
 				else
 				{
@@ -65,20 +65,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ICompositeObject<IRecurringTransactionsContainer> ___result = ((IObjectContainerService<IRecurringTransactionsContainer>)WrappedService).GetCompositeObject();
-				return ___result;
+				ICompositeObject<IRecurringTransactionsContainer> result = ((IObjectContainerService<IRecurringTransactionsContainer>)WrappedService).GetCompositeObject();
+				return result;
 			}
-			catch (Exception __e)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionsContainerService), "GetCompositeObject", __e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionsContainerService), "GetCompositeObject", exception);
 				
-				if (__action == DecoratorFaultContinuationAction.Retry)
+				if (action == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IObjectContainerService<IRecurringTransactionsContainer>)this).GetCompositeObject();
 				}
-				else if (__action == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionsContainerService.GetCompositeObject", __e);
+					throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionsContainerService.GetCompositeObject", exception);
 				}
 				else
 				{
@@ -98,20 +98,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				
 				try
 				{
-					ICompanyFile ___result = ((IService)WrappedService).CompanyFile;
-					return ___result;
+					ICompanyFile result = ((IService)WrappedService).CompanyFile;
+					return result;
 				}
-				catch (Exception __e)
+				catch (Exception exception)
 				{
-					DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionsContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", __e);
+					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionsContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					
-					if (__action == DecoratorFaultContinuationAction.Retry)
+					if (action == DecoratorFaultContinuationAction.Retry)
 					{
 						return ((IService)this).CompanyFile;
 					}
-					else if (__action == DecoratorFaultContinuationAction.Abort)
+					else if (action == DecoratorFaultContinuationAction.Abort)
 					{
-						throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionsContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", __e);
+						throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionsContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					}
 					else
 					{
@@ -132,20 +132,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				
 				try
 				{
-					IApplication ___result = ((IServiceBase)WrappedService).Application;
-					return ___result;
+					IApplication result = ((IServiceBase)WrappedService).Application;
+					return result;
 				}
-				catch (Exception __e)
+				catch (Exception exception)
 				{
-					DecoratorFaultContinuationAction __action = InvokeServiceFault(typeof(IRecurringTransactionsContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", __e);
+					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IRecurringTransactionsContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					
-					if (__action == DecoratorFaultContinuationAction.Retry)
+					if (action == DecoratorFaultContinuationAction.Retry)
 					{
 						return ((IServiceBase)this).Application;
 					}
-					else if (__action == DecoratorFaultContinuationAction.Abort)
+					else if (action == DecoratorFaultContinuationAction.Abort)
 					{
-						throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionsContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", __e);
+						throw new DecoratorAbortException(@"ApplicationServices.Container.API.IRecurringTransactionsContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					}
 					else
 					{

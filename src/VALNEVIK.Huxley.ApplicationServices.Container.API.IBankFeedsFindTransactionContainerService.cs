@@ -40,16 +40,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction __decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetUnreconciledJournalTransactions", e);
+                DecoratorFaultContinuationAction decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetUnreconciledJournalTransactions", e);
                 // Retry re-enters through this decorator rather than the wrapped service, so the
                 // retried call is tracked and fault-handled again. Nothing here caps the number of
                 // retries; the loop ends only when the call succeeds or the fault handler returns
                 // something other than RetryLastCall.
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IBankFeedsFindTransactionContainerService)this).GetUnreconciledJournalTransactions(objectSetVersions, findTransactionFilter);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IBankFeedsFindTransactionContainerService)this).GetUnreconciledJournalTransactions(objectSetVersions, findTransactionFilter);
                 // Abort wraps the original exception under a fixed qualified method name so outer
                 // decorators can recognise the chain is being unwound. Any other action rethrows
                 // with "throw;", which keeps the original stack trace.
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetUnreconciledJournalTransactions", e);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetUnreconciledJournalTransactions", e);
                 else throw;
             }
             finally
@@ -71,11 +71,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction __decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetCompositeObjectById", e);
+                DecoratorFaultContinuationAction decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetCompositeObjectById", e);
                 // Casting this to the interface is required to call an explicit interface
                 // implementation; the retry then goes through this decorator's own handling.
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerBusinessService<IBankFeedsFindTransactionContainer>)this).GetCompositeObjectById(objectSetVersions, id);
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetCompositeObjectById", e);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerBusinessService<IBankFeedsFindTransactionContainer>)this).GetCompositeObjectById(objectSetVersions, id);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetCompositeObjectById", e);
                 else throw;
             }
             finally
@@ -96,9 +96,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction __decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetContainerObjectById", e);
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerBusinessService<IBankFeedsFindTransactionContainer>)this).GetContainerObjectById(id);
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetContainerObjectById", e);
+                DecoratorFaultContinuationAction decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetContainerObjectById", e);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerBusinessService<IBankFeedsFindTransactionContainer>)this).GetContainerObjectById(id);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetContainerObjectById", e);
                 else throw;
             }
             finally
@@ -115,9 +115,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction __decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetCompositeObjectNewContainer", e);
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerBusinessService<IBankFeedsFindTransactionContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetCompositeObjectNewContainer", e);
+                DecoratorFaultContinuationAction decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetCompositeObjectNewContainer", e);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerBusinessService<IBankFeedsFindTransactionContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetCompositeObjectNewContainer", e);
                 else throw;
             }
             finally
@@ -134,9 +134,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction __decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetNewContainer", e);
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerBusinessService<IBankFeedsFindTransactionContainer>)this).GetNewContainer();
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetNewContainer", e);
+                DecoratorFaultContinuationAction decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetNewContainer", e);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerBusinessService<IBankFeedsFindTransactionContainer>)this).GetNewContainer();
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetNewContainer", e);
                 else throw;
             }
             finally
@@ -157,11 +157,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction __decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "ProcessContainer", e);
+                DecoratorFaultContinuationAction decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "ProcessContainer", e);
                 // On retry, results takes whatever the retried call produced, not a value from the
                 // failed attempt.
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerProcessService<IBankFeedsFindTransactionContainer>)this).ProcessContainer(container, out results);
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.ProcessContainer", e);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerProcessService<IBankFeedsFindTransactionContainer>)this).ProcessContainer(container, out results);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.ProcessContainer", e);
                 else throw;
             }
             finally
@@ -186,12 +186,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction __decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "ProcessContainer", e);
+                DecoratorFaultContinuationAction decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "ProcessContainer", e);
                 // Because there is no return value, a successful retry falls through to the end of
                 // the method instead of returning. The "else if" keeps the abort check from
                 // running once the retry completes.
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) ((IObjectContainerProcessService<IBankFeedsFindTransactionContainer>)this).ProcessContainer(container);
-                else if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.ProcessContainer", e);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) ((IObjectContainerProcessService<IBankFeedsFindTransactionContainer>)this).ProcessContainer(container);
+                else if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.ProcessContainer", e);
                 else throw;
             }
             finally
@@ -212,9 +212,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction __decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetCompositeObject", e);
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerService<IBankFeedsFindTransactionContainer>)this).GetCompositeObject(setVersions);
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetCompositeObject", e);
+                DecoratorFaultContinuationAction decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetCompositeObject", e);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerService<IBankFeedsFindTransactionContainer>)this).GetCompositeObject(setVersions);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetCompositeObject", e);
                 else throw;
             }
             finally
@@ -231,9 +231,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                DecoratorFaultContinuationAction __decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetCompositeObject", e);
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerService<IBankFeedsFindTransactionContainer>)this).GetCompositeObject();
-                if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetCompositeObject", e);
+                DecoratorFaultContinuationAction decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "GetCompositeObject", e);
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IObjectContainerService<IBankFeedsFindTransactionContainer>)this).GetCompositeObject();
+                if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.GetCompositeObject", e);
                 else throw;
             }
             finally
@@ -257,11 +257,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception e)
                 {
-                    DecoratorFaultContinuationAction __decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                    if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IService)this).CompanyFile;
+                    DecoratorFaultContinuationAction decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IService)this).CompanyFile;
                     // The abort message joins the service name to the fully qualified property
                     // site name, so "VALNEVIK.Huxley" appears twice in the text.
-                    if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
                     else throw;
                 }
                 finally
@@ -285,9 +285,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception e)
                 {
-                    DecoratorFaultContinuationAction __decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                    if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IServiceBase)this).Application;
-                    if (__decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    DecoratorFaultContinuationAction decoratorFaultContinuationAction = InvokeServiceFault(typeof(Huxley.ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryLastCall) return ((IServiceBase)this).Application;
+                    if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.AbortCallChainWithException) throw new DecoratorAbortException("ApplicationServices.Container.API.IBankFeedsFindTransactionContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                     else throw;
                 }
                 finally

@@ -33,8 +33,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// together with the same site name that was passed to IncrementSiteDepth. Keep the
 				// two strings identical so depth tracking and fault reporting refer to the same
 				// call site.
-				var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "SaveElectronicReportingSpecDataTemplate", exception);
-				if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+				var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "SaveElectronicReportingSpecDataTemplate", exception);
+				if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 				{
 					// Retry goes back through this decorator's own interface implementation rather
 					// than straight to WrappedService. The retried call therefore increments the
@@ -44,7 +44,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// recursion continues until the call succeeds or the stack is exhausted.
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService)this).SaveElectronicReportingSpecDataTemplate(dataTemplate)	;
 				}
-				else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					// The original exception becomes the inner exception. The site text omits the
 					// leading namespace segment and matches the interface name, not this
@@ -75,15 +75,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception exception)
 			{
-				var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetNewSuperannuationPaymentSummaryFieldPayrollCategoryRef", exception);
-				if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+				var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetNewSuperannuationPaymentSummaryFieldPayrollCategoryRef", exception);
+				if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 				{
 					// The retry resends the same count. If the first attempt had partly created
 					// references before failing, the wrapped service is asked for the full number
 					// again.
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService)this).GetNewSuperannuationPaymentSummaryFieldPayrollCategoryRef(numberOfNewSuperRef)	;
 				}
-				else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService.GetNewSuperannuationPaymentSummaryFieldPayrollCategoryRef", exception);
 				}
@@ -105,12 +105,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception exception)
 			{
-				var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetCompositeObjectById", exception);
-				if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+				var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetCompositeObjectById", exception);
+				if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainer>)this).GetCompositeObjectById(objectSetVersions, id)	;
 				}
-				else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService.GetCompositeObjectById", exception);
 				}
@@ -131,12 +131,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception exception)
 			{
-				var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetContainerObjectById", exception);
-				if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+				var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetContainerObjectById", exception);
+				if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainer>)this).GetContainerObjectById(id)	;
 				}
-				else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService.GetContainerObjectById", exception);
 				}
@@ -156,12 +156,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception exception)
 			{
-				var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetCompositeObjectNewContainer", exception);
-				if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+				var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetCompositeObjectNewContainer", exception);
+				if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainer>)this).GetCompositeObjectNewContainer(objectSetVersions)	;
 				}
-				else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService.GetCompositeObjectNewContainer", exception);
 				}
@@ -183,12 +183,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception exception)
 			{
-				var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetNewContainer", exception);
-				if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+				var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetNewContainer", exception);
+				if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainer>)this).GetNewContainer()	;
 				}
-				else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService.GetNewContainer", exception);
 				}
@@ -210,15 +210,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception exception)
 			{
-				var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "ProcessContainer", exception);
-				if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+				var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "ProcessContainer", exception);
+				if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 				{
 					// On retry, results is assigned by the retried call. When an exception
 					// escapes, the caller never observes the out value, so no assignment is needed
 					// on the throw paths.
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainer>)this).ProcessContainer(container, out results)	;
 				}
-				else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService.ProcessContainer", exception);
 				}
@@ -246,15 +246,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception exception)
 			{
-				var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "ProcessContainer", exception);
-				if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+				var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "ProcessContainer", exception);
+				if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 				{
 					((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainer>)this).ProcessContainer(container);
 					// A void retry still has to return here. Otherwise control would fall through
 					// to the Abort check and the rethrow after a retry that succeeded.
 					return;
 				}
-				else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService.ProcessContainer", exception);
 				}
@@ -275,12 +275,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception exception)
 			{
-				var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetCompositeObject", exception);
-				if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+				var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetCompositeObject", exception);
+				if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainer>)this).GetCompositeObject(setVersions)	;
 				}
-				else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService.GetCompositeObject", exception);
 				}
@@ -300,12 +300,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception exception)
 			{
-				var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetCompositeObject", exception);
-				if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+				var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "GetCompositeObject", exception);
+				if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 				{
 					return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainer>)this).GetCompositeObject()	;
 				}
-				else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService.GetCompositeObject", exception);
 				}
@@ -330,14 +330,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (Exception exception)
 				{
-					var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
-					if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+					var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+					if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 					{
 						// The retry reads the property through the interface on this decorator, so
 						// it goes through this getter again with a fresh depth increment.
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile	;
 					}
-					else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+					else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					{
 						throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					}
@@ -362,14 +362,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (Exception exception)
 				{
-					var _serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
-					if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
+					var serviceFaultHandlerResult = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+					if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall)
 					{
 						// This retry re-enters the getter, so repeated RetryCall answers recurse
 						// the same way as in the methods.
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application	;
 					}
-					else if(_serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+					else if(serviceFaultHandlerResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 					{
 						throw new DecoratorAbortException("ApplicationServices.Container.API.ILinkSuperannuationCategoriesContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					}
