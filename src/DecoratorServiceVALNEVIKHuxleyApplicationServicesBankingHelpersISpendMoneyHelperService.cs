@@ -38,12 +38,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.ConvertHelperToEvent(helper);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
                 // The fault handler decides what happens next, and the same service type and
                 // member name are passed on every attempt so repeated failures are reported
                 // against one site.
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "ConvertHelperToEvent", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "ConvertHelperToEvent", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     // A retry calls this decorator again rather than the wrapped service, so it
@@ -56,7 +56,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The label is the interface path without its leading namespace prefix, and
                     // the original exception is kept as the inner exception.
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.ConvertHelperToEvent", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.ConvertHelperToEvent", exception);
                 }
                 // Any other action rethrows the original exception and keeps its stack trace.
                 throw;
@@ -76,16 +76,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.ConvertEventToHelper(evt);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "ConvertEventToHelper", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "ConvertEventToHelper", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService)this).ConvertEventToHelper(evt);
                 }
                 if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                 {
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.ConvertEventToHelper", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.ConvertEventToHelper", exception);
                 }
                 throw;
             }
@@ -105,16 +105,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // with the same ten arguments.
                 return WrappedService.GetPrintAdviceEmailSummaryForSpendMoney(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "GetPrintAdviceEmailSummaryForSpendMoney", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "GetPrintAdviceEmailSummaryForSpendMoney", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService)this).GetPrintAdviceEmailSummaryForSpendMoney(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
                 }
                 if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                 {
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.GetPrintAdviceEmailSummaryForSpendMoney", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.GetPrintAdviceEmailSummaryForSpendMoney", exception);
                 }
                 throw;
             }
@@ -134,16 +134,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // here.
                 return WrappedService.GetPrintAdviceSummaryForSpendMoney(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "GetPrintAdviceSummaryForSpendMoney", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "GetPrintAdviceSummaryForSpendMoney", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService)this).GetPrintAdviceSummaryForSpendMoney(cardId, chequeFromId, chequeToId, customListValue1, customListValue2, customListValue3, fromDate, toDate, identifiers, selectUnprintedOnly);
                 }
                 if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                 {
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.GetPrintAdviceSummaryForSpendMoney", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.GetPrintAdviceSummaryForSpendMoney", exception);
                 }
                 throw;
             }
@@ -163,16 +163,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // cast throws, and that exception goes through the same fault handling.
                 return ((ISimpleTransferHelperService<ISpendMoneyHelperObject>)WrappedService).GetNewItem();
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "GetNewItem", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "GetNewItem", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     return ((ISimpleTransferHelperService<ISpendMoneyHelperObject>)this).GetNewItem();
                 }
                 if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                 {
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.GetNewItem", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.GetNewItem", exception);
                 }
                 throw;
             }
@@ -191,16 +191,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((ISimpleTransferHelperService<ISpendMoneyHelperObject>)WrappedService).Process(simpleEventHelperObject);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "Process", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "Process", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     return ((ISimpleTransferHelperService<ISpendMoneyHelperObject>)this).Process(simpleEventHelperObject);
                 }
                 if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                 {
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.Process", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.Process", exception);
                 }
                 throw;
             }
@@ -220,16 +220,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // validationResults. On a retry the value comes from the retried call.
                 return ((ISimpleTransferHelperService<ISpendMoneyHelperObject>)WrappedService).Process(simpleEventHelperObject, out validationResults);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "Process", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "Process", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     return ((ISimpleTransferHelperService<ISpendMoneyHelperObject>)this).Process(simpleEventHelperObject, out validationResults);
                 }
                 if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                 {
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.Process", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.Process", exception);
                 }
                 throw;
             }
@@ -246,16 +246,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((ISimpleTransferHelperService<ISpendMoneyHelperObject>)WrappedService).PreviewJournal(simpleEventHelperObject);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "PreviewJournal", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "PreviewJournal", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     return ((ISimpleTransferHelperService<ISpendMoneyHelperObject>)this).PreviewJournal(simpleEventHelperObject);
                 }
                 if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                 {
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.PreviewJournal", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.PreviewJournal", exception);
                 }
                 throw;
             }
@@ -278,9 +278,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // retry here reads the property again through this decorator.
                     return ((IService)WrappedService).CompanyFile;
                 }
-                catch (Exception tempException)
+                catch (Exception exception)
                 {
-                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", tempException);
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     if (action == DecoratorFaultContinuationAction.RetryService)
                     {
                         return ((IService)this).CompanyFile;
@@ -289,7 +289,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         // This label joins the short service path to the full name of the
                         // inherited interface member.
-                        throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", tempException);
+                        throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     }
                     throw;
                 }
@@ -309,16 +309,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IServiceBase)WrappedService).Application;
                 }
-                catch (Exception tempException)
+                catch (Exception exception)
                 {
-                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", tempException);
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     if (action == DecoratorFaultContinuationAction.RetryService)
                     {
                         return ((IServiceBase)this).Application;
                     }
                     if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                     {
-                        throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", tempException);
+                        throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     }
                     throw;
                 }
@@ -338,16 +338,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((IValidator)WrappedService).Validate(entity);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "Validate", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "Validate", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     return ((IValidator)this).Validate(entity);
                 }
                 if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                 {
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.Validate", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.Validate", exception);
                 }
                 throw;
             }
@@ -364,16 +364,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((IValidator)WrappedService).Validate(entity, propertyName);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "Validate", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "Validate", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     return ((IValidator)this).Validate(entity, propertyName);
                 }
                 if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                 {
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.Validate", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.Validate", exception);
                 }
                 throw;
             }
@@ -392,16 +392,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // wrapped validator to deal with.
                 return ((IValidator)WrappedService).GetValidationRules(t);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "GetValidationRules", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "GetValidationRules", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     return ((IValidator)this).GetValidationRules(t);
                 }
                 if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                 {
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.GetValidationRules", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.GetValidationRules", exception);
                 }
                 throw;
             }
@@ -418,16 +418,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((IValidator)WrappedService).Validate(entity, propertyNames);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "Validate", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.ISpendMoneyHelperService), "Validate", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     return ((IValidator)this).Validate(entity, propertyNames);
                 }
                 if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                 {
-                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.Validate", tempException);
+                    throw new DecoratorAbortException("ApplicationServices.Banking.Helpers.ISpendMoneyHelperService.Validate", exception);
                 }
                 throw;
             }

@@ -40,11 +40,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				compositeObject = this.WrappedService.GetPrintPurchasesContainer(objectSetVersions, printFilter, emailFilter);
 			}
-			catch (Exception innerException)
+			catch (Exception exception)
 			{
 				// The handler decides while this call's depth is still counted, since the finally
 				// block that decrements it runs only after the catch block is done.
-				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetPrintPurchasesContainer", innerException);
+				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetPrintPurchasesContainer", exception);
 				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryInvoke)
 				{
 					// A retry calls back through this decorator, not the wrapped service, so the
@@ -62,7 +62,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					}
 					// Abort wraps the failure in DecoratorAbortException, with a fixed label for
 					// the member and the original exception kept as the inner exception.
-					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetPrintPurchasesContainer", innerException);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetPrintPurchasesContainer", exception);
 				}
 			}
 			finally
@@ -84,9 +84,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// implemented explicitly on the inherited interface.
 				compositeObjectById = ((IObjectContainerBusinessService<IPrintPurchasesContainer>)this.WrappedService).GetCompositeObjectById(objectSetVersions, id);
 			}
-			catch (Exception innerException)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetCompositeObjectById", innerException);
+				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetCompositeObjectById", exception);
 				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryInvoke)
 				{
 					// The retry casts this decorator to the same interface, because an explicit
@@ -99,7 +99,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						throw;
 					}
-					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetCompositeObjectById", innerException);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetCompositeObjectById", exception);
 				}
 			}
 			finally
@@ -117,9 +117,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				containerObjectById = ((IObjectContainerBusinessService<IPrintPurchasesContainer>)this.WrappedService).GetContainerObjectById(id);
 			}
-			catch (Exception innerException)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetContainerObjectById", innerException);
+				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetContainerObjectById", exception);
 				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryInvoke)
 				{
 					containerObjectById = ((IObjectContainerBusinessService<IPrintPurchasesContainer>)this).GetContainerObjectById(id);
@@ -130,7 +130,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						throw;
 					}
-					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetContainerObjectById", innerException);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetContainerObjectById", exception);
 				}
 			}
 			finally
@@ -148,9 +148,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				compositeObjectNewContainer = ((IObjectContainerBusinessService<IPrintPurchasesContainer>)this.WrappedService).GetCompositeObjectNewContainer(objectSetVersions);
 			}
-			catch (Exception innerException)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetCompositeObjectNewContainer", innerException);
+				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetCompositeObjectNewContainer", exception);
 				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryInvoke)
 				{
 					compositeObjectNewContainer = ((IObjectContainerBusinessService<IPrintPurchasesContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
@@ -161,7 +161,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						throw;
 					}
-					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetCompositeObjectNewContainer", innerException);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetCompositeObjectNewContainer", exception);
 				}
 			}
 			finally
@@ -179,9 +179,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				newContainer = ((IObjectContainerBusinessService<IPrintPurchasesContainer>)this.WrappedService).GetNewContainer();
 			}
-			catch (Exception innerException)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetNewContainer", innerException);
+				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetNewContainer", exception);
 				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryInvoke)
 				{
 					newContainer = ((IObjectContainerBusinessService<IPrintPurchasesContainer>)this).GetNewContainer();
@@ -192,7 +192,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						throw;
 					}
-					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetNewContainer", innerException);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetNewContainer", exception);
 				}
 			}
 			finally
@@ -214,9 +214,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				result = ((IObjectContainerProcessService<IPrintPurchasesContainer>)this.WrappedService).ProcessContainer(container, out results);
 			}
-			catch (Exception innerException)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "ProcessContainer", innerException);
+				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "ProcessContainer", exception);
 				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryInvoke)
 				{
 					// The retry sets results again, so the caller sees only the results of the
@@ -229,7 +229,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						throw;
 					}
-					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.ProcessContainer", innerException);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.ProcessContainer", exception);
 				}
 			}
 			finally
@@ -251,9 +251,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				((IObjectContainerProcessService<IPrintPurchasesContainer>)this.WrappedService).ProcessContainer(container);
 			}
-			catch (Exception innerException)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "ProcessContainer", innerException);
+				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "ProcessContainer", exception);
 				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryInvoke)
 				{
 					((IObjectContainerProcessService<IPrintPurchasesContainer>)this).ProcessContainer(container);
@@ -264,7 +264,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						throw;
 					}
-					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.ProcessContainer", innerException);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.ProcessContainer", exception);
 				}
 			}
 			finally
@@ -285,9 +285,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				compositeObject = ((IObjectContainerService<IPrintPurchasesContainer>)this.WrappedService).GetCompositeObject(setVersions);
 			}
-			catch (Exception innerException)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetCompositeObject", innerException);
+				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetCompositeObject", exception);
 				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryInvoke)
 				{
 					compositeObject = ((IObjectContainerService<IPrintPurchasesContainer>)this).GetCompositeObject(setVersions);
@@ -298,7 +298,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						throw;
 					}
-					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetCompositeObject", innerException);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetCompositeObject", exception);
 				}
 			}
 			finally
@@ -316,9 +316,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				compositeObject = ((IObjectContainerService<IPrintPurchasesContainer>)this.WrappedService).GetCompositeObject();
 			}
-			catch (Exception innerException)
+			catch (Exception exception)
 			{
-				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetCompositeObject", innerException);
+				DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "GetCompositeObject", exception);
 				if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryInvoke)
 				{
 					compositeObject = ((IObjectContainerService<IPrintPurchasesContainer>)this).GetCompositeObject();
@@ -329,7 +329,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						throw;
 					}
-					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetCompositeObject", innerException);
+					throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.GetCompositeObject", exception);
 				}
 			}
 			finally
@@ -354,9 +354,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					companyFile = this.WrappedService.CompanyFile;
 				}
-				catch (Exception innerException)
+				catch (Exception exception)
 				{
-					DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", innerException);
+					DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryInvoke)
 					{
 						// The retry goes through the IService cast so that it runs this getter
@@ -369,7 +369,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						{
 							throw;
 						}
-						throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", innerException);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					}
 				}
 				finally
@@ -394,9 +394,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					application = this.WrappedService.Application;
 				}
-				catch (Exception innerException)
+				catch (Exception exception)
 				{
-					DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", innerException);
+					DecoratorFaultContinuationAction decoratorFaultContinuationAction = base.InvokeServiceFault(typeof(IPrintPurchasesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					if (decoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryInvoke)
 					{
 						// Here the retry goes through IServiceBase, the interface that declares
@@ -409,7 +409,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						{
 							throw;
 						}
-						throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", innerException);
+						throw new DecoratorAbortException("ApplicationServices.Container.API.IPrintPurchasesContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					}
 				}
 				finally
