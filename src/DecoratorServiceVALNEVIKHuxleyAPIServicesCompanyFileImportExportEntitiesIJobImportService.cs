@@ -37,12 +37,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
           // fault handler like any other failure.
           return (this.WrappedService as VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService).MainType;
         }
-        catch (System.Exception s)
+        catch (System.Exception exception)
         {
           // The type passed is always IJobImportService, even for members declared on inherited
           // interfaces. Only the site name tells the members apart.
-          DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", s);
-          if ((t == DecoratorFaultContinuationAction.Default))
+          DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
+          if ((action == DecoratorFaultContinuationAction.Default))
           {
             // The Default action retries by calling the property through this decorator's own
             // interface, not through the wrapped service. The retry therefore passes through this
@@ -51,12 +51,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).MainType;
           }
           else
-            if ((t == DecoratorFaultContinuationAction.Abort))
+            if ((action == DecoratorFaultContinuationAction.Abort))
             {
               // The abort message key keeps the same interface and member name as the site but
               // uses a different prefix. Handlers or logs that match on this text rely on it as
               // written.
-              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", s);
+              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
             }
             else
             {
@@ -87,17 +87,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
           {
             (this.WrappedService as VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService).MainType = value;
           }
-          catch (System.Exception s)
+          catch (System.Exception exception)
           {
-            DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", s);
-            if ((t == DecoratorFaultContinuationAction.Default))
+            DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
+            if ((action == DecoratorFaultContinuationAction.Default))
             {
               ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).MainType = value;
             }
             else
-              if ((t == DecoratorFaultContinuationAction.Abort))
+              if ((action == DecoratorFaultContinuationAction.Abort))
               {
-                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", s);
+                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
               }
               else throw;
           }
@@ -118,17 +118,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         {
           return (this.WrappedService as VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService).SubType;
         }
-        catch (System.Exception s)
+        catch (System.Exception exception)
         {
-          DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", s);
-          if ((t == DecoratorFaultContinuationAction.Default))
+          DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
+          if ((action == DecoratorFaultContinuationAction.Default))
           {
             return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).SubType;
           }
           else
-            if ((t == DecoratorFaultContinuationAction.Abort))
+            if ((action == DecoratorFaultContinuationAction.Abort))
             {
-              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", s);
+              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
             }
             else
             {
@@ -149,17 +149,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
           {
             (this.WrappedService as VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService).SubType = value;
           }
-          catch (System.Exception s)
+          catch (System.Exception exception)
           {
-            DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", s);
-            if ((t == DecoratorFaultContinuationAction.Default))
+            DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
+            if ((action == DecoratorFaultContinuationAction.Default))
             {
               ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).SubType = value;
             }
             else
-              if ((t == DecoratorFaultContinuationAction.Abort))
+              if ((action == DecoratorFaultContinuationAction.Abort))
               {
-                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", s);
+                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
               }
               else throw;
           }
@@ -184,17 +184,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         // mainType and subType again.
         return (this.WrappedService as VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService).IsSameType(mainType, subType);
       }
-      catch (System.Exception s)
+      catch (System.Exception exception)
       {
-        DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "IsSameType", s);
-        if ((t == DecoratorFaultContinuationAction.Default))
+        DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "IsSameType", exception);
+        if ((action == DecoratorFaultContinuationAction.Default))
         {
           return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).IsSameType(mainType, subType);
         }
         else
-          if ((t == DecoratorFaultContinuationAction.Abort))
+          if ((action == DecoratorFaultContinuationAction.Abort))
           {
-            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.IsSameType", s);
+            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.IsSameType", exception);
           }
           else
           {
@@ -220,17 +220,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         {
           return (this.WrappedService as VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService).Cache;
         }
-        catch (System.Exception s)
+        catch (System.Exception exception)
         {
-          DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", s);
-          if ((t == DecoratorFaultContinuationAction.Default))
+          DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
+          if ((action == DecoratorFaultContinuationAction.Default))
           {
             return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).Cache;
           }
           else
-            if ((t == DecoratorFaultContinuationAction.Abort))
+            if ((action == DecoratorFaultContinuationAction.Abort))
             {
-              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", s);
+              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
             }
             else
             {
@@ -251,17 +251,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
           {
             (this.WrappedService as VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService).Cache = value;
           }
-          catch (System.Exception s)
+          catch (System.Exception exception)
           {
-            DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", s);
-            if ((t == DecoratorFaultContinuationAction.Default))
+            DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
+            if ((action == DecoratorFaultContinuationAction.Default))
             {
               ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).Cache = value;
             }
             else
-              if ((t == DecoratorFaultContinuationAction.Abort))
+              if ((action == DecoratorFaultContinuationAction.Abort))
               {
-                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", s);
+                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
               }
               else throw;
           }
@@ -285,17 +285,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         {
           return (this.WrappedService as VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService).RecordFormat;
         }
-        catch (System.Exception s)
+        catch (System.Exception exception)
         {
-          DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", s);
-          if ((t == DecoratorFaultContinuationAction.Default))
+          DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", exception);
+          if ((action == DecoratorFaultContinuationAction.Default))
           {
             return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).RecordFormat;
           }
           else
-            if ((t == DecoratorFaultContinuationAction.Abort))
+            if ((action == DecoratorFaultContinuationAction.Abort))
             {
-              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", s);
+              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", exception);
             }
             else
             {
@@ -319,17 +319,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         // seen by the fault handler, and the site depth has already been decremented.
         return (this.WrappedService as VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService).GetProperties();
       }
-      catch (System.Exception s)
+      catch (System.Exception exception)
       {
-        DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "GetProperties", s);
-        if ((t == DecoratorFaultContinuationAction.Default))
+        DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "GetProperties", exception);
+        if ((action == DecoratorFaultContinuationAction.Default))
         {
           return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).GetProperties();
         }
         else
-          if ((t == DecoratorFaultContinuationAction.Abort))
+          if ((action == DecoratorFaultContinuationAction.Abort))
           {
-            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.GetProperties", s);
+            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.GetProperties", exception);
           }
           else
           {
@@ -349,17 +349,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       {
         return (this.WrappedService as VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService).GetTypeIdentifiers();
       }
-      catch (System.Exception s)
+      catch (System.Exception exception)
       {
-        DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "GetTypeIdentifiers", s);
-        if ((t == DecoratorFaultContinuationAction.Default))
+        DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "GetTypeIdentifiers", exception);
+        if ((action == DecoratorFaultContinuationAction.Default))
         {
           return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).GetTypeIdentifiers();
         }
         else
-          if ((t == DecoratorFaultContinuationAction.Abort))
+          if ((action == DecoratorFaultContinuationAction.Abort))
           {
-            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.GetTypeIdentifiers", s);
+            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.GetTypeIdentifiers", exception);
           }
           else
           {
@@ -383,17 +383,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       {
         ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this.WrappedService)).VerifyPropertyMappings(settings, mappings);
       }
-      catch (System.Exception s)
+      catch (System.Exception exception)
       {
-        DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VerifyPropertyMappings", s);
-        if ((t == DecoratorFaultContinuationAction.Default))
+        DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VerifyPropertyMappings", exception);
+        if ((action == DecoratorFaultContinuationAction.Default))
         {
           ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).VerifyPropertyMappings(settings, mappings);
         }
         else
-          if ((t == DecoratorFaultContinuationAction.Abort))
+          if ((action == DecoratorFaultContinuationAction.Abort))
           {
-            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VerifyPropertyMappings", s);
+            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VerifyPropertyMappings", exception);
           }
           else
           {
@@ -415,19 +415,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         // enumeration happen after this method returns and are not seen by the handler.
         return (this.WrappedService as VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService).ImportData(settings, mappings, rows);
       }
-      catch (System.Exception s)
+      catch (System.Exception exception)
       {
-        DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "ImportData", s);
-        if ((t == DecoratorFaultContinuationAction.Default))
+        DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "ImportData", exception);
+        if ((action == DecoratorFaultContinuationAction.Default))
         {
           // The retry repeats the whole import with the same rows. If the rows sequence can only
           // be enumerated once, the second attempt may see it already consumed.
           return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).ImportData(settings, mappings, rows);
         }
         else
-          if ((t == DecoratorFaultContinuationAction.Abort))
+          if ((action == DecoratorFaultContinuationAction.Abort))
           {
-            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.ImportData", s);
+            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.ImportData", exception);
           }
           else
           {
@@ -454,17 +454,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         {
           return (this.WrappedService as VALNEVIK.Huxley.API.Services.Core.IService).CompanyFile;
         }
-        catch (System.Exception s)
+        catch (System.Exception exception)
         {
-          DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", s);
-          if ((t == DecoratorFaultContinuationAction.Default))
+          DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+          if ((action == DecoratorFaultContinuationAction.Default))
           {
             return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
           }
           else
-            if ((t == DecoratorFaultContinuationAction.Abort))
+            if ((action == DecoratorFaultContinuationAction.Abort))
             {
-              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", s);
+              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
             }
             else
             {
@@ -489,17 +489,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
           // IJobImportService.
           return (this.WrappedService as VALNEVIK.Huxley.API.Services.Core.IServiceBase).Application;
         }
-        catch (System.Exception s)
+        catch (System.Exception exception)
         {
-          DecoratorFaultContinuationAction t = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", s);
-          if ((t == DecoratorFaultContinuationAction.Default))
+          DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IJobImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+          if ((action == DecoratorFaultContinuationAction.Default))
           {
             return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
           }
           else
-            if ((t == DecoratorFaultContinuationAction.Abort))
+            if ((action == DecoratorFaultContinuationAction.Abort))
             {
-              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", s);
+              throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IJobImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
             }
             else
             {

@@ -36,9 +36,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 try {
                     return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(WrappedService)).MainType;
                 }
-                catch (Exception f) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", f);
-                    if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                catch (Exception exception) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         // A retry goes back through this decorator, not straight to
                         // WrappedService. It increments the site depth again while the outer
                         // call's finally has not yet run, so the key is counted twice during the
@@ -47,11 +47,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                         // returning Retry.
                         return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).MainType;
                     }
-                    else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                         // An abort replaces the original failure with DecoratorAbortException,
                         // keeping the caught exception as the inner exception so its details stay
                         // reachable.
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", f);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
                     }
                     // Any action other than Retry or Abort rethrows the original exception with a
                     // bare throw, which keeps its stack trace.
@@ -77,14 +77,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                         // depth is decremented on this success path too.
                         return;
                     }
-                    catch (Exception f) {
-                        VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", f);
-                        if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    catch (Exception exception) {
+                        VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
+                        if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                             ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).MainType = value;
                             return;
                         }
-                        else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", f);
+                        else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
                         }
                         // Rethrowing after the handler has been consulted means the caller
                         // receives the wrapped service's own exception type, not a decorator
@@ -104,13 +104,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 try {
                     return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(WrappedService)).SubType;
                 }
-                catch (Exception f) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", f);
-                    if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                catch (Exception exception) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).SubType;
                     }
-                    else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", f);
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
                     }
                     throw;
                 }
@@ -127,14 +127,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                         ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(WrappedService)).SubType = value;
                         return;
                     }
-                    catch (Exception f) {
-                        VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", f);
-                        if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    catch (Exception exception) {
+                        VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
+                        if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                             ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).SubType = value;
                             return;
                         }
-                        else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", f);
+                        else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
                         }
                         throw;
                     }
@@ -157,16 +157,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 // separately.
                 return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(WrappedService)).IsSameType(mainType, subType);
             }
-            catch (Exception f) {
+            catch (Exception exception) {
                 // Every fault report names the wrapped interface's type and the same key used for
                 // depth tracking. That lets the handler tell this service and member apart from
                 // other decorated services.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "IsSameType", f);
-                if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "IsSameType", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).IsSameType(mainType, subType);
                 }
-                else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.IsSameType", f);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.IsSameType", exception);
                 }
                 throw;
             }
@@ -181,13 +181,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 try {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(WrappedService)).Cache;
                 }
-                catch (Exception f) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", f);
-                    if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                catch (Exception exception) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).Cache;
                     }
-                    else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", f);
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
                     }
                     throw;
                 }
@@ -205,14 +205,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                         ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(WrappedService)).Cache = value;
                         return;
                     }
-                    catch (Exception f) {
-                        VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", f);
-                        if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    catch (Exception exception) {
+                        VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
+                        if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                             ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).Cache = value;
                             return;
                         }
-                        else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", f);
+                        else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
                         }
                         throw;
                     }
@@ -232,13 +232,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 try {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(WrappedService)).RecordFormat;
                 }
-                catch (Exception f) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", f);
-                    if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                catch (Exception exception) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", exception);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).RecordFormat;
                     }
-                    else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", f);
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", exception);
                     }
                     throw;
                 }
@@ -256,13 +256,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 // after the depth has been decremented and are not handled here.
                 return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(WrappedService)).GetProperties();
             }
-            catch (Exception f) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "GetProperties", f);
-                if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "GetProperties", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).GetProperties();
                 }
-                else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.GetProperties", f);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.GetProperties", exception);
                 }
                 throw;
             }
@@ -278,13 +278,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 // enumerates it falls outside this try block and outside the depth bracket.
                 return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(WrappedService)).GetTypeIdentifiers();
             }
-            catch (Exception f) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "GetTypeIdentifiers", f);
-                if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "GetTypeIdentifiers", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).GetTypeIdentifiers();
                 }
-                else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.GetTypeIdentifiers", f);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.GetTypeIdentifiers", exception);
                 }
                 throw;
             }
@@ -303,14 +303,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(WrappedService)).VerifyPropertyMappings(settings, mappings);
                 return;
             }
-            catch (Exception f) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VerifyPropertyMappings", f);
-                if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VerifyPropertyMappings", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).VerifyPropertyMappings(settings, mappings);
                     return;
                 }
-                else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VerifyPropertyMappings", f);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VerifyPropertyMappings", exception);
                 }
                 throw;
             }
@@ -332,15 +332,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 // InvokeServiceFault.
                 return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(WrappedService)).ImportData(settings, mappings, rows);
             }
-            catch (Exception f) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "ImportData", f);
-                if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "ImportData", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The whole ImportData call is retried from the start with the same arguments.
                     // Any records the failed attempt had already written are not undone here.
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).ImportData(settings, mappings, rows);
                 }
-                else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.ImportData", f);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.ImportData", exception);
                 }
                 throw;
             }
@@ -359,13 +359,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 try {
                     return ((VALNEVIK.Huxley.API.Services.Core.IService)(WrappedService)).CompanyFile;
                 }
-                catch (Exception f) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", f);
-                    if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                catch (Exception exception) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
-                    else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", f);
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     }
                     throw;
                 }
@@ -385,15 +385,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 try {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(WrappedService)).Application;
                 }
-                catch (Exception f) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction a = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", f);
-                    if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                catch (Exception exception) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         // A retry re-enters this getter through the IServiceBase cast on this, so
                         // the depth for this key is counted twice until the retry returns.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
-                    else if ((a == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", f);
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseMiscImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     }
                     throw;
                 }

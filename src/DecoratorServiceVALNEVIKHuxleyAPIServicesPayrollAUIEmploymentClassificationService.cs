@@ -31,8 +31,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Any exception type lands here, including ones the wrapped service throws on
                 // purpose. Only InvokeServiceFault decides what happens next.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "GetNewItem", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "GetNewItem", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry calls back through the interface on this decorator, not on
                     // WrappedService. That nests a second full pass of depth tracking and fault
@@ -41,7 +41,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // the answers from InvokeServiceFault can end a run of retries.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).GetNewItem();
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     // The label is a fixed string and e is passed in with it, so the caller gets a
                     // DecoratorAbortException in place of the service's own exception type. Code
@@ -81,15 +81,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "GetAllItems", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "GetAllItems", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The retry passes the same ids instance again. A one-shot enumerable that the
                     // failed attempt already read may reach the second attempt empty or partly
                     // consumed.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).GetAllItems();
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.GetAllItems", e);
                 }
@@ -117,14 +117,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "GetMultipleItemsById", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "GetMultipleItemsById", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The same ids sequence is reused on retry, so a sequence that can be
                     // enumerated only once gives the retry different input.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).GetMultipleItemsById(ids);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.GetMultipleItemsById", e);
                 }
@@ -152,14 +152,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "GetItemById", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "GetItemById", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry repeats the lookup with the same id through this decorator, adding
                     // one level of depth.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).GetItemById(id);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.GetItemById", e);
                 }
@@ -188,14 +188,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "DeleteItems", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "DeleteItems", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry sends the same items again. If the failed attempt deleted some of
                     // them before throwing, the retry runs against the changed data.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).DeleteItems(items);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.DeleteItems", e);
                 }
@@ -223,14 +223,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "DeleteItems", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "DeleteItems", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The nested call assigns validationResults, so the caller gets the results of
                     // the last attempt only. Results from the failed attempt are discarded.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).DeleteItems(items, out validationResults);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.DeleteItems", e);
                 }
@@ -258,14 +258,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "InsertItem", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "InsertItem", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry inserts the same item instance again. If the first attempt stored
                     // the item before it failed, a second insert may follow.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).InsertItem(item);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.InsertItem", e);
                 }
@@ -293,14 +293,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "InsertItem", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "InsertItem", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The retry uses the same item and overwrites validationResults with the
                     // outcome of the new attempt.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).InsertItem(item, out validationResults);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.InsertItem", e);
                 }
@@ -328,14 +328,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "InsertItems", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "InsertItems", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry resubmits the whole batch, including any items the failed attempt
                     // may already have inserted.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).InsertItems(items);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.InsertItems", e);
                 }
@@ -363,14 +363,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "InsertItems", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "InsertItems", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The nested call assigns validationResults, so the caller sees only the final
                     // attempt's results.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).InsertItems(items, out validationResults);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.InsertItems", e);
                 }
@@ -397,14 +397,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "UpdateItem", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "UpdateItem", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry sends the same item instance. Any changes the failed attempt made to
                     // that instance are carried into the retry.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).UpdateItem(item);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.UpdateItem", e);
                 }
@@ -432,13 +432,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "UpdateItem", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "UpdateItem", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // Only the last attempt's validation results reach the caller.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).UpdateItem(item, out validationResults);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.UpdateItem", e);
                 }
@@ -466,14 +466,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "UpdateItems", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "UpdateItems", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The same items sequence is enumerated again on retry, and the nested call
                     // sets validationResults.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).UpdateItems(items, out validationResults);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.UpdateItems", e);
                 }
@@ -501,13 +501,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "UpdateItems", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "UpdateItems", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry resubmits the whole batch through this decorator.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmploymentClassification>)(this)).UpdateItems(items);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.UpdateItems", e);
                 }
@@ -539,8 +539,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "DeleteItem", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "DeleteItem", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete);
                     // The retry is sent through IDeletingService, so it reaches whichever member
@@ -548,7 +548,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // once, so a successful retry skips the abort and rethrow checks.
                     return;
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.DeleteItem", e);
                 }
@@ -576,14 +576,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "DeleteItem", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "DeleteItem", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The nested call assigns results, and its return value is the one that
                     // reaches the caller.
                     return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.DeleteItem", e);
                 }
@@ -611,14 +611,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "ItemExists", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "ItemExists", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry repeats the existence check, so the answer reflects the state at the
                     // time of the last attempt.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.ItemExists", e);
                 }
@@ -646,12 +646,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "ItemCount", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "ItemCount", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemCount();
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.ItemCount", e);
                 }
@@ -684,14 +684,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception e)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                    if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                     {
                         // A retry reads the property again through IService on this decorator, so
                         // it goes through this getter once more.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
-                    if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
                         // The abort label adds the full site name after the fixed service prefix,
                         // so this label contains two dotted paths joined together.
@@ -726,14 +726,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception e)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                    if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                     {
                         // A retry re-enters this getter through IServiceBase, adding one level of
                         // depth per attempt.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
-                    if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                     }
@@ -764,14 +764,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "Validate", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "Validate", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // Validation is retried with the same entity, so changes the failed attempt
                     // made to entity are visible to the retry.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.Validate", e);
                 }
@@ -799,13 +799,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "Validate", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "Validate", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The retry reuses both the entity and the property name.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.Validate", e);
                 }
@@ -834,13 +834,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "GetValidationRules", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "GetValidationRules", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry asks again for the same type through IValidator on this decorator.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.GetValidationRules", e);
                 }
@@ -868,13 +868,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception e)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction r = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "Validate", e);
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IEmploymentClassificationService), "Validate", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The retry passes the same entity and the same propertyNames sequence.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
                 }
-                if ((r == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort))
                 {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IEmploymentClassificationService.Validate", e);
                 }

@@ -61,12 +61,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The fault is always reported against the internal service interface type. The
                 // member name alone tells the handler which call failed.
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetNewItem", e);
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetNewItem", e);
                 // The retry calls back into this decorator, not straight to the wrapped service.
                 // So the retry raises the depth again while the outer call is still counted. If it
                 // fails, it returns to the fault handler for a fresh decision. Each retry adds one
                 // level of nesting until a call succeeds or the handler chooses something else.
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // The result of the retried call is returned as is. When it finishes, this
                     // call's finally block still lowers the depth once for the outer attempt.
@@ -75,7 +75,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 else
                 {
                     // Any action other than Retry or Abort falls through to the rethrow below.
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         // Abort replaces the original exception with a named one. The original is
                         // kept as the inner exception, so callers must unwrap it to see the real
@@ -119,8 +119,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetAllItems", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetAllItems", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry hands back whatever sequence the retried call returns. The failed
                     // attempt contributes nothing.
@@ -128,7 +128,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.GetAllItems",e);
                     }
@@ -163,15 +163,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetMultipleItemsById", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetMultipleItemsById", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry passes the same ids argument the caller supplied.
                     return ((IBusinessObjectService<IElectronicReportingSpecification>)this).GetMultipleItemsById(ids);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.GetMultipleItemsById",e);
                     }
@@ -204,14 +204,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetItemById", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetItemById", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IBusinessObjectService<IElectronicReportingSpecification>)this).GetItemById(id);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.GetItemById",e);
                     }
@@ -244,8 +244,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "DeleteItems", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "DeleteItems", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry sends the whole delete again, including any items the failed attempt
                     // may already have removed.
@@ -253,7 +253,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.DeleteItems",e);
                     }
@@ -288,8 +288,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "DeleteItems", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "DeleteItems", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // On retry the out value comes only from the retried call. Nothing the failed
                     // attempt wrote to it is kept.
@@ -297,7 +297,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.DeleteItems",e);
                     }
@@ -329,8 +329,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "InsertItem", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "InsertItem", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry inserts the same item again. Whether a partly completed first
                     // attempt leaves a duplicate depends on the wrapped service.
@@ -338,7 +338,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.InsertItem",e);
                     }
@@ -371,14 +371,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "InsertItem", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "InsertItem", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IBusinessObjectService<IElectronicReportingSpecification>)this).InsertItem(item, out validationResults);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.InsertItem",e);
                     }
@@ -411,15 +411,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "InsertItems", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "InsertItems", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry sends the full items sequence again, not just the items that failed.
                     return ((IBusinessObjectService<IElectronicReportingSpecification>)this).InsertItems(items);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.InsertItems",e);
                     }
@@ -451,14 +451,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "InsertItems", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "InsertItems", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IBusinessObjectService<IElectronicReportingSpecification>)this).InsertItems(items, out validationResults);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.InsertItems",e);
                     }
@@ -490,8 +490,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "UpdateItem", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "UpdateItem", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry sends the same item instance again. Any changes the failed attempt
                     // made to it are carried into the retry.
@@ -499,7 +499,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.UpdateItem",e);
                     }
@@ -532,14 +532,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "UpdateItem", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "UpdateItem", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IBusinessObjectService<IElectronicReportingSpecification>)this).UpdateItem(item, out validationResults);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.UpdateItem",e);
                     }
@@ -572,8 +572,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "UpdateItems", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "UpdateItems", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry re-sends every item, and the out value is taken from that retried
                     // call.
@@ -581,7 +581,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.UpdateItems",e);
                     }
@@ -614,14 +614,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "UpdateItems", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "UpdateItems", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IBusinessObjectService<IElectronicReportingSpecification>)this).UpdateItems(items);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.UpdateItems",e);
                     }
@@ -660,15 +660,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // A void call has no result to salvage, so only the handler's decision sets what
                 // happens next.
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "DeleteItem", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "DeleteItem", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     ((IDeletingService)this).DeleteItem(itemToDelete);
                     return;
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.DeleteItem",e);
                     }
@@ -701,8 +701,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "DeleteItem", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "DeleteItem", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // On retry, both the return value and the out results come from the re-entered
                     // call.
@@ -710,7 +710,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.DeleteItem",e);
                     }
@@ -745,14 +745,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "ItemExists", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "ItemExists", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IBusinessObjectServiceBase)this).ItemExists(id);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.ItemExists",e);
                     }
@@ -785,14 +785,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "ItemCount", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "ItemCount", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IBusinessObjectServiceBase)this).ItemCount();
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.ItemCount",e);
                     }
@@ -830,8 +830,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception e)
                 {
-                    ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                    ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                     {
                         // The retry reads the property through this decorator, so it re-enters the
                         // getter and raises the depth again.
@@ -839,7 +839,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                        if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                         {
                             throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile",e);
                         }
@@ -875,15 +875,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception e)
                 {
-                    ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                    ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                     {
                         // The retry re-enters this getter through the IServiceBase cast.
                         return ((IServiceBase)this).Application;
                     }
                     else
                     {
-                        if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                        if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                         {
                             throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication",e);
                         }
@@ -919,15 +919,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "Validate", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "Validate", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((ValnevikHuxley.API.Services.Core.IValidator)this).Validate(entity);
 
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.Validate",e);
                     }
@@ -960,14 +960,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "Validate", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "Validate", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((ValnevikHuxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.Validate",e);
                     }
@@ -998,14 +998,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetValidationRules", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetValidationRules", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((ValnevikHuxley.API.Services.Core.IValidator)this).GetValidationRules(t);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.GetValidationRules",e);
                     }
@@ -1038,14 +1038,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "Validate", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "Validate", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((ValnevikHuxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.Validate",e);
                     }
@@ -1076,8 +1076,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "ItemExists", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "ItemExists", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry keeps the caller's data session, so its state at retry time is
                     // whatever the failed attempt left.
@@ -1085,7 +1085,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         throw new Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.IIntElectronicReportingSpecificationService.ItemExists",e);
                     }
@@ -1115,15 +1115,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception e)
             {
-                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction c = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetElectronicReportingSpecification", e);
-                if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
+                ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IIntElectronicReportingSpecificationService), "GetElectronicReportingSpecification", e);
+                if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry asks again for the same date.
                     return ((IElectronicReportingSpecificationService)this).GetElectronicReportingSpecification(date);
                 }
                 else
                 {
-                    if (c == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
+                    if (action == ValnevikHuxleyUIAPIBase.DecoratorFaultContinuationAction.Abort)
                     {
                         // The abort name uses the "BLAPI" prefix, like every other abort name in
                         // this class, rather than this class's namespace.

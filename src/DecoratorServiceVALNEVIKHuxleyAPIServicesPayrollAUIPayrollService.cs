@@ -30,11 +30,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 var returnValue = this.WrappedService.CreateEmployeePaymentTemplate(employeePayrollDetails, payRunId, includeStandardPayAmounts);
                 return returnValue;
             }
-            catch (System.Exception x)
+            catch (System.Exception exception)
             {
                 // The fault handler's answer decides the next step. Retry repeats the call, Abort
                 // wraps the error, and anything else rethrows it.
-                var continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollService), "CreateEmployeePaymentTemplate", x);
+                var continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollService), "CreateEmployeePaymentTemplate", exception);
                 if (continuationAction == DecoratorFaultContinuationAction.Retry)
                 {
                     // Retry calls back through the interface cast, so it re-enters this decorator
@@ -49,7 +49,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // Callers can catch DecoratorAbortException to tell a handler-chosen abort
                     // from a raw failure. The original exception is kept as the inner exception.
-                    throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IPayrollService.CreateEmployeePaymentTemplate", x);
+                    throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IPayrollService.CreateEmployeePaymentTemplate", exception);
                 }
 
                 // A bare throw keeps the original stack trace. It is used for any continuation
@@ -73,9 +73,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 var returnValue = this.WrappedService.RecalculateTemplateAmounts(template, lineIndex);
                 return returnValue;
             }
-            catch (System.Exception x)
+            catch (System.Exception exception)
             {
-                var continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollService), "RecalculateTemplateAmounts", x);
+                var continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollService), "RecalculateTemplateAmounts", exception);
                 if (continuationAction == DecoratorFaultContinuationAction.Retry)
                 {
                     // Retry passes the same template and lineIndex again.
@@ -84,7 +84,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 if (continuationAction == DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IPayrollService.RecalculateTemplateAmounts", x);
+                    throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IPayrollService.RecalculateTemplateAmounts", exception);
                 }
 
                 throw;
@@ -103,9 +103,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 var returnValue = this.WrappedService.RecalculateTemplateAmountsFromHoursEdited(template, lineIndex);
                 return returnValue;
             }
-            catch (System.Exception x)
+            catch (System.Exception exception)
             {
-                var continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollService), "RecalculateTemplateAmountsFromHoursEdited", x);
+                var continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollService), "RecalculateTemplateAmountsFromHoursEdited", exception);
                 if (continuationAction == DecoratorFaultContinuationAction.Retry)
                 {
                     // Retry passes the same template and lineIndex again.
@@ -114,7 +114,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                 if (continuationAction == DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IPayrollService.RecalculateTemplateAmountsFromHoursEdited", x);
+                    throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IPayrollService.RecalculateTemplateAmountsFromHoursEdited", exception);
                 }
 
                 throw;
@@ -137,12 +137,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     var returnValue = ((VALNEVIK.Huxley.API.Services.Core.IService)this.WrappedService).CompanyFile;
                     return returnValue;
                 }
-                catch (System.Exception x)
+                catch (System.Exception exception)
                 {
                     // The fault is reported against IPayrollService even though CompanyFile is
                     // declared on IService. Handlers therefore see one service type for all
                     // members of this decorator.
-                    var continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", x);
+                    var continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     if (continuationAction == DecoratorFaultContinuationAction.Retry)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
@@ -150,7 +150,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if (continuationAction == DecoratorFaultContinuationAction.Abort)
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IPayrollService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", x);
+                        throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IPayrollService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     }
 
                     throw;
@@ -172,11 +172,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     var returnValue = ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this.WrappedService).Application;
                     return returnValue;
                 }
-                catch (System.Exception x)
+                catch (System.Exception exception)
                 {
                     // As with CompanyFile, the fault is attributed to IPayrollService rather than
                     // IServiceBase.
-                    var continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", x);
+                    var continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     if (continuationAction == DecoratorFaultContinuationAction.Retry)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
@@ -184,7 +184,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 
                     if (continuationAction == DecoratorFaultContinuationAction.Abort)
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IPayrollService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", x);
+                        throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IPayrollService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     }
 
                     throw;

@@ -50,8 +50,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// together with the site name and the caught exception, even for members that come
 				// from base interfaces. Fault reports therefore name this service rather than the
 				// interface that declares the member.
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetNewWagesExemptPayrollCategoryRef", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetNewWagesExemptPayrollCategoryRef", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					// The retry calls back through this decorator, not straight to WrappedService.
 					// The outer frame has not run its finally yet, so the retried call raises the
@@ -61,7 +61,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// again once the outermost call returns or throws.
 					return ((VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService)this).GetNewWagesExemptPayrollCategoryRef();
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					// The original exception is passed as the inner exception, so callers that
 					// catch the abort can still inspect the underlying failure.
@@ -91,12 +91,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetSystemHourlyWages", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetSystemHourlyWages", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService)this).GetSystemHourlyWages();
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.GetSystemHourlyWages", e);
 				}
@@ -119,12 +119,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetSystemSalaryWages", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetSystemSalaryWages", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService)this).GetSystemSalaryWages();
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.GetSystemSalaryWages", e);
 				}
@@ -147,12 +147,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetNewSystemItem", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetNewSystemItem", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService)this).GetNewSystemItem(salaryWagesPayrollCategory);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.GetNewSystemItem", e);
 				}
@@ -175,12 +175,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetNewHourlyWagesItem", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetNewHourlyWagesItem", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService)this).GetNewHourlyWagesItem();
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.GetNewHourlyWagesItem", e);
 				}
@@ -207,12 +207,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "PreUpdateValidation", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "PreUpdateValidation", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService)this).PreUpdateValidation(entity);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.PreUpdateValidation", e);
 				}
@@ -237,15 +237,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetNewItem", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetNewItem", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					// The cast to the interface is required because explicit implementations
 					// cannot be called through "this" directly. It sends the retry back into this
 					// same method.
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).GetNewItem();
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.GetNewItem", e);
 				}
@@ -271,12 +271,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetAllItems", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetAllItems", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).GetAllItems();
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.GetAllItems", e);
 				}
@@ -302,12 +302,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetMultipleItemsById", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetMultipleItemsById", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).GetMultipleItemsById(ids);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.GetMultipleItemsById", e);
 				}
@@ -330,12 +330,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetItemById", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetItemById", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).GetItemById(id);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.GetItemById", e);
 				}
@@ -360,12 +360,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "DeleteItems", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "DeleteItems", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).DeleteItems(items);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.DeleteItems", e);
 				}
@@ -391,15 +391,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "DeleteItems", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "DeleteItems", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					// Passing the out parameter into the retry satisfies the compiler's rule that
 					// an out parameter is assigned before a normal return. The results are then
 					// those of the successful retry.
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).DeleteItems(items, out validationResults);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.DeleteItems", e);
 				}
@@ -426,12 +426,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "InsertItem", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "InsertItem", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).InsertItem(item);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.InsertItem", e);
 				}
@@ -454,12 +454,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "InsertItem", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "InsertItem", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).InsertItem(item, out validationResults);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.InsertItem", e);
 				}
@@ -484,12 +484,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "InsertItems", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "InsertItems", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).InsertItems(items);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.InsertItems", e);
 				}
@@ -512,12 +512,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "InsertItems", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "InsertItems", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).InsertItems(items, out validationResults);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.InsertItems", e);
 				}
@@ -540,12 +540,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "UpdateItem", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "UpdateItem", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).UpdateItem(item);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.UpdateItem", e);
 				}
@@ -568,12 +568,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "UpdateItem", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "UpdateItem", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).UpdateItem(item, out validationResults);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.UpdateItem", e);
 				}
@@ -596,12 +596,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "UpdateItems", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "UpdateItems", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).UpdateItems(items, out validationResults);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.UpdateItems", e);
 				}
@@ -624,12 +624,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "UpdateItems", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "UpdateItems", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IWagesPayrollCategory>)(this)).UpdateItems(items);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.UpdateItems", e);
 				}
@@ -659,13 +659,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "DeleteItem", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "DeleteItem", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete);
 					return;
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.DeleteItem", e);
 				}
@@ -689,12 +689,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "DeleteItem", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "DeleteItem", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.DeleteItem", e);
 				}
@@ -721,12 +721,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "ItemExists", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "ItemExists", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.ItemExists", e);
 				}
@@ -753,12 +753,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "ItemCount", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "ItemCount", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemCount();
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.ItemCount", e);
 				}
@@ -790,14 +790,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (Exception e)
 				{
-					DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-					if (c == DecoratorFaultContinuationAction.RetryDoWork)
+					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+					if (action == DecoratorFaultContinuationAction.RetryDoWork)
 					{
 						// The retry reads the property through the interface again, which
 						// re-enters this getter one depth level deeper.
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
 					}
-					else if (c == DecoratorFaultContinuationAction.Abort)
+					else if (action == DecoratorFaultContinuationAction.Abort)
 					{
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
 					}
@@ -826,12 +826,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (Exception e)
 				{
-					DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-					if (c == DecoratorFaultContinuationAction.RetryDoWork)
+					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+					if (action == DecoratorFaultContinuationAction.RetryDoWork)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
 					}
-					else if (c == DecoratorFaultContinuationAction.Abort)
+					else if (action == DecoratorFaultContinuationAction.Abort)
 					{
 						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 					}
@@ -861,12 +861,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "Validate", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "Validate", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.Validate", e);
 				}
@@ -889,12 +889,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "Validate", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "Validate", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.Validate", e);
 				}
@@ -920,12 +920,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetValidationRules", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "GetValidationRules", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.GetValidationRules", e);
 				}
@@ -952,12 +952,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (Exception e)
 			{
-				DecoratorFaultContinuationAction c = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "Validate", e);
-				if (c == DecoratorFaultContinuationAction.RetryDoWork)
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IWagesPayrollCategoryService), "Validate", e);
+				if (action == DecoratorFaultContinuationAction.RetryDoWork)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
 				}
-				else if (c == DecoratorFaultContinuationAction.Abort)
+				else if (action == DecoratorFaultContinuationAction.Abort)
 				{
 					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IWagesPayrollCategoryService.Validate", e);
 				}
