@@ -44,12 +44,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return this.WrappedService.MainType;
                 }
-                catch (Exception __innerException)
+                catch (Exception exception)
                 {
                     // The fault handler gets the wrapped interface type and the same site key that
                     // was used for depth tracking, so both identify the call the same way. Its
                     // answer is read while this call's depth is still raised.
-                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", __innerException))
+                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception))
                     {
                         case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                             // Retry goes back through this decorator's own interface member, not
@@ -67,7 +67,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                             // abort exception starts with a different prefix than the site key.
                             // Callers or logs that match on it must use this exact string, not the
                             // tracking key.
-                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", __innerException);
+                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
                         default:
                             // Any answer other than Retry or Cancel rethrows the original
                             // exception. The bare throw keeps its original stack trace.
@@ -96,15 +96,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         this.WrappedService.MainType = value;
                     }
-                    catch (Exception __innerException)
+                    catch (Exception exception)
                     {
-                        switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", __innerException))
+                        switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception))
                         {
                             case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                                 ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).MainType = value;
 							break;
 							case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                                throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", __innerException);
+                                throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
                             default:
                                 throw;
                         }
@@ -134,14 +134,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return this.WrappedService.SubType;
                 }
-                catch (Exception __innerException)
+                catch (Exception exception)
                 {
-                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", __innerException))
+                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception))
                     {
                         case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                             return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).SubType;
 						case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", __innerException);
+                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
                         default:
                             throw;
                     }
@@ -165,15 +165,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // value again, not against a cached copy.
                         this.WrappedService.SubType = value;
                     }
-                    catch (Exception __innerException)
+                    catch (Exception exception)
                     {
-                        switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", __innerException))
+                        switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception))
                         {
                             case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                                 ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).SubType = value;
 							break;
 							case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                                throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", __innerException);
+                                throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
                             default:
                                 throw;
                         }
@@ -208,9 +208,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return this.WrappedService.IsSameType(mainType, subType);
             }
-            catch (Exception __innerException)
+            catch (Exception exception)
             {
-                switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "IsSameType", __innerException))
+                switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "IsSameType", exception))
                 {
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         // The retry goes through the interface cast because the member is
@@ -218,7 +218,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // compile.
                         return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).IsSameType(mainType, subType);
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.IsSameType", __innerException);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.IsSameType", exception);
                     default:
                         throw;
                 }
@@ -249,14 +249,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // bypass fault handling and depth tracking.
                     return this.WrappedService.Cache;
                 }
-                catch (Exception __innerException)
+                catch (Exception exception)
                 {
-                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", __innerException))
+                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception))
                     {
                         case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                             return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).Cache;
 						case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", __innerException);
+                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
                         default:
                             throw;
                     }
@@ -281,15 +281,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // retry's reference check decides whether another assignment is attempted.
                         this.WrappedService.Cache = value;
                     }
-                    catch (Exception __innerException)
+                    catch (Exception exception)
                     {
-                        switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", __innerException))
+                        switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception))
                         {
                             case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                                 ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).Cache = value;
 							break;
 							case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                                throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", __innerException);
+                                throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
                             default:
                                 throw;
                         }
@@ -321,14 +321,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // only the read path.
                     return this.WrappedService.RecordFormat;
                 }
-                catch (Exception __innerException)
+                catch (Exception exception)
                 {
-                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", __innerException))
+                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", exception))
                     {
                         case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                             return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).RecordFormat;
 						case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", __innerException);
+                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", exception);
                         default:
                             throw;
                     }
@@ -356,14 +356,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // tracking.
                 return this.WrappedService.GetProperties();
             }
-            catch (Exception __innerException)
+            catch (Exception exception)
             {
-                switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "GetProperties", __innerException))
+                switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "GetProperties", exception))
                 {
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).GetProperties();
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.GetProperties", __innerException);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.GetProperties", exception);
                     default:
                         throw;
                 }
@@ -389,14 +389,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // evaluation deferred until enumeration happens outside this try block.
                 return this.WrappedService.GetTypeIdentifiers();
             }
-            catch (Exception __innerException)
+            catch (Exception exception)
             {
-                switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "GetTypeIdentifiers", __innerException))
+                switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "GetTypeIdentifiers", exception))
                 {
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).GetTypeIdentifiers();
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.GetTypeIdentifiers", __innerException);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.GetTypeIdentifiers", exception);
                     default:
                         throw;
                 }
@@ -425,9 +425,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // block still lowers the depth.
                 return;
             }
-            catch (Exception __innerException)
+            catch (Exception exception)
             {
-                switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VerifyPropertyMappings", __innerException))
+                switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VerifyPropertyMappings", exception))
                 {
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         // The retry calls the public method itself, so it passes through the same
@@ -437,7 +437,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         this.VerifyPropertyMappings(settings, mappings);
                     return;
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VerifyPropertyMappings", __innerException);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VerifyPropertyMappings", exception);
                     default:
                         throw;
                 }
@@ -474,9 +474,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // has already lowered the site depth, and the fault handler never sees it.
                 return this.WrappedService.ImportData(settings, mappings, rows);
             }
-            catch (Exception __innerException)
+            catch (Exception exception)
             {
-                switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "ImportData", __innerException))
+                switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "ImportData", exception))
                 {
                     case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                         // A retry sends the same settings, mappings and rows again. If rows is a
@@ -484,7 +484,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // failed attempt, the retry sees whatever remains of it.
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).ImportData(settings, mappings, rows);
 					case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.ImportData", __innerException);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.ImportData", exception);
                     default:
                         throw;
                 }
@@ -514,9 +514,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // tracked by this decorator.
                     return this.WrappedService.CompanyFile;
                 }
-                catch (Exception __innerException)
+                catch (Exception exception)
                 {
-                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", __innerException))
+                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception))
                     {
                         case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                             // The cast is to IService, which declares CompanyFile. Casting to the
@@ -524,7 +524,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                             // through inheritance.
                             return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 						case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", __innerException);
+                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                         default:
                             throw;
                     }
@@ -555,9 +555,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // reading this property is tracked and sent to the fault handler.
                     return this.WrappedService.Application;
                 }
-                catch (Exception __innerException)
+                catch (Exception exception)
                 {
-                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", __innerException))
+                    switch (this.InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesProImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception))
                     {
                         case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry:
                             // The retry casts to IServiceBase, the interface that declares
@@ -565,7 +565,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                             // interface alone.
                             return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 						case VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Cancel:
-                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", __innerException);
+                            throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesProImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                         default:
                             throw;
                     }

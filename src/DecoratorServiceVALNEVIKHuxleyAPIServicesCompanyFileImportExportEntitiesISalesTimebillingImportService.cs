@@ -48,13 +48,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // picked up.
                     return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)base.WrappedService).MainType;
                 }
-                catch (System.Exception re)
+                catch (System.Exception exception)
                 {
                     // The fault handler gets the decorated service type, the site key and the
                     // original exception. Its returned action is the only thing that decides what
                     // happens next.
-                    DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", re);
-                    if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
+                    if (action == DecoratorFaultContinuationAction.RetryOperation)
                     {
                         // The retry goes through this, not WrappedService, so it passes through
                         // the decorator again. The depth is incremented a second time before this
@@ -65,12 +65,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                        if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
                             // AbortAndThrow does not re-run the call here. It ends the
                             // call with a DecoratorAbortException that carries a BLAPI-prefixed
                             // site name and keeps the original exception as the inner one.
-                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", re);
+                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
                         }
                         else
                         {
@@ -103,15 +103,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // lowers the depth.
                         return;
                     }
-                    catch (System.Exception re)
+                    catch (System.Exception exception)
                     {
                         // The setter shares its site key with the getter, so the handler cannot
                         // tell a failed read from a failed write by the key alone.
-                        DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", re);
+                        DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
                         // A retried set re-enters the setter through this. It therefore compares
                         // the value again first, and if the wrapped service already holds it, the
                         // retry does nothing.
-                        if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                        if (action == DecoratorFaultContinuationAction.RetryOperation)
                         {
                             ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).MainType = value;
                         }
@@ -119,9 +119,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         {
                             // Same choice as in the getter: abort with a wrapped exception, or
                             // fall through to a plain rethrow.
-                            if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                            if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                             {
-                                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", re);
+                                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", exception);
                             }
                             else
                             {
@@ -149,18 +149,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)base.WrappedService).SubType;
                 }
-                catch (System.Exception re)
+                catch (System.Exception exception)
                 {
-                    DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", re);
-                    if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
+                    if (action == DecoratorFaultContinuationAction.RetryOperation)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).SubType;
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                        if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
-                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", re);
+                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
                         }
                         else
                         {
@@ -185,18 +185,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)base.WrappedService).SubType = value;
                         return;
                     }
-                    catch (System.Exception re)
+                    catch (System.Exception exception)
                     {
-                        DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", re);
-                        if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                        DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
+                        if (action == DecoratorFaultContinuationAction.RetryOperation)
                         {
                             ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)this).SubType = value;
                         }
                         else
                         {
-                            if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                            if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                             {
-                                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", re);
+                                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", exception);
                             }
                             else
                             {
@@ -223,10 +223,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)base.WrappedService).IsSameType(mainType, subType);
             }
-            catch (System.Exception re)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "IsSameType", re);
-                if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "IsSameType", exception);
+                if (action == DecoratorFaultContinuationAction.RetryOperation)
                 {
                     // The retry passes the same mainType and subType again, so it repeats the
                     // identical call through the decorator.
@@ -234,9 +234,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                    if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.IsSameType", re);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.IsSameType", exception);
                     }
                     else
                     {
@@ -263,18 +263,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)base.WrappedService).Cache;
                 }
-                catch (System.Exception re)
+                catch (System.Exception exception)
                 {
-                    DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", re);
-                    if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
+                    if (action == DecoratorFaultContinuationAction.RetryOperation)
                     {
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).Cache;
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                        if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
-                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", re);
+                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
                         }
                         else
                         {
@@ -301,18 +301,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)base.WrappedService).Cache = value;
                         return;
                     }
-                    catch (System.Exception re)
+                    catch (System.Exception exception)
                     {
-                        DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", re);
-                        if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                        DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
+                        if (action == DecoratorFaultContinuationAction.RetryOperation)
                         {
                             ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).Cache = value;
                         }
                         else
                         {
-                            if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                            if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                             {
-                                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", re);
+                                throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", exception);
                             }
                             else
                             {
@@ -340,18 +340,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)base.WrappedService).RecordFormat;
                 }
-                catch (System.Exception re)
+                catch (System.Exception exception)
                 {
-                    DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", re);
-                    if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", exception);
+                    if (action == DecoratorFaultContinuationAction.RetryOperation)
                     {
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).RecordFormat;
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                        if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
-                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", re);
+                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", exception);
                         }
                         else
                         {
@@ -378,10 +378,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)base.WrappedService).GetProperties();
             }
-            catch (System.Exception re)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "GetProperties", re);
-                if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "GetProperties", exception);
+                if (action == DecoratorFaultContinuationAction.RetryOperation)
                 {
                     // The retry returns a fresh sequence from a new call, not the one the failed
                     // attempt may have produced.
@@ -389,9 +389,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                    if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.GetProperties", re);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.GetProperties", exception);
                     }
                     else
                     {
@@ -416,18 +416,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)base.WrappedService).GetTypeIdentifiers();
             }
-            catch (System.Exception re)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "GetTypeIdentifiers", re);
-                if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "GetTypeIdentifiers", exception);
+                if (action == DecoratorFaultContinuationAction.RetryOperation)
                 {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).GetTypeIdentifiers();
                 }
                 else
                 {
-                    if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                    if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.GetTypeIdentifiers", re);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.GetTypeIdentifiers", exception);
                     }
                     else
                     {
@@ -453,19 +453,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)base.WrappedService).VerifyPropertyMappings(settings, mappings);
                 return;
             }
-            catch (System.Exception re)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VerifyPropertyMappings", re);
-                if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VerifyPropertyMappings", exception);
+                if (action == DecoratorFaultContinuationAction.RetryOperation)
                 {
                     ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)this).VerifyPropertyMappings(settings, mappings);
                     return;
                 }
                 else
                 {
-                    if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                    if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VerifyPropertyMappings", re);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VerifyPropertyMappings", exception);
                     }
                     else
                     {
@@ -494,10 +494,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // handler.
                 return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)base.WrappedService).ImportData(settings, mappings, rows);
             }
-            catch (System.Exception re)
+            catch (System.Exception exception)
             {
-                DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "ImportData", re);
-                if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "ImportData", exception);
+                if (action == DecoratorFaultContinuationAction.RetryOperation)
                 {
                     // The retry re-enters ImportData through the decorator with the same settings,
                     // mappings and rows.
@@ -505,9 +505,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                    if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.ImportData", re);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.ImportData", exception);
                     }
                     else
                     {
@@ -534,18 +534,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IService)base.WrappedService).CompanyFile;
                 }
-                catch (System.Exception re)
+                catch (System.Exception exception)
                 {
-                    DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", re);
-                    if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+                    if (action == DecoratorFaultContinuationAction.RetryOperation)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                        if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
-                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", re);
+                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                         }
                         else
                         {
@@ -573,18 +573,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)base.WrappedService).Application;
                 }
-                catch (System.Exception re)
+                catch (System.Exception exception)
                 {
-                    DecoratorFaultContinuationAction switchVariable = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", re);
-                    if (switchVariable == DecoratorFaultContinuationAction.RetryOperation)
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+                    if (action == DecoratorFaultContinuationAction.RetryOperation)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     }
                     else
                     {
-                        if (switchVariable == DecoratorFaultContinuationAction.AbortAndThrow)
+                        if (action == DecoratorFaultContinuationAction.AbortAndThrow)
                         {
-                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", re);
+                            throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesTimebillingImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                         }
                         else
                         {

@@ -25,8 +25,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "GetRegistersByEmployeePayrollDetailsAndYear", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "GetRegistersByEmployeePayrollDetailsAndYear", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService) this).GetRegistersByEmployeePayrollDetailsAndYear(employeePayrollDetailsId, year);
@@ -50,8 +50,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "GetRegistersByEmployeePayrollDetailsAndYear", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "GetRegistersByEmployeePayrollDetailsAndYear", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService) this).GetRegistersByEmployeePayrollDetailsAndYear(employeePayrollDetailsId, year);
@@ -75,8 +75,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "Update", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "Update", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollCategoryRegisters, VALNEVIK.Huxley.API.Services.PayrollAU.EmployeePayrollCategoryRegistersKey>) this).Update(item);
@@ -101,8 +101,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "Update", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "Update", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollCategoryRegisters, VALNEVIK.Huxley.API.Services.PayrollAU.EmployeePayrollCategoryRegistersKey>) this).Update(item);
@@ -127,8 +127,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "GetItemByKey", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "GetItemByKey", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollCategoryRegisters, VALNEVIK.Huxley.API.Services.PayrollAU.EmployeePayrollCategoryRegistersKey>) this).GetItemByKey(key);
@@ -152,8 +152,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "GetItems", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "GetItems", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						return ((VALNEVIK.Huxley.API.Services.Core.IPeriodicValueService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollCategoryRegisters, VALNEVIK.Huxley.API.Services.PayrollAU.EmployeePayrollCategoryRegistersKey>) this).GetItems(keys);
@@ -177,8 +177,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "ItemExists", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "ItemExists", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase) this).ItemExists(id);
@@ -202,8 +202,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "ItemCount", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "ItemCount", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase) this).ItemCount();
@@ -229,8 +229,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (System.Exception e)
 				{
-					var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-					switch (behaviour)
+					var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+					switch (action)
 					{
 						case DecoratorFaultContinuationAction.ReExecute:
 							return ((VALNEVIK.Huxley.API.Services.Core.IService) this).CompanyFile;
@@ -257,8 +257,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (System.Exception e)
 				{
-					var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-					switch (behaviour)
+					var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+					switch (action)
 					{
 						case DecoratorFaultContinuationAction.ReExecute:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase) this).Application;
@@ -283,8 +283,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "Validate", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "Validate", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator) this).Validate(entity);
@@ -308,8 +308,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "Validate", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "Validate", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator) this).Validate(entity, propertyName);
@@ -333,8 +333,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "GetValidationRules", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "GetValidationRules", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator) this).GetValidationRules(t);
@@ -358,8 +358,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var behaviour = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "Validate", e);
-				switch (behaviour)
+				var action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollCategoryRegistersService), "Validate", e);
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.ReExecute:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator) this).Validate(entity, propertyNames);

@@ -41,8 +41,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The handler gets the service interface type, the site name and the exception,
                 // and its answer decides between retrying, aborting and rethrowing.
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetNewItem", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetNewItem", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry goes back through this decorator rather than calling WrappedService
                     // directly, so a second failure is also handled. The nested call increments
@@ -52,7 +52,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // handler's answers.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).GetNewItem();
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     // The label starts with "BLAPI." instead of the namespace. Whatever matches on
                     // this text must use the same string. The original exception is kept as the
@@ -85,14 +85,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetAllItems", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetAllItems", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry calls the wrapped service again from scratch. The caller receives
                     // only the sequence from the attempt that succeeded.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).GetAllItems();
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.GetAllItems", ex);
                 }
@@ -116,13 +116,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetMultipleItemsById", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetMultipleItemsById", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry passes the same ids reference that the failed attempt received.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).GetMultipleItemsById(ids);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.GetMultipleItemsById", ex);
                 }
@@ -144,12 +144,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetItemById", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetItemById", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).GetItemById(id);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.GetItemById", ex);
                 }
@@ -174,12 +174,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "DeleteItems", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "DeleteItems", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).DeleteItems(items);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.DeleteItems", ex);
                 }
@@ -209,14 +209,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "DeleteItems", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "DeleteItems", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // The out argument is filled in by the nested call, so the caller receives the
                     // validation results of the attempt that succeeded.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).DeleteItems(items, out validationResults);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.DeleteItems", ex);
                 }
@@ -240,14 +240,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "InsertItem", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "InsertItem", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // The same item instance is passed again. Any changes the failed attempt made
                     // to it are carried into the retry.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).InsertItem(item);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.InsertItem", ex);
                 }
@@ -273,12 +273,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "InsertItem", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "InsertItem", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).InsertItem(item, out validationResults);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.InsertItem", ex);
                 }
@@ -302,12 +302,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "InsertItems", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "InsertItems", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).InsertItems(items);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.InsertItems", ex);
                 }
@@ -333,12 +333,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "InsertItems", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "InsertItems", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).InsertItems(items, out validationResults);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.InsertItems", ex);
                 }
@@ -362,12 +362,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "UpdateItem", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "UpdateItem", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).UpdateItem(item);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.UpdateItem", ex);
                 }
@@ -389,12 +389,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "UpdateItem", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "UpdateItem", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).UpdateItem(item, out validationResults);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.UpdateItem", ex);
                 }
@@ -420,12 +420,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "UpdateItems", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "UpdateItems", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).UpdateItems(items, out validationResults);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.UpdateItems", ex);
                 }
@@ -450,12 +450,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "UpdateItems", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "UpdateItems", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IEmployeePayrollHistory>)this).UpdateItems(items);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.UpdateItems", ex);
                 }
@@ -483,15 +483,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "DeleteItem", ex);
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "DeleteItem", ex);
                 // The retry re-enters through the IDeletingService interface, and the return below
                 // stops the original exception from being rethrown once the retry has finished.
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
                     return;
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.DeleteItem", ex);
                 }
@@ -519,12 +519,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "DeleteItem", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "DeleteItem", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.DeleteItem", ex);
                 }
@@ -551,12 +551,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "ItemExists", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "ItemExists", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.ItemExists", ex);
                 }
@@ -580,12 +580,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "ItemCount", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "ItemCount", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.ItemCount", ex);
                 }
@@ -616,14 +616,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if (ret == DecoratorFaultContinuationAction.Retry)
+                    var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+                    if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         // A retry re-reads the property through the IService interface, so a
                         // second failure is handled the same way.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                     }
-                    else if (ret == DecoratorFaultContinuationAction.Abort)
+                    else if (action == DecoratorFaultContinuationAction.Abort)
                     {
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
                     }
@@ -650,12 +650,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if (ret == DecoratorFaultContinuationAction.Retry)
+                    var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+                    if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     }
-                    else if (ret == DecoratorFaultContinuationAction.Abort)
+                    else if (action == DecoratorFaultContinuationAction.Abort)
                     {
                         throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
                     }
@@ -684,12 +684,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "Validate", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "Validate", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.Validate", ex);
                 }
@@ -713,12 +713,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "Validate", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "Validate", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.Validate", ex);
                 }
@@ -742,12 +742,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetValidationRules", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetValidationRules", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.GetValidationRules", ex);
                 }
@@ -771,12 +771,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "Validate", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "Validate", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.Validate", ex);
                 }
@@ -800,12 +800,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "ItemExists", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "ItemExists", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.ItemExists", ex);
                 }
@@ -831,12 +831,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetNewEmployeePayrollHistoryIndex", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetNewEmployeePayrollHistoryIndex", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollHistoryService)this).GetNewEmployeePayrollHistoryIndex();
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.GetNewEmployeePayrollHistoryIndex", ex);
                 }
@@ -862,13 +862,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                var ret = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetNewItem", ex);
-                if (ret == DecoratorFaultContinuationAction.Retry)
+                var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntEmployeePayrollHistoryService), "GetNewItem", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry passes the same payrollYear, payrollPeriod and employeeId.
                     return ((VALNEVIK.Huxley.API.Services.PayrollAU.IEmployeePayrollHistoryService)this).GetNewItem(payrollYear, payrollPeriod, employeeId);
                 }
-                else if (ret == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntEmployeePayrollHistoryService.GetNewItem", ex);
                 }

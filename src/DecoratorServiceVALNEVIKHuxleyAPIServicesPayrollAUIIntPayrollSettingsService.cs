@@ -44,17 +44,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The fault handler gets the interface type, the member name and the exception,
 				// and its answer decides what happens next. It is called while this call's depth
 				// is still counted, because the decrement only happens in the finally block.
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetNewItem", e);
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetNewItem", e);
 				// Retry goes back through this decorator, not straight to the wrapped service, so
 				// the retried call gets its own depth increment and its own fault handling. This
 				// call is still inside the outer try, so its depth count is still held until the
 				// outer finally runs. Each retry therefore adds one level of depth and one stack
 				// frame, and it goes on for as long as the fault handler keeps answering Retry.
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).GetNewItem();
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).GetNewItem();
 				// Abort wraps the failure in a labelled exception and keeps the original as the
 				// inner exception. The label is the interface path followed by the member name, so
 				// overloads that share a name get the same label.
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetNewItem", e));
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetNewItem", e));
 				// A bare throw rethrows the original exception with its original stack trace. This
 				// is the outcome for any action other than Retry or Abort.
 				throw;
@@ -79,9 +79,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetAllItems", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).GetAllItems();
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetAllItems", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetAllItems", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).GetAllItems();
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetAllItems", e));
 				throw;
 			}
 			finally
@@ -98,9 +98,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetMultipleItemsById", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).GetMultipleItemsById(ids);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetMultipleItemsById", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetMultipleItemsById", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).GetMultipleItemsById(ids);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetMultipleItemsById", e));
 				throw;
 			}
 			finally
@@ -117,9 +117,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetItemById", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).GetItemById(id);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetItemById", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetItemById", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).GetItemById(id);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetItemById", e));
 				throw;
 			}
 			finally
@@ -136,9 +136,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "DeleteItems", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).DeleteItems(items);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.DeleteItems", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "DeleteItems", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).DeleteItems(items);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.DeleteItems", e));
 				throw;
 			}
 			finally
@@ -157,13 +157,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "DeleteItems", e);
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "DeleteItems", e);
 				// A retry calls the wrapped service again, so validationResults takes its value
 				// from that later call. An out argument has to be assigned before a normal return,
 				// and every exit from this method either returns from a call that assigns it or
 				// throws.
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).DeleteItems(items, out validationResults);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.DeleteItems", e));
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).DeleteItems(items, out validationResults);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.DeleteItems", e));
 				throw;
 			}
 			finally
@@ -180,9 +180,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertItem", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).InsertItem(item);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertItem", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertItem", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).InsertItem(item);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertItem", e));
 				throw;
 			}
 			finally
@@ -199,9 +199,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertItem", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).InsertItem(item, out validationResults);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertItem", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertItem", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).InsertItem(item, out validationResults);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertItem", e));
 				throw;
 			}
 			finally
@@ -218,9 +218,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertItems", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).InsertItems(items);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertItems", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertItems", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).InsertItems(items);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertItems", e));
 				throw;
 			}
 			finally
@@ -237,9 +237,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertItems", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).InsertItems(items, out validationResults);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertItems", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertItems", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).InsertItems(items, out validationResults);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertItems", e));
 				throw;
 			}
 			finally
@@ -256,9 +256,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "UpdateItem", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).UpdateItem(item);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.UpdateItem", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "UpdateItem", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).UpdateItem(item);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.UpdateItem", e));
 				throw;
 			}
 			finally
@@ -275,9 +275,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "UpdateItem", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).UpdateItem(item, out validationResults);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.UpdateItem", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "UpdateItem", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).UpdateItem(item, out validationResults);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.UpdateItem", e));
 				throw;
 			}
 			finally
@@ -294,9 +294,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "UpdateItems", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).UpdateItems(items, out validationResults);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.UpdateItems", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "UpdateItems", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).UpdateItems(items, out validationResults);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.UpdateItems", e));
 				throw;
 			}
 			finally
@@ -313,9 +313,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "UpdateItems", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).UpdateItems(items);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.UpdateItems", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "UpdateItems", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectService<IPayrollSettings>)this).UpdateItems(items);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.UpdateItems", e));
 				throw;
 			}
 			finally
@@ -340,11 +340,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "DeleteItem", e);
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "DeleteItem", e);
 				// For a void member, Retry runs the call again and then returns, so it is not
 				// followed by the Abort check or the rethrow.
-				if (abortValue == DecoratorFaultContinuationAction.Retry) { ((Core.IDeletingService)this).DeleteItem(itemToDelete); return; }
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.DeleteItem", e));
+				if (action == DecoratorFaultContinuationAction.Retry) { ((Core.IDeletingService)this).DeleteItem(itemToDelete); return; }
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.DeleteItem", e));
 				throw;
 			}
 			finally
@@ -363,9 +363,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "DeleteItem", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.DeleteItem", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "DeleteItem", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.DeleteItem", e));
 				throw;
 			}
 			finally
@@ -386,9 +386,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "ItemExists", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectServiceBase)this).ItemExists(id);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.ItemExists", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "ItemExists", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectServiceBase)this).ItemExists(id);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.ItemExists", e));
 				throw;
 			}
 			finally
@@ -405,9 +405,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "ItemCount", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectServiceBase)this).ItemCount();
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.ItemCount", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "ItemCount", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IBusinessObjectServiceBase)this).ItemCount();
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.ItemCount", e));
 				throw;
 			}
 			finally
@@ -429,13 +429,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (System.Exception e)
 				{
-					var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+					var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
 					// Retry reads the property again through this decorator, so the getter on the
 					// wrapped service runs once more.
-					if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IService)this).CompanyFile;
+					if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IService)this).CompanyFile;
 					// For properties, the abort label is the interface path followed by the full
 					// key string.
-					if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e));
+					if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e));
 					throw;
 				}
 				finally
@@ -458,9 +458,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (System.Exception e)
 				{
-					var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-					if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IServiceBase)this).Application;
-					if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e));
+					var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+					if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IServiceBase)this).Application;
+					if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e));
 					throw;
 				}
 				finally
@@ -480,9 +480,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "Validate", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IValidator)this).Validate(entity);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.Validate", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "Validate", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IValidator)this).Validate(entity);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.Validate", e));
 				throw;
 			}
 			finally
@@ -499,9 +499,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "Validate", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IValidator)this).Validate(entity, propertyName);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.Validate", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "Validate", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IValidator)this).Validate(entity, propertyName);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.Validate", e));
 				throw;
 			}
 			finally
@@ -518,9 +518,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetValidationRules", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IValidator)this).GetValidationRules(t);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetValidationRules", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetValidationRules", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IValidator)this).GetValidationRules(t);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetValidationRules", e));
 				throw;
 			}
 			finally
@@ -537,9 +537,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "Validate", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IValidator)this).Validate(entity, propertyNames);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.Validate", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "Validate", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IValidator)this).Validate(entity, propertyNames);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.Validate", e));
 				throw;
 			}
 			finally
@@ -559,9 +559,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "ItemExists", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((Core.IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.ItemExists", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "ItemExists", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((Core.IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.ItemExists", e));
 				throw;
 			}
 			finally
@@ -582,9 +582,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetPayrollSettings", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((IPayrollSettingsService)this).GetPayrollSettings();
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetPayrollSettings", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "GetPayrollSettings", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((IPayrollSettingsService)this).GetPayrollSettings();
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.GetPayrollSettings", e));
 				throw;
 			}
 			finally
@@ -601,9 +601,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "PayrollLinkedAccountsExist", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((IPayrollSettingsService)this).PayrollLinkedAccountsExist();
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.PayrollLinkedAccountsExist", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "PayrollLinkedAccountsExist", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((IPayrollSettingsService)this).PayrollLinkedAccountsExist();
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.PayrollLinkedAccountsExist", e));
 				throw;
 			}
 			finally
@@ -624,9 +624,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertPayrollSettingsAndSystemPayrollCategories", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((IPayrollSettingsService)this).InsertPayrollSettingsAndSystemPayrollCategories(settings);
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertPayrollSettingsAndSystemPayrollCategories", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertPayrollSettingsAndSystemPayrollCategories", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((IPayrollSettingsService)this).InsertPayrollSettingsAndSystemPayrollCategories(settings);
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertPayrollSettingsAndSystemPayrollCategories", e));
 				throw;
 			}
 			finally
@@ -647,9 +647,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				var abortValue = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertDefaultPayrollSettings", e);
-				if (abortValue == DecoratorFaultContinuationAction.Retry) return ((IPayrollSettingsService)this).InsertDefaultPayrollSettings();
-				if (abortValue == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertDefaultPayrollSettings", e));
+				var action = this.InvokeServiceFault(typeof(IIntPayrollSettingsService), "InsertDefaultPayrollSettings", e);
+				if (action == DecoratorFaultContinuationAction.Retry) return ((IPayrollSettingsService)this).InsertDefaultPayrollSettings();
+				if (action == DecoratorFaultContinuationAction.Abort) throw (new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntPayrollSettingsService.InsertDefaultPayrollSettings", e));
 				throw;
 			}
 			finally
