@@ -43,13 +43,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this.WrappedService)).MainType;
                 }
-                catch (System.Exception decoratorGeneratedException_loc)
+                catch (System.Exception ex)
                 {
                     // The fault handler is told which interface and which member failed, and gets
                     // the original exception. Its answer decides whether the getter retries,
                     // aborts with a dedicated exception, or rethrows unchanged.
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction serviceFaultActionResult_loc = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", decoratorGeneratedException_loc);
-                    if ((serviceFaultActionResult_loc == DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", ex);
+                    if ((faultResult == DecoratorFaultContinuationAction.Retry))
                     {
                         // Retry goes back through this decorator rather than straight to the
                         // wrapped service. The repeat call increments the site depth again and has
@@ -58,12 +58,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // finally block.
                         return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).MainType;
                     }
-                    else if ((serviceFaultActionResult_loc == DecoratorFaultContinuationAction.Abort))
+                    else if ((faultResult == DecoratorFaultContinuationAction.Abort))
                     {
                         // The abort exception carries a site name and the original exception as
                         // its inner exception. That lets UI code tell a handler-chosen abort apart
                         // from an ordinary service failure.
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", decoratorGeneratedException_loc);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType", ex);
                     }
                     else
                     {
@@ -136,16 +136,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this.WrappedService)).SubType;
                 }
-                catch (System.Exception decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_Helpers_ImportExportService_IIntImportService_SubType)
+                catch (System.Exception ex)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_Helpers_ImportExportService_IIntImportService_SubType = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_Helpers_ImportExportService_IIntImportService_SubType);
-                    if ((serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_Helpers_ImportExportService_IIntImportService_SubType == DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", ex);
+                    if ((faultResult == DecoratorFaultContinuationAction.Retry))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService)(this)).SubType;
                     }
-                    else if ((serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_Helpers_ImportExportService_IIntImportService_SubType == DecoratorFaultContinuationAction.Abort))
+                    else if ((faultResult == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_Helpers_ImportExportService_IIntImportService_SubType);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType", ex);
                     }
                     else
                     {
@@ -244,16 +244,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this.WrappedService)).Cache;
                 }
-                catch (System.Exception decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_Cache)
+                catch (System.Exception ex)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_Cache = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_Cache);
-                    if ((serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_Cache == DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", ex);
+                    if ((faultResult == DecoratorFaultContinuationAction.Retry))
                     {
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).Cache;
                     }
-                    else if ((serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_Cache == DecoratorFaultContinuationAction.Abort))
+                    else if ((faultResult == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_Cache);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", ex);
                     }
                     else
                     {
@@ -317,16 +317,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this.WrappedService)).RecordFormat;
                 }
-                catch (System.Exception decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_RecordFormat)
+                catch (System.Exception ex)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_RecordFormat = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_RecordFormat);
-                    if ((serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_RecordFormat == DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", ex);
+                    if ((faultResult == DecoratorFaultContinuationAction.Retry))
                     {
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).RecordFormat;
                     }
-                    else if ((serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_RecordFormat == DecoratorFaultContinuationAction.Abort))
+                    else if ((faultResult == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_CompanyFile_ImportExport_IImportService_RecordFormat);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", ex);
                     }
                     else
                     {
@@ -494,16 +494,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IService)(this.WrappedService)).CompanyFile;
                 }
-                catch (System.Exception decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_Core_IService_CompanyFile)
+                catch (System.Exception ex)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_Core_IService_CompanyFile = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_Core_IService_CompanyFile);
-                    if ((serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_Core_IService_CompanyFile == DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+                    if ((faultResult == DecoratorFaultContinuationAction.Retry))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
-                    else if ((serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_Core_IService_CompanyFile == DecoratorFaultContinuationAction.Abort))
+                    else if ((faultResult == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_Core_IService_CompanyFile);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
                     }
                     else
                     {
@@ -531,16 +531,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this.WrappedService)).Application;
                 }
-                catch (System.Exception decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_Core_IServiceBase_Application)
+                catch (System.Exception ex)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_Core_IServiceBase_Application = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_Core_IServiceBase_Application);
-                    if ((serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_Core_IServiceBase_Application == DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+                    if ((faultResult == DecoratorFaultContinuationAction.Retry))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
-                    else if ((serviceFaultActionResult_get__VALNEVIK_Huxley_API_Services_Core_IServiceBase_Application == DecoratorFaultContinuationAction.Abort))
+                    else if ((faultResult == DecoratorFaultContinuationAction.Abort))
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", decoratorGeneratedException_get__VALNEVIK_Huxley_API_Services_Core_IServiceBase_Application);
+                        throw new DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.IPurchaseServiceImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
                     }
                     else
                     {

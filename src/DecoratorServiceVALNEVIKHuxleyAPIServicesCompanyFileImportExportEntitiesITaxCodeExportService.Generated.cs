@@ -30,14 +30,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return this.WrappedService.IsConsolidated;
                 }
-                catch (global::System.Exception t0)
+                catch (global::System.Exception exception)
                 {
                     // The decorated interface type is reported even for members inherited from
                     // base interfaces, so the handler always sees ITaxCodeExportService as the
                     // failing service.
-                    global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction t1 = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportServiceIs" +
-                            "Consolidated", t0);
-                    if ((t1 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                    global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportServiceIs" +
+                            "Consolidated", exception);
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                     {
                         // Retry goes back through this decorator, not the wrapped service, so the
                         // retried read is depth-tracked and fault-handled again. Retries repeat
@@ -45,13 +45,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // level deeper while the outer finally is still pending.
                         return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService)(this)).IsConsolidated;
                     }
-                    if ((t1 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
                     {
                         // Raise replaces the fault with a DecoratorAbortException and keeps the
                         // original as the inner exception, so callers can catch a single type.
                         throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService.VALNEVIK.Huxle" +
                                 "y.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportServiceIsConsolid" +
-                                "ated", t0);
+                                "ated", exception);
                     }
                     // Any action other than Retry or Raise rethrows the original exception with
                     // its stack trace intact.
@@ -82,19 +82,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // finally still runs first and decrements the depth.
                         return;
                     }
-                    catch (global::System.Exception t2)
+                    catch (global::System.Exception exception)
                     {
-                        global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction t3 = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportServiceIs" +
-                                "Consolidated", t2);
-                        if ((t3 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                        global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportServiceIs" +
+                                "Consolidated", exception);
+                        if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                         {
                             ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService)(this)).IsConsolidated = value;
                         }
-                        else if ((t3 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
+                        else if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
                         {
                             throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService.VALNEVIK.Huxle" +
                                     "y.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportServiceIsConsolid" +
-                                    "ated", t2);
+                                    "ated", exception);
                         }
                         else throw;
                     }
@@ -116,17 +116,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // during later enumeration happen outside this try and bypass the fault handler.
                 return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportService)(this.WrappedService)).GetProperties();
             }
-            catch (global::System.Exception t4)
+            catch (global::System.Exception exception)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction t5 = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "GetProperties", t4);
-                if ((t5 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "GetProperties", exception);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportService)(this)).GetProperties();
                 }
-                if ((t5 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
                 {
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService.GetPro" +
-                            "perties", t4);
+                            "perties", exception);
                 }
                 throw;
             }
@@ -147,19 +147,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // reads it are not caught here, and the caller owns disposing it.
                 return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportService)(this.WrappedService)).ExportData(dataFormat, mappings, parameters);
             }
-            catch (global::System.Exception t6)
+            catch (global::System.Exception exception)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction t7 = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "ExportData", t6);
-                if ((t7 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "ExportData", exception);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // Retry calls the same overload again through the decorator with the same
                     // arguments, so the whole export runs again from the start.
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportService)(this)).ExportData(dataFormat, mappings, parameters);
                 }
-                if ((t7 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
                 {
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService.Expor" +
-                            "tData", t6);
+                            "tData", exception);
                 }
                 throw;
             }
@@ -176,19 +176,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportService)(this.WrappedService)).ExportData(dataFormat, mappings, parameters, criterias, filename, fields);
             }
-            catch (global::System.Exception t8)
+            catch (global::System.Exception exception)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction t9 = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "ExportData", t8);
-                if ((t9 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "ExportData", exception);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // Retry reissues the six-argument overload through the decorator with the same
                     // criteria, file name and field list.
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportService)(this)).ExportData(dataFormat, mappings, parameters, criterias, filename, fields);
                 }
-                if ((t9 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
                 {
                     throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService.Expor" +
-                            "tData", t8);
+                            "tData", exception);
                 }
                 throw;
             }
@@ -229,19 +229,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // explicitly from that interface.
                     return ((VALNEVIK.Huxley.API.Services.Core.IService)(this.WrappedService)).CompanyFile;
                 }
-                catch (global::System.Exception t10)
+                catch (global::System.Exception exception)
                 {
-                    global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction t11 = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", t10);
-                    if ((t11 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                    global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                     {
                         // As with the other members, the retry goes through this decorator's own
                         // IService view so it is fault-handled again.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
-                    if ((t11 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
                     {
                         throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService.VALNEVIK" +
-                                ".Huxley.API.Services.Core.IServiceCompanyFile", t10);
+                                ".Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     }
                     throw;
                 }
@@ -265,19 +265,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this.WrappedService)).Application;
                 }
-                catch (global::System.Exception t12)
+                catch (global::System.Exception exception)
                 {
-                    global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction t13 = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", t12);
-                    if ((t13 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                    global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                     {
                         // This retry likewise passes back through the decorator rather than going
                         // directly to the wrapped service.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
-                    if ((t13 == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Raise))
                     {
                         throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.Entities.ITaxCodeExportService.VALNEVIK" +
-                                ".Huxley.API.Services.Core.IServiceBaseApplication", t12);
+                                ".Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     }
                     throw;
                 }

@@ -42,16 +42,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("GetNewItem");
 			try
 			{
-				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund __result = WrappedService.GetNewItem();
-				return __result;
+				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund result = WrappedService.GetNewItem();
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
 				// The handler gets the wrapped interface type, the site name and the original
 				// exception, and its answer picks one of three branches. Any answer other than
 				// Retry or Abort falls to the rethrow.
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetNewItem", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetNewItem", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// A retry re-enters this decorator, not the wrapped service, so the new
 					// attempt is tracked and handled the same way. Depth rises by one for each
@@ -59,16 +59,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// times this repeats depends only on what the handler answers.
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).GetNewItem();
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
 					// The abort exception carries a fixed site name and keeps the original failure
 					// as its inner exception, so callers can catch one exception type and still
 					// reach the cause.
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetNewItem", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetNewItem", ex);
 				}
 				else
 				{
-					// A bare throw keeps the original exception and its stack trace. Throwing __ex
+					// A bare throw keeps the original exception and its stack trace. Throwing ex
 					// would reset the trace to this line.
 					throw;
 				}
@@ -92,19 +92,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			try
 			{
 				// The sequence is handed back as is, with no copy or materialisation here.
-				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> __result = WrappedService.GetAllItems();
-				return __result;
+				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> result = WrappedService.GetAllItems();
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetAllItems", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetAllItems", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).GetAllItems();
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetAllItems", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetAllItems", ex);
 				}
 				else
 				{
@@ -128,19 +128,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Only this call is guarded. Enumerating the returned sequence later is not
 				// covered by the fault handler.
-				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> __result = WrappedService.GetMultipleItemsById(ids);
-				return __result;
+				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> result = WrappedService.GetMultipleItemsById(ids);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetMultipleItemsById", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetMultipleItemsById", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).GetMultipleItemsById(ids);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetMultipleItemsById", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetMultipleItemsById", ex);
 				}
 				else
 				{
@@ -161,19 +161,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("GetItemById");
 			try
 			{
-				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund __result = WrappedService.GetItemById(id);
-				return __result;
+				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund result = WrappedService.GetItemById(id);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetItemById", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetItemById", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).GetItemById(id);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetItemById", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetItemById", ex);
 				}
 				else
 				{
@@ -195,21 +195,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("DeleteItems");
 			try
 			{
-				bool __result = WrappedService.DeleteItems(items);
-				return __result;
+				bool result = WrappedService.DeleteItems(items);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "DeleteItems", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "DeleteItems", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry passes the same id sequence again, so the same items are requested
 					// for deletion on each attempt.
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).DeleteItems(items);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.DeleteItems", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.DeleteItems", ex);
 				}
 				else
 				{
@@ -233,21 +233,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// If this call throws, validationResults is assigned only if a retry later
 				// succeeds. Otherwise the caller gets an exception and no results.
-				bool __result = WrappedService.DeleteItems(items, out validationResults);
-				return __result;
+				bool result = WrappedService.DeleteItems(items, out validationResults);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "DeleteItems", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "DeleteItems", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry writes the nested call's validation results straight into this
 					// method's out parameter.
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).DeleteItems(items, out validationResults);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.DeleteItems", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.DeleteItems", ex);
 				}
 				else
 				{
@@ -268,21 +268,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("InsertItem");
 			try
 			{
-				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund __result = WrappedService.InsertItem(item);
-				return __result;
+				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund result = WrappedService.InsertItem(item);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "InsertItem", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "InsertItem", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The same item instance is passed again on retry. Any change the failed
 					// attempt made to it carries over to the next attempt.
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).InsertItem(item);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.InsertItem", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.InsertItem", ex);
 				}
 				else
 				{
@@ -304,20 +304,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("InsertItem");
 			try
 			{
-				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund __result = WrappedService.InsertItem(item, out validationResults);
-				return __result;
+				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund result = WrappedService.InsertItem(item, out validationResults);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "InsertItem", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "InsertItem", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry assigns validationResults from the nested call before returning.
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).InsertItem(item, out validationResults);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.InsertItem", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.InsertItem", ex);
 				}
 				else
 				{
@@ -339,21 +339,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("InsertItems");
 			try
 			{
-				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> __result = WrappedService.InsertItems(items);
-				return __result;
+				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> result = WrappedService.InsertItems(items);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "InsertItems", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "InsertItems", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The same items enumerable is passed again on retry and is read once more by
 					// the wrapped service.
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).InsertItems(items);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.InsertItems", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.InsertItems", ex);
 				}
 				else
 				{
@@ -375,20 +375,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("InsertItems");
 			try
 			{
-				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> __result = WrappedService.InsertItems(items, out validationResults);
-				return __result;
+				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> result = WrappedService.InsertItems(items, out validationResults);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "InsertItems", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "InsertItems", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry assigns validationResults from the nested attempt.
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).InsertItems(items, out validationResults);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.InsertItems", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.InsertItems", ex);
 				}
 				else
 				{
@@ -409,21 +409,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("UpdateItem");
 			try
 			{
-				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund __result = WrappedService.UpdateItem(item);
-				return __result;
+				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund result = WrappedService.UpdateItem(item);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "UpdateItem", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "UpdateItem", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The same item instance is reused on retry, with whatever state the failed
 					// attempt left on it.
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).UpdateItem(item);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.UpdateItem", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.UpdateItem", ex);
 				}
 				else
 				{
@@ -445,19 +445,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("UpdateItem");
 			try
 			{
-				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund __result = WrappedService.UpdateItem(item, out validationResults);
-				return __result;
+				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund result = WrappedService.UpdateItem(item, out validationResults);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "UpdateItem", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "UpdateItem", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).UpdateItem(item, out validationResults);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.UpdateItem", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.UpdateItem", ex);
 				}
 				else
 				{
@@ -479,21 +479,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("UpdateItems");
 			try
 			{
-				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> __result = WrappedService.UpdateItems(items, out validationResults);
-				return __result;
+				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> result = WrappedService.UpdateItems(items, out validationResults);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "UpdateItems", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "UpdateItems", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry re-reads the same items sequence and takes its validation results
 					// from the nested call.
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).UpdateItems(items, out validationResults);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.UpdateItems", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.UpdateItems", ex);
 				}
 				else
 				{
@@ -514,19 +514,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("UpdateItems");
 			try
 			{
-				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> __result = WrappedService.UpdateItems(items);
-				return __result;
+				IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund> result = WrappedService.UpdateItems(items);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "UpdateItems", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "UpdateItems", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund>)this).UpdateItems(items);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.UpdateItems", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.UpdateItems", ex);
 				}
 				else
 				{
@@ -556,21 +556,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				WrappedService.DeleteItem(itemToDelete);
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
 				// Because the method returns void, a retry has no value to return. Execution
 				// continues to the finally and the method ends normally when the nested attempt
 				// succeeds.
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "DeleteItem", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "DeleteItem", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					((IDeletingService)this).DeleteItem(itemToDelete);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
 					// As with the other members, the abort wraps the original exception and does
 					// not rethrow it.
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.DeleteItem", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.DeleteItem", ex);
 				}
 				else
 				{
@@ -592,21 +592,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("DeleteItem");
 			try
 			{
-				bool __result = WrappedService.DeleteItem(itemToDelete, out results);
-				return __result;
+				bool result = WrappedService.DeleteItem(itemToDelete, out results);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "DeleteItem", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "DeleteItem", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry goes through IDeletingService, so the nested attempt is tracked
 					// again by this decorator.
 					return ((IDeletingService)this).DeleteItem(itemToDelete, out results);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.DeleteItem", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.DeleteItem", ex);
 				}
 				else
 				{
@@ -633,21 +633,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("ItemExists");
 			try
 			{
-				bool __result = WrappedService.ItemExists(id);
-				return __result;
+				bool result = WrappedService.ItemExists(id);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "ItemExists", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "ItemExists", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry calls the overload on IBusinessObjectServiceBase, not the one that
 					// takes a data session.
 					return ((IBusinessObjectServiceBase)this).ItemExists(id);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.ItemExists", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.ItemExists", ex);
 				}
 				else
 				{
@@ -674,19 +674,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("ItemCount");
 			try
 			{
-				int __result = WrappedService.ItemCount();
-				return __result;
+				int result = WrappedService.ItemCount();
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "ItemCount", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "ItemCount", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IBusinessObjectServiceBase)this).ItemCount();
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.ItemCount", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.ItemCount", ex);
 				}
 				else
 				{
@@ -717,21 +717,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
 				try
 				{
-					VALNEVIK.Huxley.API.Core.ICompanyFile __result = WrappedService.CompanyFile;
-					return __result;
+					VALNEVIK.Huxley.API.Core.ICompanyFile result = WrappedService.CompanyFile;
+					return result;
 				}
-				catch (Exception __ex)
+				catch (Exception ex)
 				{
-					DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", __ex);
-					if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+					DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+					if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 					{
 						// The retry reads the property again through IService, which re-enters
 						// this getter.
 						return ((IService)this).CompanyFile;
 					}
-					else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+					else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 					{
-						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", __ex);
+						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
 					}
 					else
 					{
@@ -761,19 +761,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
 				try
 				{
-					VALNEVIK.Huxley.API.Core.IApplication __result = WrappedService.Application;
-					return __result;
+					VALNEVIK.Huxley.API.Core.IApplication result = WrappedService.Application;
+					return result;
 				}
-				catch (Exception __ex)
+				catch (Exception ex)
 				{
-					DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", __ex);
-					if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+					DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+					if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 					{
 						return ((IServiceBase)this).Application;
 					}
-					else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+					else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 					{
-						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", __ex);
+						throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 					}
 					else
 					{
@@ -801,20 +801,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("Validate");
 			try
 			{
-				IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> __result = WrappedService.Validate(entity);
-				return __result;
+				IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> result = WrappedService.Validate(entity);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "Validate", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "Validate", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry calls the same single-argument overload through IValidator.
 					return ((IValidator)this).Validate(entity);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.Validate", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.Validate", ex);
 				}
 				else
 				{
@@ -835,19 +835,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("Validate");
 			try
 			{
-				IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> __result = WrappedService.Validate(entity, propertyName);
-				return __result;
+				IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> result = WrappedService.Validate(entity, propertyName);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "Validate", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "Validate", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IValidator)this).Validate(entity, propertyName);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.Validate", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.Validate", ex);
 				}
 				else
 				{
@@ -869,19 +869,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("GetValidationRules");
 			try
 			{
-				IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> __result = WrappedService.GetValidationRules(t);
-				return __result;
+				IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> result = WrappedService.GetValidationRules(t);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetValidationRules", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetValidationRules", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IValidator)this).GetValidationRules(t);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetValidationRules", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetValidationRules", ex);
 				}
 				else
 				{
@@ -902,19 +902,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("Validate");
 			try
 			{
-				IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> __result = WrappedService.Validate(entity, propertyNames);
-				return __result;
+				IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> result = WrappedService.Validate(entity, propertyNames);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "Validate", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "Validate", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					return ((IValidator)this).Validate(entity, propertyNames);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.Validate", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.Validate", ex);
 				}
 				else
 				{
@@ -940,21 +940,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("ItemExists");
 			try
 			{
-				bool __result = WrappedService.ItemExists(ds, id);
-				return __result;
+				bool result = WrappedService.ItemExists(ds, id);
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "ItemExists", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "ItemExists", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// This retry calls the overload that takes a session, not the one on
 					// IBusinessObjectServiceBase.
 					return ((IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.ItemExists", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.ItemExists", ex);
 				}
 				else
 				{
@@ -981,21 +981,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			IncrementSiteDepth("GetNewSuperannuationFund");
 			try
 			{
-				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund __result = WrappedService.GetNewSuperannuationFund();
-				return __result;
+				VALNEVIK.Huxley.API.Entities.PayrollAU.ISuperannuationFund result = WrappedService.GetNewSuperannuationFund();
+				return result;
 			}
-			catch (Exception __ex)
+			catch (Exception ex)
 			{
-				DecoratorFaultContinuationAction __faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetNewSuperannuationFund", __ex);
-				if (__faultContinuationAction == DecoratorFaultContinuationAction.Retry)
+				DecoratorFaultContinuationAction faultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IIntSuperannuationFundService), "GetNewSuperannuationFund", ex);
+				if (faultContinuationAction == DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry goes through ISuperannuationFundService, so the nested attempt is
 					// tracked again by this decorator.
 					return ((ISuperannuationFundService)this).GetNewSuperannuationFund();
 				}
-				else if (__faultContinuationAction == DecoratorFaultContinuationAction.Abort)
+				else if (faultContinuationAction == DecoratorFaultContinuationAction.Abort)
 				{
-					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetNewSuperannuationFund", __ex);
+					throw new DecoratorAbortException("BLAPI.Services.PayrollAU.IIntSuperannuationFundService.GetNewSuperannuationFund", ex);
 				}
 				else
 				{

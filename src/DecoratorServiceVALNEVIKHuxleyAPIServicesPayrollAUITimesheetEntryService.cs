@@ -34,11 +34,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // object that later throws on use is outside this try block.
                 return WrappedService.GetNewItem();
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
                 // The handler receives the service interface type, the site name and the original
                 // exception. Its answer decides which of the three exits below runs.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "GetNewItem", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "GetNewItem", exception);
                 // A retry goes back through this decorator rather than straight to WrappedService.
                 // The new attempt raises the depth again and can reach the handler again, so each
                 // retry nests one level deeper until an attempt succeeds or the handler stops
@@ -54,10 +54,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // The first argument names the failing site as the service interface followed
                     // by the member name. It uses the "BLAPI" prefix as written, not the namespace
                     // of the interface type passed to the handler.
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.GetNewItem", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.GetNewItem", exception);
                 }
                 // Any other action rethrows with "throw;", which keeps the original stack trace.
-                // Writing "throw exception_local;" would reset it.
+                // Writing "throw exception;" would reset it.
                 throw;
             }
             finally
@@ -80,9 +80,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // the try block has already exited by then.
                 return WrappedService.GetAllItems();
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "GetAllItems", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "GetAllItems", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry casts to the interface, because the member is an explicit
@@ -91,7 +91,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.GetAllItems", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.GetAllItems", exception);
                 }
                 throw;
             }
@@ -109,9 +109,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.GetMultipleItemsById(ids);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "GetMultipleItemsById", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "GetMultipleItemsById", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry passes the same ids sequence again. If that sequence can only be
@@ -120,7 +120,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.GetMultipleItemsById", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.GetMultipleItemsById", exception);
                 }
                 throw;
             }
@@ -138,16 +138,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.GetItemById(id);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "GetItemById", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "GetItemById", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITimesheetEntry>)(this)).GetItemById(id);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.GetItemById", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.GetItemById", exception);
                 }
                 throw;
             }
@@ -166,16 +166,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.DeleteItems(items);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "DeleteItems", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "DeleteItems", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITimesheetEntry>)(this)).DeleteItems(items);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.DeleteItems", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.DeleteItems", exception);
                 }
                 throw;
             }
@@ -197,9 +197,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // no assignment on the abort and rethrow paths, because both end in a throw.
                 return WrappedService.DeleteItems(items, out validationResults);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "DeleteItems", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "DeleteItems", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     // On a retry, the recursive call is what assigns validationResults. That call
@@ -208,7 +208,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.DeleteItems", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.DeleteItems", exception);
                 }
                 throw;
             }
@@ -226,9 +226,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.InsertItem(item);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "InsertItem", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "InsertItem", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry sends the same item instance again. Any changes the failed attempt
@@ -237,7 +237,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.InsertItem", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.InsertItem", exception);
                 }
                 throw;
             }
@@ -256,16 +256,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.InsertItem(item, out validationResults);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "InsertItem", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "InsertItem", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITimesheetEntry>)(this)).InsertItem(item, out validationResults);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.InsertItem", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.InsertItem", exception);
                 }
                 throw;
             }
@@ -283,9 +283,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.InsertItems(items);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "InsertItems", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "InsertItems", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry passes the same items sequence again, so a sequence that can only
@@ -294,7 +294,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.InsertItems", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.InsertItems", exception);
                 }
                 throw;
             }
@@ -313,16 +313,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.InsertItems(items, out validationResults);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "InsertItems", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "InsertItems", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITimesheetEntry>)(this)).InsertItems(items, out validationResults);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.InsertItems", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.InsertItems", exception);
                 }
                 throw;
             }
@@ -340,16 +340,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.UpdateItem(item);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "UpdateItem", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "UpdateItem", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITimesheetEntry>)(this)).UpdateItem(item);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.UpdateItem", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.UpdateItem", exception);
                 }
                 throw;
             }
@@ -368,16 +368,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.UpdateItem(item, out validationResults);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "UpdateItem", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "UpdateItem", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITimesheetEntry>)(this)).UpdateItem(item, out validationResults);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.UpdateItem", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.UpdateItem", exception);
                 }
                 throw;
             }
@@ -396,16 +396,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.UpdateItems(items, out validationResults);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "UpdateItems", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "UpdateItems", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITimesheetEntry>)(this)).UpdateItems(items, out validationResults);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.UpdateItems", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.UpdateItems", exception);
                 }
                 throw;
             }
@@ -423,16 +423,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.UpdateItems(items);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "UpdateItems", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "UpdateItems", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITimesheetEntry>)(this)).UpdateItems(items);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.UpdateItems", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.UpdateItems", exception);
                 }
                 throw;
             }
@@ -457,9 +457,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // failures from the wrapped call.
                 return;
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "DeleteItem", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "DeleteItem", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     // A retry can call this.DeleteItem without a cast because the method is
@@ -470,7 +470,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.DeleteItem", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.DeleteItem", exception);
                 }
                 throw;
             }
@@ -490,9 +490,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.DeleteItem(itemToDelete, out results);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "DeleteItem", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "DeleteItem", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry goes through IDeletingService because this overload is implemented
@@ -501,7 +501,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.DeleteItem", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.DeleteItem", exception);
                 }
                 throw;
             }
@@ -519,16 +519,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.ItemExists(id);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "ItemExists", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "ItemExists", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.ItemExists", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.ItemExists", exception);
                 }
                 throw;
             }
@@ -546,16 +546,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.ItemCount();
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "ItemCount", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "ItemCount", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemCount();
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.ItemCount", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.ItemCount", exception);
                 }
                 throw;
             }
@@ -577,9 +577,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return WrappedService.CompanyFile;
                 }
-                catch (System.Exception exception_local)
+                catch (System.Exception exception)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception_local);
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                     {
                         // A retry reads the property again through the interface, which re-enters
@@ -590,7 +590,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         // For properties, the abort site string appends the whole
                         // interface-qualified site name after the service prefix.
-                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception_local);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     }
                     throw;
                 }
@@ -612,16 +612,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return WrappedService.Application;
                 }
-                catch (System.Exception exception_local)
+                catch (System.Exception exception)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception_local);
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                     {
-                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception_local);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     }
                     throw;
                 }
@@ -642,16 +642,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // block. Failures during that enumeration do not reach the handler.
                 return WrappedService.Validate(entity);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "Validate", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "Validate", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.Validate", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.Validate", exception);
                 }
                 throw;
             }
@@ -669,16 +669,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.Validate(entity, propertyName);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "Validate", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "Validate", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.Validate", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.Validate", exception);
                 }
                 throw;
             }
@@ -697,16 +697,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.GetValidationRules(t);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "GetValidationRules", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "GetValidationRules", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.GetValidationRules", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.GetValidationRules", exception);
                 }
                 throw;
             }
@@ -725,16 +725,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return WrappedService.Validate(entity, propertyNames);
             }
-            catch (System.Exception exception_local)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "Validate", exception_local);
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ITimesheetEntryService), "Validate", exception);
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
                 }
                 if (action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.Validate", exception_local);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.PayrollAU.ITimesheetEntryService.Validate", exception);
                 }
                 throw;
             }

@@ -51,7 +51,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                         ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService) this.WrappedService)
                         .MainType;
                 }
-                catch (Exception fault__)
+                catch (Exception fault)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                     faultResult =
@@ -59,7 +59,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                             typeof(
                                 VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
                             "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType",
-                            fault__);
+                            fault);
                     if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                     {
                         // The retry goes through this decorator, not the wrapped service. It
@@ -77,7 +77,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                         // original fault is kept as the inner exception.
                         throw new Exceptions.DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType",
-                            fault__);
+                            fault);
                     }
                     else
                     {
@@ -111,7 +111,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                         // finally block still runs after it.
                         return;
                     }
-                    catch (Exception fault__)
+                    catch (Exception fault)
                     {
                         VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                         faultResult =
@@ -119,7 +119,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                                 typeof(
                                     VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
                                 "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType",
-                                fault__);
+                                fault);
                         // A retried write re-enters this setter through the decorator. It reads
                         // the value again, so if an earlier failed attempt already stored it, the
                         // retry finds them equal and does nothing.
@@ -133,7 +133,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                         {
                             throw new Exceptions.DecoratorAbortException(
                                 "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceMainType",
-                                fault__);
+                                fault);
                         }
                         else
                         {
@@ -165,7 +165,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                         ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService) this.WrappedService)
                         .SubType;
                 }
-                catch (Exception fault__)
+                catch (Exception fault)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                     faultResult =
@@ -173,7 +173,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                             typeof(
                                 VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
                             "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType",
-                            fault__);
+                            fault);
                     if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                     {
                         // This retry re-enters the wrapped getter through the decorator, with the
@@ -186,7 +186,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                     {
                         throw new Exceptions.DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType",
-                            fault__);
+                            fault);
                     }
                     else
                     {
@@ -213,7 +213,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                             .SubType = value;
                         return;
                     }
-                    catch (Exception fault__)
+                    catch (Exception fault)
                     {
                         VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                         faultResult =
@@ -221,7 +221,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                                 typeof(
                                     VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
                                 "VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType",
-                                fault__);
+                                fault);
                         // After a successful retry, control falls out of the catch block without a
                         // return. The finally block then decrements once for this outer call.
                         if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
@@ -234,7 +234,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                         {
                             throw new Exceptions.DecoratorAbortException(
                                 "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportServiceSubType",
-                                fault__);
+                                fault);
                         }
                         else
                         {
@@ -267,13 +267,13 @@ using VALNEVIK.Huxley.API.Services.Core;
                     ((VALNEVIK.Huxley.API.Services.Helpers.ImportExportService.IIntImportService) this.WrappedService)
                     .IsSameType(mainType, subType);
             }
-            catch (Exception fault__)
+            catch (Exception fault)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                 faultResult =
                     this.InvokeServiceFault(
                         typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
-                        "IsSameType", fault__);
+                        "IsSameType", fault);
                 if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry calls the explicit interface member on this decorator, so it is
@@ -285,7 +285,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                 else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
                     throw new Exceptions.DecoratorAbortException(
-                        "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.IsSameType", fault__);
+                        "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.IsSameType", fault);
                 }
                 else
                 {
@@ -313,14 +313,14 @@ using VALNEVIK.Huxley.API.Services.Core;
                         ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService) this.WrappedService)
                         .Cache;
                 }
-                catch (Exception fault__)
+                catch (Exception fault)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                     faultResult =
                         this.InvokeServiceFault(
                             typeof(
                                 VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
-                            "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", fault__);
+                            "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", fault);
                     if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                     {
                         // The retry reads through the decorator and can fault and retry again
@@ -331,7 +331,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                     {
                         throw new Exceptions.DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache",
-                            fault__);
+                            fault);
                     }
                     else
                     {
@@ -360,7 +360,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                             value;
                         return;
                     }
-                    catch (Exception fault__)
+                    catch (Exception fault)
                     {
                         VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                         faultResult =
@@ -368,7 +368,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                                 typeof(
                                     VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
                                 "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache",
-                                fault__);
+                                fault);
                         if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                         {
                             ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService) this).Cache = value;
@@ -377,7 +377,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                         {
                             throw new Exceptions.DecoratorAbortException(
                                 "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache",
-                                fault__);
+                                fault);
                         }
                         else
                         {
@@ -406,14 +406,14 @@ using VALNEVIK.Huxley.API.Services.Core;
                         ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService) this.WrappedService)
                         .RecordFormat;
                 }
-                catch (Exception fault__)
+                catch (Exception fault)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                     faultResult =
                         this.InvokeServiceFault(
                             typeof(
                                 VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
-                            "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", fault__);
+                            "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", fault);
                     if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                     {
                         // Retry re-enters the guarded getter on this decorator, not the wrapped
@@ -424,7 +424,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                     {
                         throw new Exceptions.DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat",
-                            fault__);
+                            fault);
                     }
                     else
                     {
@@ -454,13 +454,13 @@ using VALNEVIK.Huxley.API.Services.Core;
                 return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService) this.WrappedService)
                     .GetProperties();
             }
-            catch (Exception fault__)
+            catch (Exception fault)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                 faultResult =
                     this.InvokeServiceFault(
                         typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
-                        "GetProperties", fault__);
+                        "GetProperties", fault);
                 if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     // The retried sequence is handed back unenumerated as well, with the same
@@ -471,7 +471,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                 {
                     throw new Exceptions.DecoratorAbortException(
                         "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.GetProperties",
-                        fault__);
+                        fault);
                 }
                 else
                 {
@@ -498,13 +498,13 @@ using VALNEVIK.Huxley.API.Services.Core;
                     ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService) this.WrappedService)
                     .GetTypeIdentifiers();
             }
-            catch (Exception fault__)
+            catch (Exception fault)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                 faultResult =
                     this.InvokeServiceFault(
                         typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
-                        "GetTypeIdentifiers", fault__);
+                        "GetTypeIdentifiers", fault);
                 if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService) this)
@@ -514,7 +514,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                 {
                     throw new Exceptions.DecoratorAbortException(
                         "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.GetTypeIdentifiers",
-                        fault__);
+                        fault);
                 }
                 else
                 {
@@ -546,13 +546,13 @@ using VALNEVIK.Huxley.API.Services.Core;
                 // skip the catch, but the explicit return matches the setters' structure.
                 return;
             }
-            catch (Exception fault__)
+            catch (Exception fault)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                 faultResult =
                     this.InvokeServiceFault(
                         typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
-                        "VerifyPropertyMappings", fault__);
+                        "VerifyPropertyMappings", fault);
                 // A retried verification that succeeds leaves the catch block normally, so the
                 // method returns without error.
                 if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
@@ -567,7 +567,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                     // catch this one.
                     throw new Exceptions.DecoratorAbortException(
                         "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.VerifyPropertyMappings",
-                        fault__);
+                        fault);
                 }
                 else
                 {
@@ -600,13 +600,13 @@ using VALNEVIK.Huxley.API.Services.Core;
                     ((VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService) this.WrappedService)
                     .ImportData(settings, mappings, rows);
             }
-            catch (Exception fault__)
+            catch (Exception fault)
             {
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                 faultResult =
                     this.InvokeServiceFault(
                         typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
-                        "ImportData", fault__);
+                        "ImportData", fault);
                 if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry passes the identical arguments back through this decorator, so the
@@ -617,7 +617,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                 else if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
                 {
                     throw new Exceptions.DecoratorAbortException(
-                        "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.ImportData", fault__);
+                        "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.ImportData", fault);
                 }
                 else
                 {
@@ -643,13 +643,13 @@ using VALNEVIK.Huxley.API.Services.Core;
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IService) this.WrappedService).CompanyFile;
                 }
-                catch (Exception fault__)
+                catch (Exception fault)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                     faultResult =
                         this.InvokeServiceFault(
                             typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
-                            "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", fault__);
+                            "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", fault);
                     if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                     {
                         // Retry goes back through the decorator's own explicit IService member.
@@ -659,7 +659,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                     {
                         throw new Exceptions.DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile",
-                            fault__);
+                            fault);
                     }
                     else
                     {
@@ -687,13 +687,13 @@ using VALNEVIK.Huxley.API.Services.Core;
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase) this.WrappedService).Application;
                 }
-                catch (Exception fault__)
+                catch (Exception fault)
                 {
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction faultResult;
                     faultResult =
                         this.InvokeServiceFault(
                             typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService),
-                            "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", fault__);
+                            "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", fault);
                     if (faultResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
                     {
                         // As elsewhere, a retry is a fresh decorated call that can itself fault
@@ -704,7 +704,7 @@ using VALNEVIK.Huxley.API.Services.Core;
                     {
                         throw new Exceptions.DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.Entities.ISalesMiscImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication",
-                            fault__);
+                            fault);
                     }
                     else
                     {

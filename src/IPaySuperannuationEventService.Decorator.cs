@@ -39,13 +39,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // the depth is back to its earlier level by the time the caller sees the result.
                 return this.WrappedService.GetNextPaySuperannuationEventId();
             }
-            catch (System.Exception exception1)
+            catch (System.Exception exception)
             {
                 // The fault handler receives the service interface type, the site name and the
                 // original exception. The site name is the plain member name, so every overload of
                 // one member reports under the same name.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy1 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetNextPaySuperannuationEventId", exception1);
-                if ((strategy1 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetNextPaySuperannuationEventId", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry goes back through this decorator, so the nested call increments the
                     // depth again and asks the handler again if it fails. A retry that keeps
@@ -58,18 +58,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // Only this action replaces the exception. The caller then sees a
                 // DecoratorAbortException instead of the service's own exception type, and the
                 // original is kept as the inner exception.
-                if ((strategy1 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
                     // The abort message is the prefixed service name plus the member name. It is
                     // split across two literals only for line length, and the compiler joins them
                     // into one string.
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc1 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetNextPaySuperannuationEven" +
-                            "tId", exception1);
-                    throw wrappedSvc1;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetNextPaySuperannuationEven" +
+                            "tId", exception);
+                    throw abortException;
                 }
                 // Any action other than Retry and SuppressAndAbortDecorator reaches this line,
                 // including enum values added later. "throw;" rethrows the same exception object
-                // with its stack trace intact, which "throw exception1;" would reset.
+                // with its stack trace intact, which "throw exception;" would reset.
                 throw;
             }
             finally
@@ -94,10 +94,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return this.WrappedService.GetNextReversalEventId();
             }
-            catch (System.Exception exception2)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy2 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetNextReversalEventId", exception2);
-                if ((strategy2 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetNextReversalEventId", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry re-enters through this decorator, so depth tracking and fault
                     // handling apply again to every attempt.
@@ -105,10 +105,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 // The caller receives DecoratorAbortException with the original exception inside
                 // it.
-                if ((strategy2 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc2 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetNextReversalEventId", exception2);
-                    throw wrappedSvc2;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetNextReversalEventId", exception);
+                    throw abortException;
                 }
                 // This rethrow keeps the original stack trace for every action not handled above.
                 throw;
@@ -132,19 +132,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return this.WrappedService.GetNewLine(employeePaymentEvent, employeePaymentEventFinancialLine);
             }
-            catch (System.Exception exception3)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy3 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetNewLine", exception3);
-                if ((strategy3 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetNewLine", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry sends the original argument references again. If the first attempt
                     // changed either object before failing, the retry sees those changes.
                     return ((VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService)(this)).GetNewLine(employeePaymentEvent, employeePaymentEventFinancialLine);
                 }
-                if ((strategy3 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc3 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetNewLine", exception3);
-                    throw wrappedSvc3;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetNewLine", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -174,21 +174,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // counted in the site depth.
                 return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).PreviewEvent(evt);
             }
-            catch (System.Exception exception4)
+            catch (System.Exception exception)
             {
                 // The service type passed to the handler is always IPaySuperannuationEventService,
                 // even for members declared on the base interfaces.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy4 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "PreviewEvent", exception4);
-                if ((strategy4 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "PreviewEvent", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The retry uses the same interface cast on this decorator, so it lands back
                     // in this explicit implementation and not directly on the wrapped service.
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).PreviewEvent(evt);
                 }
-                if ((strategy4 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc4 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.PreviewEvent", exception4);
-                    throw wrappedSvc4;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.PreviewEvent", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -210,18 +210,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // A failure here is handled like every other member: Retry, abort or rethrow.
                 return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).GetReversal(originalEvent);
             }
-            catch (System.Exception exception5)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy5 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetReversal", exception5);
-                if ((strategy5 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetReversal", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry passes the same originalEvent reference to a fresh attempt.
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).GetReversal(originalEvent);
                 }
-                if ((strategy5 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc5 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetReversal", exception5);
-                    throw wrappedSvc5;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetReversal", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -244,17 +244,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // false.
                 return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).IsFinanciallyEditable(evt);
             }
-            catch (System.Exception exception6)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy6 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "IsFinanciallyEditable", exception6);
-                if ((strategy6 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "IsFinanciallyEditable", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).IsFinanciallyEditable(evt);
                 }
-                if ((strategy6 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc6 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.IsFinanciallyEditable", exception6);
-                    throw wrappedSvc6;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.IsFinanciallyEditable", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -275,17 +275,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The evt argument is passed on unchanged.
                 return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).IsFinanciallyDeletable(evt);
             }
-            catch (System.Exception exception7)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy7 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "IsFinanciallyDeletable", exception7);
-                if ((strategy7 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "IsFinanciallyDeletable", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).IsFinanciallyDeletable(evt);
                 }
-                if ((strategy7 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc7 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.IsFinanciallyDeletable", exception7);
-                    throw wrappedSvc7;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.IsFinanciallyDeletable", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -306,17 +306,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).GetNewItem();
             }
-            catch (System.Exception exception8)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy8 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetNewItem", exception8);
-                if ((strategy8 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetNewItem", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).GetNewItem();
                 }
-                if ((strategy8 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc8 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetNewItem", exception8);
-                    throw wrappedSvc8;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetNewItem", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -338,17 +338,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The sequence is returned as it arrives, without copying or enumerating it.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).GetAllItems();
             }
-            catch (System.Exception exception9)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy9 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetAllItems", exception9);
-                if ((strategy9 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetAllItems", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).GetAllItems();
                 }
-                if ((strategy9 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc9 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetAllItems", exception9);
-                    throw wrappedSvc9;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetAllItems", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -370,17 +370,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // Same lazy-sequence rule as GetAllItems applies to the returned items.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).GetMultipleItemsById(ids);
             }
-            catch (System.Exception exception10)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy10 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetMultipleItemsById", exception10);
-                if ((strategy10 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetMultipleItemsById", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).GetMultipleItemsById(ids);
                 }
-                if ((strategy10 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc10 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetMultipleItemsById", exception10);
-                    throw wrappedSvc10;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetMultipleItemsById", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -400,17 +400,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).GetItemById(id);
             }
-            catch (System.Exception exception11)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy11 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetItemById", exception11);
-                if ((strategy11 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetItemById", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).GetItemById(id);
                 }
-                if ((strategy11 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc11 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetItemById", exception11);
-                    throw wrappedSvc11;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetItemById", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -432,17 +432,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // A retry after a partial failure calls DeleteItems again with the same ids.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).DeleteItems(items);
             }
-            catch (System.Exception exception12)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy12 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "DeleteItems", exception12);
-                if ((strategy12 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "DeleteItems", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).DeleteItems(items);
                 }
-                if ((strategy12 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc12 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.DeleteItems", exception12);
-                    throw wrappedSvc12;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.DeleteItems", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -465,19 +465,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // the compiler allows.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).DeleteItems(items, out validationResults);
             }
-            catch (System.Exception exception13)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy13 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "DeleteItems", exception13);
-                if ((strategy13 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "DeleteItems", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // The retry's out value is written straight to the caller's variable. Anything
                     // the failed attempt wrote before throwing is overwritten.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).DeleteItems(items, out validationResults);
                 }
-                if ((strategy13 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc13 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.DeleteItems", exception13);
-                    throw wrappedSvc13;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.DeleteItems", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -499,17 +499,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // failed partway left anything stored depends on the wrapped service.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).InsertItem(item);
             }
-            catch (System.Exception exception14)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy14 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "InsertItem", exception14);
-                if ((strategy14 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "InsertItem", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).InsertItem(item);
                 }
-                if ((strategy14 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc14 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.InsertItem", exception14);
-                    throw wrappedSvc14;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.InsertItem", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -531,17 +531,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // retry.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).InsertItem(item, out validationResults);
             }
-            catch (System.Exception exception15)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy15 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "InsertItem", exception15);
-                if ((strategy15 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "InsertItem", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).InsertItem(item, out validationResults);
                 }
-                if ((strategy15 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc15 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.InsertItem", exception15);
-                    throw wrappedSvc15;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.InsertItem", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -564,17 +564,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // GetAllItems applies.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).InsertItems(items);
             }
-            catch (System.Exception exception16)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy16 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "InsertItems", exception16);
-                if ((strategy16 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "InsertItems", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).InsertItems(items);
                 }
-                if ((strategy16 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc16 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.InsertItems", exception16);
-                    throw wrappedSvc16;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.InsertItems", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -595,17 +595,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // validationResults comes from the wrapped call, or from the retry's nested call.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).InsertItems(items, out validationResults);
             }
-            catch (System.Exception exception17)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy17 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "InsertItems", exception17);
-                if ((strategy17 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "InsertItems", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).InsertItems(items, out validationResults);
                 }
-                if ((strategy17 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc17 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.InsertItems", exception17);
-                    throw wrappedSvc17;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.InsertItems", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -626,17 +626,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // A retry passes the same item reference again.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).UpdateItem(item);
             }
-            catch (System.Exception exception18)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy18 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "UpdateItem", exception18);
-                if ((strategy18 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "UpdateItem", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).UpdateItem(item);
                 }
-                if ((strategy18 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc18 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.UpdateItem", exception18);
-                    throw wrappedSvc18;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.UpdateItem", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -657,17 +657,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // Same out-parameter rule as the other out overloads.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).UpdateItem(item, out validationResults);
             }
-            catch (System.Exception exception19)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy19 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "UpdateItem", exception19);
-                if ((strategy19 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "UpdateItem", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).UpdateItem(item, out validationResults);
                 }
-                if ((strategy19 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc19 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.UpdateItem", exception19);
-                    throw wrappedSvc19;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.UpdateItem", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -689,17 +689,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // enumerated or copied.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).UpdateItems(items, out validationResults);
             }
-            catch (System.Exception exception20)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy20 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "UpdateItems", exception20);
-                if ((strategy20 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "UpdateItems", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).UpdateItems(items, out validationResults);
                 }
-                if ((strategy20 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc20 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.UpdateItems", exception20);
-                    throw wrappedSvc20;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.UpdateItems", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -720,17 +720,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // Same sequence and retry rules as InsertItems.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this.WrappedService)).UpdateItems(items);
             }
-            catch (System.Exception exception21)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy21 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "UpdateItems", exception21);
-                if ((strategy21 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "UpdateItems", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.IPaySuperannuationEvent>)(this)).UpdateItems(items);
                 }
-                if ((strategy21 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc21 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.UpdateItems", exception21);
-                    throw wrappedSvc21;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.UpdateItems", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -755,20 +755,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // runs.
                 return;
             }
-            catch (System.Exception exception22)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy22 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "DeleteItem", exception22);
-                if ((strategy22 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "DeleteItem", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete);
                     // The retry casts this to IDeletingService, which maps back to this public
                     // method and re-enters the full pattern.
                     return;
                 }
-                if ((strategy22 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc22 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.DeleteItem", exception22);
-                    throw wrappedSvc22;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.DeleteItem", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -792,17 +792,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // assigned on the throwing paths.
                 return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this.WrappedService)).DeleteItem(itemToDelete, out results);
             }
-            catch (System.Exception exception23)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy23 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "DeleteItem", exception23);
-                if ((strategy23 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "DeleteItem", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
                 }
-                if ((strategy23 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc23 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.DeleteItem", exception23);
-                    throw wrappedSvc23;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.DeleteItem", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -823,17 +823,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The id is passed on unchanged.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.WrappedService)).ItemExists(id);
             }
-            catch (System.Exception exception24)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy24 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "ItemExists", exception24);
-                if ((strategy24 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "ItemExists", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
                 }
-                if ((strategy24 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc24 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.ItemExists", exception24);
-                    throw wrappedSvc24;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.ItemExists", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -853,17 +853,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.WrappedService)).ItemCount();
             }
-            catch (System.Exception exception25)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy25 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "ItemCount", exception25);
-                if ((strategy25 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "ItemCount", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemCount();
                 }
-                if ((strategy25 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc25 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.ItemCount", exception25);
-                    throw wrappedSvc25;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.ItemCount", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -889,22 +889,22 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IService)(this.WrappedService)).CompanyFile;
                 }
-                catch (System.Exception exception26)
+                catch (System.Exception exception)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy26 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception26);
-                    if ((strategy26 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                     {
                         // A retry reads the property again through this decorator, not through the
                         // wrapped service.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
-                    if ((strategy26 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                     {
                         // The abort message joins the service name with the qualified site name.
                         // The two literals form one string.
-                        VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc26 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.VALNEVIK.Huxley.API.Services.Core" +
-                                ".IServiceCompanyFile", exception26);
-                        throw wrappedSvc26;
+                        VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.VALNEVIK.Huxley.API.Services.Core" +
+                                ".IServiceCompanyFile", exception);
+                        throw abortException;
                     }
                     throw;
                 }
@@ -928,19 +928,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this.WrappedService)).Application;
                 }
-                catch (System.Exception exception27)
+                catch (System.Exception exception)
                 {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy27 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception27);
-                    if ((strategy27 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                     {
                         // A retry reads Application again through this decorator.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
-                    if ((strategy27 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                     {
-                        VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc27 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.VALNEVIK.Huxley.API.Services.Core" +
-                                ".IServiceBaseApplication", exception27);
-                        throw wrappedSvc27;
+                        VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.VALNEVIK.Huxley.API.Services.Core" +
+                                ".IServiceBaseApplication", exception);
+                        throw abortException;
                     }
                     throw;
                 }
@@ -963,18 +963,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // entity is passed on as an object and is not inspected here.
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.WrappedService)).Validate(entity);
             }
-            catch (System.Exception exception28)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy28 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "Validate", exception28);
-                if ((strategy28 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "Validate", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry validates the same entity reference again.
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
                 }
-                if ((strategy28 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc28 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.Validate", exception28);
-                    throw wrappedSvc28;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.Validate", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -995,17 +995,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // propertyName is passed on unchanged, including when it is null.
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.WrappedService)).Validate(entity, propertyName);
             }
-            catch (System.Exception exception29)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy29 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "Validate", exception29);
-                if ((strategy29 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "Validate", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
                 }
-                if ((strategy29 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc29 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.Validate", exception29);
-                    throw wrappedSvc29;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.Validate", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -1025,17 +1025,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.WrappedService)).GetValidationRules(t);
             }
-            catch (System.Exception exception30)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy30 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetValidationRules", exception30);
-                if ((strategy30 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "GetValidationRules", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
                 }
-                if ((strategy30 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc30 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetValidationRules", exception30);
-                    throw wrappedSvc30;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.GetValidationRules", exception);
+                    throw abortException;
                 }
                 throw;
             }
@@ -1058,17 +1058,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // rule from GetAllItems applies.
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.WrappedService)).Validate(entity, propertyNames);
             }
-            catch (System.Exception exception31)
+            catch (System.Exception exception)
             {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction strategy31 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "Validate", exception31);
-                if ((strategy31 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPaySuperannuationEventService), "Validate", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
                 }
-                if ((strategy31 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.SuppressAndAbortDecorator))
                 {
-                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException wrappedSvc31 = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.Validate", exception31);
-                    throw wrappedSvc31;
+                    VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException abortException = new DecoratorAbortException("BLAPI.Services.PayrollAU.IPaySuperannuationEventService.Validate", exception);
+                    throw abortException;
                 }
                 throw;
             }
