@@ -46,11 +46,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // the spot. Only the handler's answer decides what follows.
                     returnValue = base.WrappedService.GetPayrollSettings();
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                // The caught exception is kept in a local so that the same instance is passed to
-                // the fault handler and used as the inner exception of the abort exception.
-                Exception ex = exception1;
                     // The handler is always given the service interface type, never the concrete
                     // decorator type. It also gets the bare member name, so handlers can tell
                     // sites apart by these two values.
@@ -90,9 +87,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.PayrollLinkedAccountsExist();
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "PayrollLinkedAccountsExist", ex);
 
                     // A retry calls the wrapped service again with no new arguments, so it asks
@@ -122,9 +118,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.InsertPayrollSettingsAndSystemPayrollCategories(settings);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "InsertPayrollSettingsAndSystemPayrollCategories", ex);
 
                     // A Resume passes the same settings instance to the retry. Any changes the
@@ -154,9 +149,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 returnValue = base.WrappedService.InsertDefaultPayrollSettings();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                Exception ex = exception1;
                 VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "InsertDefaultPayrollSettings", ex);
 
                 // Retrying an insert may run the insert a second time, unless the failed attempt
@@ -190,9 +184,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.GetNewItem();
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "GetNewItem", ex);
 
                     // The retry casts to the generic interface, not IPayrollSettingsService, so
@@ -224,9 +217,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // fault handler and never touch the site depth.
                     returnValue = base.WrappedService.GetAllItems();
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "GetAllItems", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -256,9 +248,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // it is handled is up to that service.
                     returnValue = base.WrappedService.GetMultipleItemsById(ids);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "GetMultipleItemsById", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -285,9 +276,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.GetItemById(id);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "GetItemById", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -317,9 +307,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // not treated as a failure and is not sent to the handler.
                     returnValue = base.WrappedService.DeleteItems(items);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "DeleteItems", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -349,9 +338,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // caller never sees it, so it needs no value there.
                     returnValue = base.WrappedService.DeleteItems(items, out validationResults);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "DeleteItems", ex);
 
                     // On Resume, validationResults comes from the retried call, not from the
@@ -380,9 +368,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.InsertItem(item);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "InsertItem", ex);
 
                     // A retried insert sends the same item again. Whether that creates a duplicate
@@ -412,9 +399,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.InsertItem(item, out validationResults);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "InsertItem", ex);
 
                     // On Resume, the out results are taken from the retried call.
@@ -443,9 +429,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // A lazy items sequence is enumerated again on every retry.
                     returnValue = base.WrappedService.InsertItems(items);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "InsertItems", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -473,9 +458,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.InsertItems(items, out validationResults);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "InsertItems", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -502,9 +486,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.UpdateItem(item);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "UpdateItem", ex);
 
                     // A Resume sends the same item again to the wrapped service.
@@ -533,9 +516,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.UpdateItem(item, out validationResults);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "UpdateItem", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -563,9 +545,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.UpdateItems(items, out validationResults);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "UpdateItems", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -593,9 +574,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // works the same as the overload above.
                     returnValue = base.WrappedService.UpdateItems(items);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "UpdateItems", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -626,9 +606,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     base.WrappedService.DeleteItem(itemToDelete);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "DeleteItem", ex);
 
                     // For a void member, a Resume retry just falls through when it succeeds. The
@@ -658,9 +637,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.DeleteItem(itemToDelete, out results);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "DeleteItem", ex);
 
                     // On Resume, the returned flag and the results both come from the retried
@@ -691,9 +669,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.ItemExists(id);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "ItemExists", ex);
 
                     // A retry checks the same id again, so the answer reflects the state at the
@@ -722,9 +699,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.ItemCount();
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "ItemCount", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -761,9 +737,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         returnValue = base.WrappedService.CompanyFile;
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                Exception ex = exception1;
                         VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
 
                         // A Resume reads the property again through the interface, which goes back
@@ -796,9 +771,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         returnValue = base.WrappedService.Application;
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                Exception ex = exception1;
                         VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
 
                         // This is a retry through the IServiceBase interface, so the same getter
@@ -835,9 +809,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // service.
                     returnValue = base.WrappedService.Validate(entity);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "Validate", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -866,9 +839,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.Validate(entity, propertyName);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "Validate", ex);
 
                     // A retry passes the same entity and property name again.
@@ -897,9 +869,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.GetValidationRules(t);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "GetValidationRules", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
@@ -927,9 +898,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     returnValue = base.WrappedService.Validate(entity, propertyNames);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                Exception ex = exception1;
                     VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction continuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.IPayrollSettingsService), "Validate", ex);
 
                     if (continuationAction == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Resume)
