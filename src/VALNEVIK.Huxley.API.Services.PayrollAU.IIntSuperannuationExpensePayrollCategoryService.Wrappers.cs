@@ -34,9 +34,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			// IncrementSiteDepth happens before the try, so no decrement follows it.
 			try
 			{
-				// The cast only restates the interface's own return type; the value is returned
-				// exactly as the wrapped service produced it.
-				ISuperannuationExpensePayrollCategory structureRetVal = (ISuperannuationExpensePayrollCategory) WrappedService.GetNewItem(grossWagesPayrollCategoryId);
+				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.GetNewItem(grossWagesPayrollCategoryId);
 				
 				return structureRetVal;
 			}
@@ -91,7 +89,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The wrapped service is cast to the base interface here because the parameterless
 				// GetNewItem is reached through IBusinessObjectService, not through the service's
 				// own interface.
-				ISuperannuationExpensePayrollCategory structureRetVal = (ISuperannuationExpensePayrollCategory) ((IBusinessObjectService<ISuperannuationExpensePayrollCategory>) WrappedService).GetNewItem();
+				ISuperannuationExpensePayrollCategory structureRetVal = ((IBusinessObjectService<ISuperannuationExpensePayrollCategory>) WrappedService).GetNewItem();
 				
 				return structureRetVal;
 			}
@@ -132,7 +130,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// If the wrapped service returns a lazily evaluated sequence, errors raised while
 				// it is enumerated surface in the caller. They then fall outside this try, the
 				// fault policy and the depth count.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = (IEnumerable<ISuperannuationExpensePayrollCategory>) WrappedService.GetAllItems();
+				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.GetAllItems();
 				
 				return structureRetVal;
 			}
@@ -169,7 +167,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The ids sequence is handed on as given. Whether it is empty, null or has
 				// duplicates is for the wrapped service to decide.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = (IEnumerable<ISuperannuationExpensePayrollCategory>) WrappedService.GetMultipleItemsById(ids);
+				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.GetMultipleItemsById(ids);
 				
 				return structureRetVal;
 			}
@@ -206,7 +204,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Whether a missing id returns null or throws is up to the wrapped service; a
 				// throw goes through the fault policy below.
-				ISuperannuationExpensePayrollCategory structureRetVal = (ISuperannuationExpensePayrollCategory) WrappedService.GetItemById(id);
+				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.GetItemById(id);
 				
 				return structureRetVal;
 			}
@@ -241,7 +239,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				bool structureRetVal = (bool) WrappedService.DeleteItems(items);
+				bool structureRetVal = WrappedService.DeleteItems(items);
 				
 				return structureRetVal;
 			}
@@ -279,7 +277,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// When the call throws, validationResults is left unassigned. That is allowed here
 				// because every path out of the catch either assigns it through the retried call
 				// or throws.
-				bool structureRetVal = (bool) WrappedService.DeleteItems(items, out validationResults);
+				bool structureRetVal = WrappedService.DeleteItems(items, out validationResults);
 				
 				return structureRetVal;
 			}
@@ -316,7 +314,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// A retry after a failed insert sends the same item instance again. Any state the
 				// first attempt left on it is still present.
-				ISuperannuationExpensePayrollCategory structureRetVal = (ISuperannuationExpensePayrollCategory) WrappedService.InsertItem(item);
+				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.InsertItem(item);
 				
 				return structureRetVal;
 			}
@@ -351,7 +349,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// As with the other out overloads, validationResults comes only from whichever
 				// attempt returns normally.
-				ISuperannuationExpensePayrollCategory structureRetVal = (ISuperannuationExpensePayrollCategory) WrappedService.InsertItem(item, out validationResults);
+				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.InsertItem(item, out validationResults);
 				
 				return structureRetVal;
 			}
@@ -386,7 +384,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Inserting a batch is forwarded as one call. A failure part-way through is
 				// retried as the whole batch, not just the remainder.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = (IEnumerable<ISuperannuationExpensePayrollCategory>) WrappedService.InsertItems(items);
+				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.InsertItems(items);
 				
 				return structureRetVal;
 			}
@@ -419,7 +417,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = (IEnumerable<ISuperannuationExpensePayrollCategory>) WrappedService.InsertItems(items, out validationResults);
+				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.InsertItems(items, out validationResults);
 				
 				return structureRetVal;
 			}
@@ -454,7 +452,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The updated item is returned as produced by the wrapped service, which may or
 				// may not be the same instance as the argument.
-				ISuperannuationExpensePayrollCategory structureRetVal = (ISuperannuationExpensePayrollCategory) WrappedService.UpdateItem(item);
+				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.UpdateItem(item);
 				
 				return structureRetVal;
 			}
@@ -487,7 +485,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ISuperannuationExpensePayrollCategory structureRetVal = (ISuperannuationExpensePayrollCategory) WrappedService.UpdateItem(item, out validationResults);
+				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.UpdateItem(item, out validationResults);
 				
 				return structureRetVal;
 			}
@@ -522,7 +520,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// This overload with validation results comes before the plain one in this file;
 				// the order does not matter because each is an explicit interface implementation.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = (IEnumerable<ISuperannuationExpensePayrollCategory>) WrappedService.UpdateItems(items, out validationResults);
+				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.UpdateItems(items, out validationResults);
 				
 				return structureRetVal;
 			}
@@ -557,7 +555,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Same batch behaviour as the overload with validation results, without reporting
 				// those results.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = (IEnumerable<ISuperannuationExpensePayrollCategory>) WrappedService.UpdateItems(items);
+				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.UpdateItems(items);
 				
 				return structureRetVal;
 			}
@@ -629,7 +627,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The wrapped service is reached through IDeletingService because this overload
 				// belongs to that interface.
-				bool structureRetVal = (bool) ((IDeletingService) WrappedService).DeleteItem(itemToDelete, out results);
+				bool structureRetVal = ((IDeletingService) WrappedService).DeleteItem(itemToDelete, out results);
 				
 				return structureRetVal;
 			}
@@ -665,7 +663,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// ItemExists with only an id goes through IBusinessObjectServiceBase. It shares
 				// the "ItemExists" depth key with the overload that takes a data session.
-				bool structureRetVal = (bool) ((IBusinessObjectServiceBase) WrappedService).ItemExists(id);
+				bool structureRetVal = ((IBusinessObjectServiceBase) WrappedService).ItemExists(id);
 				
 				return structureRetVal;
 			}
@@ -700,7 +698,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The count reflects the wrapped service at the moment of the call. A retry can
 				// return a different count if the data changed in between.
-				int structureRetVal = (int) WrappedService.ItemCount();
+				int structureRetVal = WrappedService.ItemCount();
 				
 				return structureRetVal;
 			}
@@ -737,7 +735,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
 				try
 				{
-					ICompanyFile structureRetVal = (ICompanyFile) WrappedService.CompanyFile;
+					ICompanyFile structureRetVal = WrappedService.CompanyFile;
 					
 					return structureRetVal;
 				}
@@ -778,7 +776,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
 				try
 				{
-					IApplication structureRetVal = (IApplication) WrappedService.Application;
+					IApplication structureRetVal = WrappedService.Application;
 					
 					return structureRetVal;
 				}
@@ -816,7 +814,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The entity is typed as object and passed on untouched; any checking of its type
 				// is done by the wrapped service.
-				IEnumerable<IValidationResult> structureRetVal = (IEnumerable<IValidationResult>) WrappedService.Validate(entity);
+				IEnumerable<IValidationResult> structureRetVal = WrappedService.Validate(entity);
 				
 				return structureRetVal;
 			}
@@ -851,7 +849,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// propertyName is forwarded as given; how null or an unknown name is handled is up
 				// to the wrapped service.
-				IEnumerable<IValidationResult> structureRetVal = (IEnumerable<IValidationResult>) WrappedService.Validate(entity, propertyName);
+				IEnumerable<IValidationResult> structureRetVal = WrappedService.Validate(entity, propertyName);
 				
 				return structureRetVal;
 			}
@@ -886,7 +884,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The rules returned depend on the type passed in, t, and not on the entity type
 				// this service handles.
-				IEnumerable<IBusinessRuleDescriptor> structureRetVal = (IEnumerable<IBusinessRuleDescriptor>) WrappedService.GetValidationRules(t);
+				IEnumerable<IBusinessRuleDescriptor> structureRetVal = WrappedService.GetValidationRules(t);
 				
 				return structureRetVal;
 			}
@@ -921,7 +919,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The propertyNames sequence is forwarded once per attempt. A retry passes the
 				// same instance again.
-				IEnumerable<IValidationResult> structureRetVal = (IEnumerable<IValidationResult>) WrappedService.Validate(entity, propertyNames);
+				IEnumerable<IValidationResult> structureRetVal = WrappedService.Validate(entity, propertyNames);
 				
 				return structureRetVal;
 			}
@@ -958,7 +956,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The session is passed through as given. A retry reuses the same session, so a
 				// session broken by the first failure is handed over again.
-				bool structureRetVal = (bool) ((IIntBusinessObjectServiceBase) WrappedService).ItemExists(ds, id);
+				bool structureRetVal = ((IIntBusinessObjectServiceBase) WrappedService).ItemExists(ds, id);
 				
 				return structureRetVal;
 			}
@@ -994,7 +992,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// Reached through ISuperannuationExpensePayrollCategoryService. The returned
 				// sequence follows the same rule as other sequences: errors during enumeration
 				// happen outside this wrapper.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = (IEnumerable<ISuperannuationExpensePayrollCategory>) WrappedService.GetSuperannuationGuaranteeCategories();
+				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.GetSuperannuationGuaranteeCategories();
 				
 				return structureRetVal;
 			}
@@ -1067,7 +1065,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// These three factory members belong to the generic interface closed over the
 				// expense category type, which is why the retry casts to that closed type.
-				ISuperannuationCalculationBasisPayrollCategoryRef structureRetVal = (ISuperannuationCalculationBasisPayrollCategoryRef) WrappedService.GetNewSuperannuationCalculationBasisPayrollCategoryRef();
+				ISuperannuationCalculationBasisPayrollCategoryRef structureRetVal = WrappedService.GetNewSuperannuationCalculationBasisPayrollCategoryRef();
 				
 				return structureRetVal;
 			}
@@ -1100,7 +1098,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ISuperannuationLimitPayrollCategoryRef structureRetVal = (ISuperannuationLimitPayrollCategoryRef) WrappedService.GetNewSuperannuationLimitPayrollCategoryRef();
+				ISuperannuationLimitPayrollCategoryRef structureRetVal = WrappedService.GetNewSuperannuationLimitPayrollCategoryRef();
 				
 				return structureRetVal;
 			}
@@ -1133,7 +1131,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ISuperannuationExemptPayrollCategoryRef structureRetVal = (ISuperannuationExemptPayrollCategoryRef) WrappedService.GetNewSuperannuationExemptPayrollCategoryRef();
+				ISuperannuationExemptPayrollCategoryRef structureRetVal = WrappedService.GetNewSuperannuationExemptPayrollCategoryRef();
 				
 				return structureRetVal;
 			}
@@ -1167,7 +1165,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			try
 			{
 				// Same sequence behaviour as the other collection-returning members.
-				IEnumerable<ISuperannuationExemptPayrollCategorySummary> structureRetVal = (IEnumerable<ISuperannuationExemptPayrollCategorySummary>) WrappedService.GetAllAllowableExemptions();
+				IEnumerable<ISuperannuationExemptPayrollCategorySummary> structureRetVal = WrappedService.GetAllAllowableExemptions();
 				
 				return structureRetVal;
 			}
