@@ -34,9 +34,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			// IncrementSiteDepth happens before the try, so no decrement follows it.
 			try
 			{
-				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.GetNewItem(grossWagesPayrollCategoryId);
+				ISuperannuationExpensePayrollCategory result = WrappedService.GetNewItem(grossWagesPayrollCategoryId);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -89,9 +89,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// The wrapped service is cast to the base interface here because the parameterless
 				// GetNewItem is reached through IBusinessObjectService, not through the service's
 				// own interface.
-				ISuperannuationExpensePayrollCategory structureRetVal = ((IBusinessObjectService<ISuperannuationExpensePayrollCategory>) WrappedService).GetNewItem();
+				ISuperannuationExpensePayrollCategory result = ((IBusinessObjectService<ISuperannuationExpensePayrollCategory>) WrappedService).GetNewItem();
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -130,9 +130,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// If the wrapped service returns a lazily evaluated sequence, errors raised while
 				// it is enumerated surface in the caller. They then fall outside this try, the
 				// fault policy and the depth count.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.GetAllItems();
+				IEnumerable<ISuperannuationExpensePayrollCategory> result = WrappedService.GetAllItems();
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -167,9 +167,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The ids sequence is handed on as given. Whether it is empty, null or has
 				// duplicates is for the wrapped service to decide.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.GetMultipleItemsById(ids);
+				IEnumerable<ISuperannuationExpensePayrollCategory> result = WrappedService.GetMultipleItemsById(ids);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -204,9 +204,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Whether a missing id returns null or throws is up to the wrapped service; a
 				// throw goes through the fault policy below.
-				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.GetItemById(id);
+				ISuperannuationExpensePayrollCategory result = WrappedService.GetItemById(id);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -239,9 +239,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				bool structureRetVal = WrappedService.DeleteItems(items);
+				bool result = WrappedService.DeleteItems(items);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -277,9 +277,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// When the call throws, validationResults is left unassigned. That is allowed here
 				// because every path out of the catch either assigns it through the retried call
 				// or throws.
-				bool structureRetVal = WrappedService.DeleteItems(items, out validationResults);
+				bool result = WrappedService.DeleteItems(items, out validationResults);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -314,9 +314,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// A retry after a failed insert sends the same item instance again. Any state the
 				// first attempt left on it is still present.
-				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.InsertItem(item);
+				ISuperannuationExpensePayrollCategory result = WrappedService.InsertItem(item);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -349,9 +349,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// As with the other out overloads, validationResults comes only from whichever
 				// attempt returns normally.
-				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.InsertItem(item, out validationResults);
+				ISuperannuationExpensePayrollCategory result = WrappedService.InsertItem(item, out validationResults);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -384,9 +384,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Inserting a batch is forwarded as one call. A failure part-way through is
 				// retried as the whole batch, not just the remainder.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.InsertItems(items);
+				IEnumerable<ISuperannuationExpensePayrollCategory> result = WrappedService.InsertItems(items);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -417,9 +417,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.InsertItems(items, out validationResults);
+				IEnumerable<ISuperannuationExpensePayrollCategory> result = WrappedService.InsertItems(items, out validationResults);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -452,9 +452,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The updated item is returned as produced by the wrapped service, which may or
 				// may not be the same instance as the argument.
-				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.UpdateItem(item);
+				ISuperannuationExpensePayrollCategory result = WrappedService.UpdateItem(item);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -485,9 +485,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ISuperannuationExpensePayrollCategory structureRetVal = WrappedService.UpdateItem(item, out validationResults);
+				ISuperannuationExpensePayrollCategory result = WrappedService.UpdateItem(item, out validationResults);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -520,9 +520,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// This overload with validation results comes before the plain one in this file;
 				// the order does not matter because each is an explicit interface implementation.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.UpdateItems(items, out validationResults);
+				IEnumerable<ISuperannuationExpensePayrollCategory> result = WrappedService.UpdateItems(items, out validationResults);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -555,9 +555,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// Same batch behaviour as the overload with validation results, without reporting
 				// those results.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.UpdateItems(items);
+				IEnumerable<ISuperannuationExpensePayrollCategory> result = WrappedService.UpdateItems(items);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -627,9 +627,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The wrapped service is reached through IDeletingService because this overload
 				// belongs to that interface.
-				bool structureRetVal = ((IDeletingService) WrappedService).DeleteItem(itemToDelete, out results);
+				bool result = ((IDeletingService) WrappedService).DeleteItem(itemToDelete, out results);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -663,9 +663,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// ItemExists with only an id goes through IBusinessObjectServiceBase. It shares
 				// the "ItemExists" depth key with the overload that takes a data session.
-				bool structureRetVal = ((IBusinessObjectServiceBase) WrappedService).ItemExists(id);
+				bool result = ((IBusinessObjectServiceBase) WrappedService).ItemExists(id);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -698,9 +698,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The count reflects the wrapped service at the moment of the call. A retry can
 				// return a different count if the data changed in between.
-				int structureRetVal = WrappedService.ItemCount();
+				int result = WrappedService.ItemCount();
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -735,9 +735,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
 				try
 				{
-					ICompanyFile structureRetVal = WrappedService.CompanyFile;
+					ICompanyFile result = WrappedService.CompanyFile;
 					
-					return structureRetVal;
+					return result;
 				}
 				catch (Exception ex)
 				{
@@ -776,9 +776,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
 				try
 				{
-					IApplication structureRetVal = WrappedService.Application;
+					IApplication result = WrappedService.Application;
 					
-					return structureRetVal;
+					return result;
 				}
 				catch (Exception ex)
 				{
@@ -814,9 +814,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The entity is typed as object and passed on untouched; any checking of its type
 				// is done by the wrapped service.
-				IEnumerable<IValidationResult> structureRetVal = WrappedService.Validate(entity);
+				IEnumerable<IValidationResult> result = WrappedService.Validate(entity);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -849,9 +849,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// propertyName is forwarded as given; how null or an unknown name is handled is up
 				// to the wrapped service.
-				IEnumerable<IValidationResult> structureRetVal = WrappedService.Validate(entity, propertyName);
+				IEnumerable<IValidationResult> result = WrappedService.Validate(entity, propertyName);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -884,9 +884,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The rules returned depend on the type passed in, t, and not on the entity type
 				// this service handles.
-				IEnumerable<IBusinessRuleDescriptor> structureRetVal = WrappedService.GetValidationRules(t);
+				IEnumerable<IBusinessRuleDescriptor> result = WrappedService.GetValidationRules(t);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -919,9 +919,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The propertyNames sequence is forwarded once per attempt. A retry passes the
 				// same instance again.
-				IEnumerable<IValidationResult> structureRetVal = WrappedService.Validate(entity, propertyNames);
+				IEnumerable<IValidationResult> result = WrappedService.Validate(entity, propertyNames);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -956,9 +956,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// The session is passed through as given. A retry reuses the same session, so a
 				// session broken by the first failure is handed over again.
-				bool structureRetVal = ((IIntBusinessObjectServiceBase) WrappedService).ItemExists(ds, id);
+				bool result = ((IIntBusinessObjectServiceBase) WrappedService).ItemExists(ds, id);
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -992,9 +992,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// Reached through ISuperannuationExpensePayrollCategoryService. The returned
 				// sequence follows the same rule as other sequences: errors during enumeration
 				// happen outside this wrapper.
-				IEnumerable<ISuperannuationExpensePayrollCategory> structureRetVal = WrappedService.GetSuperannuationGuaranteeCategories();
+				IEnumerable<ISuperannuationExpensePayrollCategory> result = WrappedService.GetSuperannuationGuaranteeCategories();
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -1065,9 +1065,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				// These three factory members belong to the generic interface closed over the
 				// expense category type, which is why the retry casts to that closed type.
-				ISuperannuationCalculationBasisPayrollCategoryRef structureRetVal = WrappedService.GetNewSuperannuationCalculationBasisPayrollCategoryRef();
+				ISuperannuationCalculationBasisPayrollCategoryRef result = WrappedService.GetNewSuperannuationCalculationBasisPayrollCategoryRef();
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -1098,9 +1098,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ISuperannuationLimitPayrollCategoryRef structureRetVal = WrappedService.GetNewSuperannuationLimitPayrollCategoryRef();
+				ISuperannuationLimitPayrollCategoryRef result = WrappedService.GetNewSuperannuationLimitPayrollCategoryRef();
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -1131,9 +1131,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			
 			try
 			{
-				ISuperannuationExemptPayrollCategoryRef structureRetVal = WrappedService.GetNewSuperannuationExemptPayrollCategoryRef();
+				ISuperannuationExemptPayrollCategoryRef result = WrappedService.GetNewSuperannuationExemptPayrollCategoryRef();
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
@@ -1165,9 +1165,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			try
 			{
 				// Same sequence behaviour as the other collection-returning members.
-				IEnumerable<ISuperannuationExemptPayrollCategorySummary> structureRetVal = WrappedService.GetAllAllowableExemptions();
+				IEnumerable<ISuperannuationExemptPayrollCategorySummary> result = WrappedService.GetAllAllowableExemptions();
 				
-				return structureRetVal;
+				return result;
 			}
 			catch (Exception ex)
 			{
