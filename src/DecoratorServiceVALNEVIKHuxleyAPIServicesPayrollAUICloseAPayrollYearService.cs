@@ -28,10 +28,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 this.WrappedService.CloseAPayrollYear(newYear);
             }
-            catch (System.Exception dExptn) {
+            catch (System.Exception exception) {
                 // The fault handler receives the interface type and the member name, not the
                 // wrapper type, and its result alone picks the continuation.
-                DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ICloseAPayrollYearService), "CloseAPayrollYear", dExptn);
+                DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ICloseAPayrollYearService), "CloseAPayrollYear", exception);
                 if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.ReInvoke)) {
                     // Retrying calls this decorator again, not the wrapped service, so the retry
                     // gets its own depth increment and fault handling. The outer finally still
@@ -43,7 +43,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Stop)) {
                     // The original error is kept as the inner exception, so callers can catch the
                     // abort type and still see the cause.
-                    throw new DecoratorAbortException("BLAPI.Services.PayrollAU.ICloseAPayrollYearService.CloseAPayrollYear", dExptn);
+                    throw new DecoratorAbortException("BLAPI.Services.PayrollAU.ICloseAPayrollYearService.CloseAPayrollYear", exception);
                 }
                 // A bare throw rethrows the original exception with its stack trace intact. Any
                 // action other than ReInvoke or Stop ends up here.
@@ -66,15 +66,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 try {
                     return ((VALNEVIK.Huxley.API.Services.Core.IService)(this.WrappedService)).CompanyFile;
                 }
-                catch (System.Exception dExptn) {
-                    DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ICloseAPayrollYearService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", dExptn);
+                catch (System.Exception exception) {
+                    DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ICloseAPayrollYearService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.ReInvoke)) {
                         // An explicitly implemented member can only be reached through the
                         // interface, so the retry casts this and re-enters the decorated getter.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
                     if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Stop)) {
-                        throw new DecoratorAbortException("BLAPI.Services.PayrollAU.ICloseAPayrollYearService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", dExptn);
+                        throw new DecoratorAbortException("BLAPI.Services.PayrollAU.ICloseAPayrollYearService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     }
                     throw;
                 }
@@ -90,13 +90,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 try {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this.WrappedService)).Application;
                 }
-                catch (System.Exception dExptn) {
-                    DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ICloseAPayrollYearService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", dExptn);
+                catch (System.Exception exception) {
+                    DecoratorFaultContinuationAction decoratorFaultContinuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.PayrollAU.ICloseAPayrollYearService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.ReInvoke)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     if ((decoratorFaultContinuationAction == DecoratorFaultContinuationAction.Stop)) {
-                        throw new DecoratorAbortException("BLAPI.Services.PayrollAU.ICloseAPayrollYearService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", dExptn);
+                        throw new DecoratorAbortException("BLAPI.Services.PayrollAU.ICloseAPayrollYearService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     }
                     throw;
                 }

@@ -23,7 +23,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache");
 				
-				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 				global::System.Exception ex;
 				
 				try
@@ -34,9 +34,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    ex = e;
 					
-					fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", e);
+					action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", e);
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 					{
 					    // The retry goes through this decorator rather than straight to the
 					    // wrapped service, so it increments the depth again and has its own fault
@@ -46,7 +46,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					    return  ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).Cache;
 					}
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", e);
 					}
@@ -72,7 +72,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 	                 
 					this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache");
 	            	
-	            	global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+	            	global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 					global::System.Exception ex;
 					
 	            	try
@@ -83,13 +83,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 					    ex = e;
 						
-						fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", e);
+						action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", e);
 					    
-						if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+						if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 						{
 						    ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).Cache = value;
 						}
-					    else if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+					    else if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 						{
 							throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceCache", e);
 						}
@@ -120,7 +120,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat");
 				
-				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 				global::System.Exception ex;
 				
 				try
@@ -131,14 +131,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    ex = e;
 					
-					fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", e);
+					action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", e);
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 					{
 					    return  ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).RecordFormat;
 					}
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportServiceRecordFormat", e);
 					}
@@ -156,7 +156,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 			this.IncrementSiteDepth("GetProperties");
 			
-			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 			global::System.Exception ex;
 			
 			try
@@ -170,14 +170,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 			    ex = e;
 				
-				fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "GetProperties", e);
+				action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "GetProperties", e);
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 				{
 				    return  ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).GetProperties();
 				}
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IImportService.GetProperties", e);
 				}
@@ -194,7 +194,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 			this.IncrementSiteDepth("GetTypeIdentifiers");
 			
-			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 			global::System.Exception ex;
 			
 			try
@@ -205,14 +205,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 			    ex = e;
 				
-				fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "GetTypeIdentifiers", e);
+				action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "GetTypeIdentifiers", e);
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 				{
 				    return  ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).GetTypeIdentifiers();
 				}
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IImportService.GetTypeIdentifiers", e);
 				}
@@ -229,7 +229,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 			this.IncrementSiteDepth("VerifyPropertyMappings");
 			
-			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 			global::System.Exception ex;
 			
 			try
@@ -244,15 +244,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 			    ex = e;
 				
-				fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VerifyPropertyMappings", e);
+				action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VerifyPropertyMappings", e);
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 				{
 				    ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).VerifyPropertyMappings( settings, mappings);
 				return;
 				}
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IImportService.VerifyPropertyMappings", e);
 				}
@@ -269,7 +269,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 			this.IncrementSiteDepth("ImportData");
 			
-			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 			global::System.Exception ex;
 			
 			try
@@ -282,14 +282,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 			    ex = e;
 				
-				fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "ImportData", e);
+				action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "ImportData", e);
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 				{
 				    return  ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService)(this)).ImportData( settings, mappings, rows);
 				}
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IImportService.ImportData", e);
 				}
@@ -308,7 +308,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
 				
-				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 				global::System.Exception ex;
 				
 				try
@@ -323,14 +323,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    ex = e;
 					
-					fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+					action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 					{
 					    return  ((global::VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
 					}
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
 					}
@@ -350,7 +350,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
 				
-				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 				global::System.Exception ex;
 				
 				try
@@ -361,14 +361,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    ex = e;
 					
-					fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+					action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 					{
 					    return  ((global::VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
 					}
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 					}
@@ -397,7 +397,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			// pairing.
 			this.IncrementSiteDepth("SetCache");
 			
-			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 			global::System.Exception ex;
 			
 			try
@@ -411,15 +411,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				
 				// The fault handler gets the wrapped interface type, the site key and the original
 				// exception. Its returned action alone decides whether to retry, abort or rethrow.
-				fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "SetCache", e);
+				action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "SetCache", e);
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 				{
 				    ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService)(this)).SetCache( cache);
 				return;
 				}
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 				{
 					// The abort exception keeps the original as its inner exception. Its message
 					// is made from the interface and member names.
@@ -438,7 +438,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 			this.IncrementSiteDepth("SetCulture");
 			
-			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 			global::System.Exception ex;
 			
 			try
@@ -452,15 +452,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 			    ex = e;
 				
-				fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "SetCulture", e);
+				action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "SetCulture", e);
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 				{
 				    ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService)(this)).SetCulture( culture);
 				return;
 				}
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IMasterImportService.SetCulture", e);
 				}
@@ -477,7 +477,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 			this.IncrementSiteDepth("ValidateHeaders");
 			
-			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 			global::System.Exception ex;
 			
 			try
@@ -490,14 +490,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 			    ex = e;
 				
-				fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "ValidateHeaders", e);
+				action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "ValidateHeaders", e);
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 				{
 				    return  ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService)(this)).ValidateHeaders( settings, headers);
 				}
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IMasterImportService.ValidateHeaders", e);
 				}
@@ -516,7 +516,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			// cannot tell them apart by name.
 			this.IncrementSiteDepth("Import");
 			
-			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 			global::System.Exception ex;
 			
 			try
@@ -527,14 +527,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 			    ex = e;
 				
-				fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "Import", e);
+				action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "Import", e);
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 				{
 				    return  ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService)(this)).Import( settings, headers, rows);
 				}
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IMasterImportService.Import", e);
 				}
@@ -551,7 +551,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 			this.IncrementSiteDepth("Import");
 			
-			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 			global::System.Exception ex;
 			
 			try
@@ -564,16 +564,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 			    ex = e;
 				
-				fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "Import", e);
+				action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "Import", e);
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 				{
 				    // The retry passes the same out variable, so the caller gets the list from the
 				    // attempt that succeeded. Nothing from the failed attempt is kept.
 				    return  ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService)(this)).Import( settings, headers, rows, out changes);
 				}
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IMasterImportService.Import", e);
 				}
@@ -592,7 +592,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
 				
-				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 				global::System.Exception ex;
 				
 				try
@@ -603,14 +603,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    ex = e;
 					
-					fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+					action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 					{
 					    return  ((global::VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
 					}
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IMasterImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
 					}
@@ -630,7 +630,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
 				
-				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 				global::System.Exception ex;
 				
 				try
@@ -641,14 +641,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    ex = e;
 					
-					fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+					action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IMasterImportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 					{
 					    return  ((global::VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
 					}
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IMasterImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 					}
@@ -679,7 +679,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 		{
 			this.IncrementSiteDepth("ExportToCeeData");
 			
-			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+			global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 			global::System.Exception ex;
 			
 			try
@@ -690,14 +690,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 			    ex = e;
 				
-				fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportToCeeDataService), "ExportToCeeData", e);
+				action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportToCeeDataService), "ExportToCeeData", e);
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 				{
 				    return  ((global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportToCeeDataService)(this)).ExportToCeeData( startDate, endDate, jrnlType);
 				}
 			    
-				if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+				if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 				{
 					throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IExportToCeeDataService.ExportToCeeData", e);
 				}
@@ -733,7 +733,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile");
 				
-				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 				global::System.Exception ex;
 				
 				try
@@ -744,14 +744,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    ex = e;
 					
-					fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportToCeeDataService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+					action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportToCeeDataService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 					{
 					    return  ((global::VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
 					}
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IExportToCeeDataService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
 					}
@@ -771,7 +771,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication");
 				
-				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction fCA;
+				global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action;
 				global::System.Exception ex;
 				
 				try
@@ -782,14 +782,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 				    ex = e;
 					
-					fCA = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportToCeeDataService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+					action = this.InvokeServiceFault(typeof(global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IExportToCeeDataService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation)
 					{
 					    return  ((global::VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
 					}
 				    
-					if (fCA == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
+					if (action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortProcess)
 					{
 						throw new global::VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.CompanyFile.ImportExport.IExportToCeeDataService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 					}

@@ -38,16 +38,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The handler decides what follows the failure: Retry, Abort, or anything
                     // else, which rethrows the original exception.
-                    DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantService),
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantService),
                         "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantServiceCache", ex);
-                    if (dfca == DecoratorFaultContinuationAction.Retry)
+                    if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         // A retry goes back through this decorator rather than the wrapped
                         // service, so it is counted and handled again; if the handler keeps
                         // answering Retry, the recursion has no bound.
                         return ((IReceiveFromAccountantService)this).Cache;
                     }
-                    else if (dfca == DecoratorFaultContinuationAction.Abort)
+                    else if (action == DecoratorFaultContinuationAction.Abort)
                     {
                         // The abort message uses a BLAPI prefix rather than the namespace, so code
                         // that matches on this text must use that form.
@@ -81,13 +81,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     catch (Exception ex)
                     {
-                        DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantService),
+                        DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantService),
                             "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantServiceCache", ex);
-                        if (dfca == DecoratorFaultContinuationAction.Retry)
+                        if (action == DecoratorFaultContinuationAction.Retry)
                         {
                             ((IReceiveFromAccountantService)this).Cache = value;
                         }
-                        else if (dfca == DecoratorFaultContinuationAction.Abort)
+                        else if (action == DecoratorFaultContinuationAction.Abort)
                         {
                             throw new DecoratorAbortException(
                                 "BLAPI.Services.CompanyFile.ImportExport.IReceiveFromAccountantService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantServiceCache", ex);
@@ -119,13 +119,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantService),
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantService),
                     "ImportData", ex);
-                if (dfca == DecoratorFaultContinuationAction.Retry)
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IReceiveFromAccountantService)this).ImportData(rows,suppressChanges);
                 }
-                else if (dfca == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException(
                         "BLAPI.Services.CompanyFile.ImportExport.IReceiveFromAccountantService.ImportData", ex);
@@ -155,13 +155,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantService),
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantService),
                         "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if (dfca == DecoratorFaultContinuationAction.Retry)
+                    if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         return ((IService)this).CompanyFile;
                     }
-                    else if (dfca == DecoratorFaultContinuationAction.Abort)
+                    else if (action == DecoratorFaultContinuationAction.Abort)
                     {
                         throw new DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.IReceiveFromAccountantService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
@@ -188,13 +188,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantService),
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IReceiveFromAccountantService),
                         "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if (dfca == DecoratorFaultContinuationAction.Retry)
+                    if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         return ((IServiceBase)this).Application;
                     }
-                    else if (dfca == DecoratorFaultContinuationAction.Abort)
+                    else if (action == DecoratorFaultContinuationAction.Abort)
                     {
                         throw new DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.IReceiveFromAccountantService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);

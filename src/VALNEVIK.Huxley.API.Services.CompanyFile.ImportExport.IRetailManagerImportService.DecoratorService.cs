@@ -30,13 +30,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
                         "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportServiceCache", ex);
-                    if (dfca == DecoratorFaultContinuationAction.Retry)
+                    if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         return ((IRetailManagerImportService)this).Cache;
                     }
-                    else if (dfca == DecoratorFaultContinuationAction.Abort)
+                    else if (action == DecoratorFaultContinuationAction.Abort)
                     {
                         throw new DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.IRetailManagerImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportServiceCache", ex);
@@ -65,13 +65,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     catch (Exception ex)
                     {
-                        DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
+                        DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
                             "VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportServiceCache", ex);
-                        if (dfca == DecoratorFaultContinuationAction.Retry)
+                        if (action == DecoratorFaultContinuationAction.Retry)
                         {
                             ((IRetailManagerImportService)this).Cache = value;
                         }
-                        else if (dfca == DecoratorFaultContinuationAction.Abort)
+                        else if (action == DecoratorFaultContinuationAction.Abort)
                         {
                             throw new DecoratorAbortException(
                                 "BLAPI.Services.CompanyFile.ImportExport.IRetailManagerImportService.VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportServiceCache", ex);
@@ -101,13 +101,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
                     "GetHeader", ex);
-                if (dfca == DecoratorFaultContinuationAction.Retry)
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IRetailManagerImportService)this).GetHeader(data);
                 }
-                else if (dfca == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException(
                         "BLAPI.Services.CompanyFile.ImportExport.IRetailManagerImportService.GetHeader", ex);
@@ -135,15 +135,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
                     "OpenData", ex);
-                if (dfca == DecoratorFaultContinuationAction.Retry)
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // This retry calls OpenData on the decorator itself, so the new attempt gets
                     // its own depth increment, nested inside the one that failed.
                     return ((IRetailManagerImportService)this).OpenData(stream);
                 }
-                else if (dfca == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException(
                         "BLAPI.Services.CompanyFile.ImportExport.IRetailManagerImportService.OpenData", ex);
@@ -173,13 +173,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
                     "ImportData", ex);
-                if (dfca == DecoratorFaultContinuationAction.Retry)
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IRetailManagerImportService)this).ImportData(context,suppressChanges);
                 }
-                else if (dfca == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException(
                         "BLAPI.Services.CompanyFile.ImportExport.IRetailManagerImportService.ImportData", ex);
@@ -225,13 +225,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
                         "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if (dfca == DecoratorFaultContinuationAction.Retry)
+                    if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         return ((IService)this).CompanyFile;
                     }
-                    else if (dfca == DecoratorFaultContinuationAction.Abort)
+                    else if (action == DecoratorFaultContinuationAction.Abort)
                     {
                         throw new DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.IRetailManagerImportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
@@ -258,13 +258,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IRetailManagerImportService),
                         "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if (dfca == DecoratorFaultContinuationAction.Retry)
+                    if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         return ((IServiceBase)this).Application;
                     }
-                    else if (dfca == DecoratorFaultContinuationAction.Abort)
+                    else if (action == DecoratorFaultContinuationAction.Abort)
                     {
                         throw new DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.IRetailManagerImportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);

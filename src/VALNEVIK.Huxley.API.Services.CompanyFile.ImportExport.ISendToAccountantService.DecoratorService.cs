@@ -35,18 +35,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.ISendToAccountantService),
+                DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.ISendToAccountantService),
                     "SendToAccountant", ex);
                 // A retry resends with exactly the same arguments, so any work the failed attempt
                 // had already done is not undone first.
-                if (dfca == DecoratorFaultContinuationAction.Retry)
+                if (faultAction == DecoratorFaultContinuationAction.Retry)
                 {
                     ((ISendToAccountantService)this).SendToAccountant(action,option,selectedFy,startFyMonth,endFyMonth,include13Period,accountantId,basOptions,formId,isBasGenerated,myeFileName);
                     // Without this return, control would move on after a successful retry; it
                     // leaves before the Abort and rethrow branches are reached.
                     return;
                 }
-                else if (dfca == DecoratorFaultContinuationAction.Abort)
+                else if (faultAction == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException(
                         "BLAPI.Services.CompanyFile.ImportExport.ISendToAccountantService.SendToAccountant", ex);
@@ -70,13 +70,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.ISendToAccountantService),
+                DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.ISendToAccountantService),
                     "CheckAndGenerateAoEntityId", ex);
-                if (dfca == DecoratorFaultContinuationAction.Retry)
+                if (faultAction == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((ISendToAccountantService)this).CheckAndGenerateAoEntityId();
                 }
-                else if (dfca == DecoratorFaultContinuationAction.Abort)
+                else if (faultAction == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException(
                         "BLAPI.Services.CompanyFile.ImportExport.ISendToAccountantService.CheckAndGenerateAoEntityId", ex);
@@ -100,13 +100,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.ISendToAccountantService),
+                DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.ISendToAccountantService),
                     "CheckFinancialDateValidation", ex);
-                if (dfca == DecoratorFaultContinuationAction.Retry)
+                if (faultAction == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((ISendToAccountantService)this).CheckFinancialDateValidation(sectionDate);
                 }
-                else if (dfca == DecoratorFaultContinuationAction.Abort)
+                else if (faultAction == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException(
                         "BLAPI.Services.CompanyFile.ImportExport.ISendToAccountantService.CheckFinancialDateValidation", ex);
@@ -147,13 +147,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.ISendToAccountantService),
+                    DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.ISendToAccountantService),
                         "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if (dfca == DecoratorFaultContinuationAction.Retry)
+                    if (faultAction == DecoratorFaultContinuationAction.Retry)
                     {
                         return ((IService)this).CompanyFile;
                     }
-                    else if (dfca == DecoratorFaultContinuationAction.Abort)
+                    else if (faultAction == DecoratorFaultContinuationAction.Abort)
                     {
                         throw new DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.ISendToAccountantService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
@@ -180,13 +180,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.ISendToAccountantService),
+                    DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.ISendToAccountantService),
                         "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if (dfca == DecoratorFaultContinuationAction.Retry)
+                    if (faultAction == DecoratorFaultContinuationAction.Retry)
                     {
                         return ((IServiceBase)this).Application;
                     }
-                    else if (dfca == DecoratorFaultContinuationAction.Abort)
+                    else if (faultAction == DecoratorFaultContinuationAction.Abort)
                     {
                         throw new DecoratorAbortException(
                             "BLAPI.Services.CompanyFile.ImportExport.ISendToAccountantService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
