@@ -47,13 +47,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				this.WrappedService.Reschedule(schedule);
 			}
-			catch (Exception erVALNEVIK_Huxley_API_Services_RecurringTransaction_SubPeriodicScheduleService_Reschedule_VALNEVIK_Huxley_API_Entities_SubPeriodicSchedule_schedule)
+			catch (Exception er)
 			{
 				// The fault handler picks what happens next from the caught exception. The type
 				// passed is always ISubPeriodicScheduleService, even for members that come from
 				// its base interfaces. This lets one handler entry cover every member of this
 				// wrapper.
-				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ISubPeriodicScheduleService), "Reschedule", erVALNEVIK_Huxley_API_Services_RecurringTransaction_SubPeriodicScheduleService_Reschedule_VALNEVIK_Huxley_API_Entities_SubPeriodicSchedule_schedule))
+				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ISubPeriodicScheduleService), "Reschedule", er))
 				{
 					// A retry goes back through this decorator, not straight to WrappedService.
 					// The depth is raised again, and a second failure reaches the handler again.
@@ -76,7 +76,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// The site text passed here starts with "BLAPI." rather than the namespace
 						// of the interface. Code that matches on this text must use that same
 						// form.
-						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Reschedule", erVALNEVIK_Huxley_API_Services_RecurringTransaction_SubPeriodicScheduleService_Reschedule_VALNEVIK_Huxley_API_Entities_SubPeriodicSchedule_schedule);
+						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Reschedule", er);
 
 					// Any answer the switch does not list, including future enum members, falls
 					// into the rethrow branch.
@@ -110,9 +110,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// nextDueDate is a value type. A retry passes the same date again.
 				this.WrappedService.Reschedule(schedule, nextDueDate);
 			}
-			catch (Exception erVALNEVIK_Huxley_API_Services_RecurringTransaction_SubPeriodicScheduleService_Reschedule_VALNEVIK_Huxley_API_Entities_SubPeriodicSchedule_schedule_System_DateTime_nextDueDate)
+			catch (Exception er)
 			{
-				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ISubPeriodicScheduleService), "Reschedule", erVALNEVIK_Huxley_API_Services_RecurringTransaction_SubPeriodicScheduleService_Reschedule_VALNEVIK_Huxley_API_Entities_SubPeriodicSchedule_schedule_System_DateTime_nextDueDate))
+				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ISubPeriodicScheduleService), "Reschedule", er))
 				{
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						// The retry calls the public two-argument overload on this decorator, so
@@ -121,7 +121,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						break;
 
 					case DecoratorFaultContinuationAction.AbortAndThrow:
-						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Reschedule", erVALNEVIK_Huxley_API_Services_RecurringTransaction_SubPeriodicScheduleService_Reschedule_VALNEVIK_Huxley_API_Entities_SubPeriodicSchedule_schedule_System_DateTime_nextDueDate);
+						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.Reschedule", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
@@ -657,9 +657,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this.WrappedService).DeleteItem(itemToDelete);
 			}
-			catch (Exception erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete)
+			catch (Exception er)
 			{
-				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ISubPeriodicScheduleService), "DeleteItem", erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete))
+				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ISubPeriodicScheduleService), "DeleteItem", er))
 				{
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						// The retry passes the same id. If the failed attempt already removed the
@@ -670,7 +670,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						break;
 
 					case DecoratorFaultContinuationAction.AbortAndThrow:
-						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItem", erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete);
+						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItem", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
@@ -697,9 +697,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this.WrappedService).DeleteItem(itemToDelete, out results);
 			}
-			catch (Exception erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete_out_System_Collections_Generic_IEnumerable_IValidationResult_results)
+			catch (Exception er)
 			{
-				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ISubPeriodicScheduleService), "DeleteItem", erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete_out_System_Collections_Generic_IEnumerable_IValidationResult_results))
+				switch (this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.ISubPeriodicScheduleService), "DeleteItem", er))
 				{
 					case DecoratorFaultContinuationAction.RetryLastOperation:
 						// The cast selects this explicit overload. Without it, the call would bind
@@ -708,7 +708,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
 
 					case DecoratorFaultContinuationAction.AbortAndThrow:
-						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItem", erVALNEVIK_Huxley_API_Services_Core_DeletingService_DeleteItem_System_Int32_itemToDelete_out_System_Collections_Generic_IEnumerable_IValidationResult_results);
+						throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.ISubPeriodicScheduleService.DeleteItem", er);
 
 					case DecoratorFaultContinuationAction.RethrowOriginalException:
 					default:
