@@ -34,12 +34,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return this.WrappedService.GetReceiveItemIdByOrderId(orderId);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
 				// The fault context always names IIntReceiveItemEventService together with the
 				// member name, so the handler sees one service type for every member in this
 				// class, including members inherited from base interfaces.
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetReceiveItemIdByOrderId", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetReceiveItemIdByOrderId", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					// A retry calls back through the interface on this decorator rather than on
@@ -56,7 +56,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// AbortCallStack wraps the original exception as the inner exception of
 						// DecoratorAbortException. Callers further up can then tell an abort apart
 						// from an ordinary failure and still reach the cause.
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetReceiveItemIdByOrderId", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetReceiveItemIdByOrderId", exception);
 					}
 					else
 					{
@@ -85,9 +85,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return this.WrappedService.GetReversalReceiveItemIdByReceiveItemId(receiveItemId);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetReversalReceiveItemIdByReceiveItemId", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetReversalReceiveItemIdByReceiveItemId", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService)(this)).GetReversalReceiveItemIdByReceiveItemId(receiveItemId);
@@ -96,7 +96,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetReversalReceiveItemIdByReceiveItemId", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetReversalReceiveItemIdByReceiveItemId", exception);
 					}
 					else
 					{
@@ -121,9 +121,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return this.WrappedService.IsReceiveItemHasReversalByReceiveItemId(ds, receiveItemId);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemHasReversalByReceiveItemId", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemHasReversalByReceiveItemId", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService)(this)).IsReceiveItemHasReversalByReceiveItemId(ds, receiveItemId);
@@ -132,7 +132,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemHasReversalByReceiveItemId", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemHasReversalByReceiveItemId", exception);
 					}
 					else
 					{
@@ -153,9 +153,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return this.WrappedService.IsReceiveItemHasReversalByOrderId(ds, orderId);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemHasReversalByOrderId", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemHasReversalByOrderId", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService)(this)).IsReceiveItemHasReversalByOrderId(ds, orderId);
@@ -164,7 +164,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemHasReversalByOrderId", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemHasReversalByOrderId", exception);
 					}
 					else
 					{
@@ -185,9 +185,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return this.WrappedService.IsReceiveItemReversalByReceiveItemId(ds, receiveItemId);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemReversalByReceiveItemId", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemReversalByReceiveItemId", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService)(this)).IsReceiveItemReversalByReceiveItemId(ds, receiveItemId);
@@ -196,7 +196,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemReversalByReceiveItemId", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemReversalByReceiveItemId", exception);
 					}
 					else
 					{
@@ -217,9 +217,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return this.WrappedService.IsReceiveItemReversalByOrderId(ds, orderId);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemReversalByOrderId", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemReversalByOrderId", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService)(this)).IsReceiveItemReversalByOrderId(ds, orderId);
@@ -228,7 +228,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemReversalByOrderId", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemReversalByOrderId", exception);
 					}
 					else
 					{
@@ -253,9 +253,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return this.WrappedService.GetDuplicateReceiveItemEvent(receiveItemEvent);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetDuplicateReceiveItemEvent", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetDuplicateReceiveItemEvent", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService)(this)).GetDuplicateReceiveItemEvent(receiveItemEvent);
@@ -264,7 +264,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetDuplicateReceiveItemEvent", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetDuplicateReceiveItemEvent", exception);
 					}
 					else
 					{
@@ -291,9 +291,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).GetNewItem();
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetNewItem", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetNewItem", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).GetNewItem();
@@ -302,7 +302,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetNewItem", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetNewItem", exception);
 					}
 					else
 					{
@@ -328,9 +328,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).GetAllItems();
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetAllItems", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetAllItems", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).GetAllItems();
@@ -339,7 +339,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetAllItems", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetAllItems", exception);
 					}
 					else
 					{
@@ -365,9 +365,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).GetMultipleItemsById(ids);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetMultipleItemsById", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetMultipleItemsById", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).GetMultipleItemsById(ids);
@@ -376,7 +376,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetMultipleItemsById", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetMultipleItemsById", exception);
 					}
 					else
 					{
@@ -397,9 +397,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).GetItemById(id);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetItemById", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetItemById", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).GetItemById(id);
@@ -408,7 +408,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetItemById", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetItemById", exception);
 					}
 					else
 					{
@@ -433,9 +433,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).DeleteItems(items);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "DeleteItems", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "DeleteItems", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).DeleteItems(items);
@@ -444,7 +444,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.DeleteItems", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.DeleteItems", exception);
 					}
 					else
 					{
@@ -470,9 +470,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).DeleteItems(items, out validationResults);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "DeleteItems", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "DeleteItems", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					// On retry, the out value comes from the nested call, so the caller sees the
@@ -483,7 +483,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.DeleteItems", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.DeleteItems", exception);
 					}
 					else
 					{
@@ -509,9 +509,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).InsertItem(item);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "InsertItem", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "InsertItem", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).InsertItem(item);
@@ -520,7 +520,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.InsertItem", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.InsertItem", exception);
 					}
 					else
 					{
@@ -545,9 +545,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).InsertItem(item, out validationResults);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "InsertItem", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "InsertItem", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).InsertItem(item, out validationResults);
@@ -556,7 +556,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.InsertItem", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.InsertItem", exception);
 					}
 					else
 					{
@@ -581,9 +581,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).InsertItems(items);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "InsertItems", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "InsertItems", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).InsertItems(items);
@@ -592,7 +592,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.InsertItems", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.InsertItems", exception);
 					}
 					else
 					{
@@ -613,9 +613,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).InsertItems(items, out validationResults);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "InsertItems", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "InsertItems", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).InsertItems(items, out validationResults);
@@ -624,7 +624,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.InsertItems", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.InsertItems", exception);
 					}
 					else
 					{
@@ -645,9 +645,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).UpdateItem(item);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "UpdateItem", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "UpdateItem", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).UpdateItem(item);
@@ -656,7 +656,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.UpdateItem", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.UpdateItem", exception);
 					}
 					else
 					{
@@ -677,9 +677,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).UpdateItem(item, out validationResults);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "UpdateItem", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "UpdateItem", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).UpdateItem(item, out validationResults);
@@ -688,7 +688,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.UpdateItem", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.UpdateItem", exception);
 					}
 					else
 					{
@@ -713,9 +713,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).UpdateItems(items, out validationResults);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "UpdateItems", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "UpdateItems", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).UpdateItems(items, out validationResults);
@@ -724,7 +724,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.UpdateItems", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.UpdateItems", exception);
 					}
 					else
 					{
@@ -745,9 +745,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).UpdateItems(items);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "UpdateItems", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "UpdateItems", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).UpdateItems(items);
@@ -756,7 +756,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.UpdateItems", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.UpdateItems", exception);
 					}
 					else
 					{
@@ -786,9 +786,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// value-returning members; the finally block still runs.
 				return;
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "DeleteItem", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "DeleteItem", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete);
@@ -798,7 +798,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.DeleteItem", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.DeleteItem", exception);
 					}
 					else
 					{
@@ -823,9 +823,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this.WrappedService)).DeleteItem(itemToDelete, out results);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "DeleteItem", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "DeleteItem", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
@@ -834,7 +834,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.DeleteItem", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.DeleteItem", exception);
 					}
 					else
 					{
@@ -859,9 +859,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.WrappedService)).ItemExists(id);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "ItemExists", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "ItemExists", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
@@ -870,7 +870,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.ItemExists", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.ItemExists", exception);
 					}
 					else
 					{
@@ -891,9 +891,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.WrappedService)).ItemCount();
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "ItemCount", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "ItemCount", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemCount();
@@ -902,7 +902,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.ItemCount", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.ItemCount", exception);
 					}
 					else
 					{
@@ -931,9 +931,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IService)(this.WrappedService)).CompanyFile;
 				}
-				catch (System.Exception e1)
+				catch (System.Exception exception)
 				{
-					VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e1);
+					VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 					{
 						// A retry reads the property again through this decorator, so it takes the
@@ -944,7 +944,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 						{
-							throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e1);
+							throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 						}
 						else
 						{
@@ -972,9 +972,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this.WrappedService)).Application;
 				}
-				catch (System.Exception e1)
+				catch (System.Exception exception)
 				{
-					VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e1);
+					VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
@@ -983,7 +983,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					{
 						if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 						{
-							throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e1);
+							throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 						}
 						else
 						{
@@ -1009,9 +1009,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.WrappedService)).Validate(entity);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "Validate", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "Validate", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
@@ -1020,7 +1020,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.Validate", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.Validate", exception);
 					}
 					else
 					{
@@ -1041,9 +1041,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.WrappedService)).Validate(entity, propertyName);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "Validate", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "Validate", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
@@ -1052,7 +1052,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.Validate", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.Validate", exception);
 					}
 					else
 					{
@@ -1077,9 +1077,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.WrappedService)).GetValidationRules(t);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetValidationRules", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetValidationRules", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
@@ -1088,7 +1088,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetValidationRules", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetValidationRules", exception);
 					}
 					else
 					{
@@ -1109,9 +1109,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.WrappedService)).Validate(entity, propertyNames);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "Validate", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "Validate", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
@@ -1120,7 +1120,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.Validate", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.Validate", exception);
 					}
 					else
 					{
@@ -1145,9 +1145,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)(this.WrappedService)).ItemExists(ds, id);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "ItemExists", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "ItemExists", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)(this)).ItemExists(ds, id);
@@ -1156,7 +1156,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.ItemExists", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.ItemExists", exception);
 					}
 					else
 					{
@@ -1182,9 +1182,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).PreviewEvent(evt);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "PreviewEvent", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "PreviewEvent", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).PreviewEvent(evt);
@@ -1193,7 +1193,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.PreviewEvent", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.PreviewEvent", exception);
 					}
 					else
 					{
@@ -1218,9 +1218,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).GetReversal(originalEvent);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetReversal", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetReversal", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).GetReversal(originalEvent);
@@ -1229,7 +1229,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetReversal", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetReversal", exception);
 					}
 					else
 					{
@@ -1250,9 +1250,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).IsFinanciallyEditable(evt);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsFinanciallyEditable", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsFinanciallyEditable", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).IsFinanciallyEditable(evt);
@@ -1261,7 +1261,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsFinanciallyEditable", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsFinanciallyEditable", exception);
 					}
 					else
 					{
@@ -1282,9 +1282,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this.WrappedService)).IsFinanciallyDeletable(evt);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsFinanciallyDeletable", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsFinanciallyDeletable", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IReceiveItemEvent>)(this)).IsFinanciallyDeletable(evt);
@@ -1293,7 +1293,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsFinanciallyDeletable", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsFinanciallyDeletable", exception);
 					}
 					else
 					{
@@ -1319,9 +1319,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this.WrappedService)).GetNewLine();
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetNewLine", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetNewLine", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this)).GetNewLine();
@@ -1330,7 +1330,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetNewLine", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetNewLine", exception);
 					}
 					else
 					{
@@ -1351,9 +1351,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this.WrappedService)).GetNewReceiveItemFromPurchaseOrder(order);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetNewReceiveItemFromPurchaseOrder", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetNewReceiveItemFromPurchaseOrder", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this)).GetNewReceiveItemFromPurchaseOrder(order);
@@ -1362,7 +1362,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetNewReceiveItemFromPurchaseOrder", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetNewReceiveItemFromPurchaseOrder", exception);
 					}
 					else
 					{
@@ -1383,9 +1383,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this.WrappedService)).GetItemByOrderId(orderId);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetItemByOrderId", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "GetItemByOrderId", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this)).GetItemByOrderId(orderId);
@@ -1394,7 +1394,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetItemByOrderId", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.GetItemByOrderId", exception);
 					}
 					else
 					{
@@ -1421,9 +1421,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this.WrappedService)).UnlinkReceiveItemEventLineToPurchaseOrderItemLine(receiveItemId);
 				return;
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "UnlinkReceiveItemEventLineToPurchaseOrderItemLine", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "UnlinkReceiveItemEventLineToPurchaseOrderItemLine", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this)).UnlinkReceiveItemEventLineToPurchaseOrderItemLine(receiveItemId);
@@ -1433,7 +1433,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.UnlinkReceiveItemEventLineToPurchaseOrderItemLine", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.UnlinkReceiveItemEventLineToPurchaseOrderItemLine", exception);
 					}
 					else
 					{
@@ -1459,9 +1459,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this.WrappedService)).IsReceiveItemHasReversalByReceiveItemId(receiveItemId);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemHasReversalByReceiveItemId", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemHasReversalByReceiveItemId", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this)).IsReceiveItemHasReversalByReceiveItemId(receiveItemId);
@@ -1470,7 +1470,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemHasReversalByReceiveItemId", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemHasReversalByReceiveItemId", exception);
 					}
 					else
 					{
@@ -1491,9 +1491,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this.WrappedService)).IsReceiveItemHasReversalByOrderId(orderId);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemHasReversalByOrderId", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemHasReversalByOrderId", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this)).IsReceiveItemHasReversalByOrderId(orderId);
@@ -1502,7 +1502,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemHasReversalByOrderId", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemHasReversalByOrderId", exception);
 					}
 					else
 					{
@@ -1523,9 +1523,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this.WrappedService)).IsReceiveItemReversalByReceiveItemId(receiveItemId);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemReversalByReceiveItemId", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemReversalByReceiveItemId", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this)).IsReceiveItemReversalByReceiveItemId(receiveItemId);
@@ -1534,7 +1534,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemReversalByReceiveItemId", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemReversalByReceiveItemId", exception);
 					}
 					else
 					{
@@ -1555,9 +1555,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this.WrappedService)).IsReceiveItemReversalByOrderId(orderId);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemReversalByOrderId", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "IsReceiveItemReversalByOrderId", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this)).IsReceiveItemReversalByOrderId(orderId);
@@ -1566,7 +1566,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemReversalByOrderId", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.IsReceiveItemReversalByOrderId", exception);
 					}
 					else
 					{
@@ -1591,9 +1591,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this.WrappedService)).PreviewEventWithPO(receiveItemEvent, purchaseOrderReceiveItemEventFrieghtLine);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception exception)
 			{
-				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "PreviewEventWithPO", e1);
+				VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.Accounting.IIntReceiveItemEventService), "PreviewEventWithPO", exception);
 				if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryOperation))
 				{
 					return ((VALNEVIK.Huxley.API.Services.Entities.IReceiveItemEventService)(this)).PreviewEventWithPO(receiveItemEvent, purchaseOrderReceiveItemEventFrieghtLine);
@@ -1602,7 +1602,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCallStack))
 					{
-						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.PreviewEventWithPO", e1);
+						throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.Accounting.IIntReceiveItemEventService.PreviewEventWithPO", exception);
 					}
 					else
 					{

@@ -40,10 +40,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.GetNewItem(action);
             }
-            catch (System.Exception th) {
+            catch (System.Exception exception) {
                 // The handler gets the service interface type, the site name and the original
                 // exception. Its answer alone decides among retry, abort and rethrow.
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetNewItem", th);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetNewItem", exception);
                 // A retry goes back through this decorator, not straight to WrappedService, so it
                 // nests a fresh depth frame and its own fault handling. Depth grows by one for
                 // each retry still in progress. For example, two retries in a row put three frames
@@ -57,10 +57,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // this class's namespace.
                 if ((continuationAction == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.GetNewItem" +
-                            "", th);
+                            "", exception);
                 }
                 // Any other handler answer falls through to here. A bare throw rethrows the caught
-                // exception with its original stack trace kept, unlike "throw th".
+                // exception with its original stack trace kept, unlike "throw exception".
                 throw;
             }
             finally {
@@ -77,11 +77,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.GetNewItem();
             }
-            catch (System.Exception th) {
+            catch (System.Exception exception) {
                 // The local is named action here but holds the handler's answer, not an entity.
                 // The first overload names it continuationAction because its parameter already
                 // uses the name action.
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetNewItem", th);
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetNewItem", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     // Casting this to the interface is needed to reach an explicit implementation
                     // from inside the class. The retry therefore re-enters the decorated path, not
@@ -90,7 +90,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.GetNewItem" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -110,14 +110,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.GetAllItems();
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetAllItems", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetAllItems", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).GetAllItems();
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.GetAllItems" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -138,14 +138,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // here.
                 return this.WrappedService.GetMultipleItemsById(ids);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetMultipleItemsById", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetMultipleItemsById", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).GetMultipleItemsById(ids);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.GetMultipleItemsById" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -164,14 +164,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.GetItemById(id);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetItemById", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetItemById", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).GetItemById(id);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.GetItemById" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -190,14 +190,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.DeleteItems(items);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItems", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItems", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).DeleteItems(items);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.DeleteItems" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -218,8 +218,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // is replaced when a retry succeeds.
                 return this.WrappedService.DeleteItems(items, out validationResults);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItems", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItems", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     // The retry must pass validationResults as out again, so the caller receives
                     // the results of the attempt that finally succeeded.
@@ -227,7 +227,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.DeleteItems" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -245,14 +245,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.InsertItem(item);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItem", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItem", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).InsertItem(item);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.InsertItem" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -270,14 +270,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.InsertItem(item, out validationResults);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItem", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItem", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).InsertItem(item, out validationResults);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.InsertItem" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -295,14 +295,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.InsertItems(items);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItems", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItems", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).InsertItems(items);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.InsertItems" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -320,14 +320,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.InsertItems(items, out validationResults);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItems", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "InsertItems", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).InsertItems(items, out validationResults);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.InsertItems" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -345,14 +345,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.UpdateItem(item);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItem", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItem", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).UpdateItem(item);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.UpdateItem" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -370,14 +370,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.UpdateItem(item, out validationResults);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItem", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItem", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).UpdateItem(item, out validationResults);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.UpdateItem" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -395,14 +395,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.UpdateItems(items, out validationResults);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItems", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItems", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).UpdateItems(items, out validationResults);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.UpdateItems" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -420,14 +420,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.UpdateItems(items);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItems", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "UpdateItems", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPromptUserToCreateSaleQuoteFromTemplateAction>)this).UpdateItems(items);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.UpdateItems" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -449,8 +449,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // finally block to run before it leaves.
                 return;
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItem", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItem", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     // The retry re-enters this same public method, which nests another depth frame
                     // before the outer finally lowers its own.
@@ -461,7 +461,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.DeleteItem" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -479,14 +479,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.DeleteItem(itemToDelete, out results);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItem", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "DeleteItem", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.DeleteItem" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -504,14 +504,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.ItemExists(id);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "ItemExists", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "ItemExists", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.ItemExists" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -529,14 +529,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.ItemCount();
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "ItemCount", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "ItemCount", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.ItemCount" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -557,8 +557,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 try {
                     return this.WrappedService.CompanyFile;
                 }
-                catch (System.Exception th) {
-                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", th);
+                catch (System.Exception exception) {
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                         // Reading the property again through the interface cast re-enters this
                         // getter, so a retry nests another depth frame just as the methods do.
@@ -568,7 +568,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                         // The abort label adds the full joined site name to the service label, so
                         // this label holds the namespace text twice.
                         throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile" +
-                                "", th);
+                                "", exception);
                     }
                     throw;
                 }
@@ -589,14 +589,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 try {
                     return this.WrappedService.Application;
                 }
-                catch (System.Exception th) {
-                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", th);
+                catch (System.Exception exception) {
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     }
                     if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                         throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication" +
-                                "", th);
+                                "", exception);
                     }
                     throw;
                 }
@@ -615,14 +615,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.Validate(entity);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "Validate", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "Validate", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.Validate" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -640,14 +640,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.Validate(entity, propertyName);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "Validate", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "Validate", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.Validate" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -665,14 +665,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.GetValidationRules(t);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetValidationRules", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "GetValidationRules", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.GetValidationRules" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
@@ -690,14 +690,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             try {
                 return this.WrappedService.Validate(entity, propertyNames);
             }
-            catch (System.Exception th) {
-                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "Validate", th);
+            catch (System.Exception exception) {
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService), "Validate", exception);
                 if ((action == DecoratorFaultContinuationAction.TryAgain)) {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                 }
                 if ((action == DecoratorFaultContinuationAction.AbortAPIAction)) {
                     throw new DecoratorAbortException("BLAPI.Services.RecurringTransaction.IPromptUserToCreateSaleQuoteFromTemplateActionService.Validate" +
-                            "", th);
+                            "", exception);
                 }
                 throw;
             }
