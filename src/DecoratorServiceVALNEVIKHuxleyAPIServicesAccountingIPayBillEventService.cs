@@ -44,8 +44,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The handler receives the interface type, the site name and the exception. The
                 // returned action alone decides among the three branches that follow.
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetNewEventLine", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "GetNewEventLine", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry goes back through this decorator via the interface cast, not
                     // straight to WrappedService. The depth is raised again, so during a retry it
@@ -54,7 +54,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // answer ends the chain.
                     return ((IPayBillEventService)(this)).GetNewEventLine();
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     // The original exception becomes the inner exception, so its type and stack
                     // survive inside the abort error. The string is a fixed site label and does
@@ -89,14 +89,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The site name passed to the handler is the interface member name. Handlers that
                 // match on it must use these exact strings.
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetNewOrderLine", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "GetNewOrderLine", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry re-enters through the decorator, so the depth and fault handling
                     // apply again on the repeated call.
                     return ((IPayBillEventService)(this)).GetNewOrderLine();
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.GetNewOrderLine", e);
                 }
@@ -121,14 +121,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetNextEventId", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "GetNextEventId", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry repeats the call with the same accountId captured from the first
                     // attempt.
                     return ((IPayBillEventService)(this)).GetNextEventId(accountId);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.GetNextEventId", e);
                 }
@@ -152,13 +152,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetNextReversalEventId", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "GetNextReversalEventId", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry simply asks for the reversal id again through the decorator.
                     return ((IPayBillEventService)(this)).GetNextReversalEventId();
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.GetNextReversalEventId", e);
                 }
@@ -189,15 +189,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateDocumentAction", e);
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateDocumentAction", e);
                 // After a successful retry, control falls out of the catch and then through
                 // finally, and the method returns normally with no exception. The same eventIds
                 // sequence is reused, so a deferred sequence is enumerated a second time.
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     ((IPayBillEventService)(this)).UpdateDocumentAction(eventIds, documentActionPerformed);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.UpdateDocumentAction", e);
                 }
@@ -224,14 +224,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateChequeAlreadyPrinted", e);
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateChequeAlreadyPrinted", e);
                 // As in UpdateDocumentAction, a completed retry falls through to finally and
                 // returns normally.
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     ((IPayBillEventService)(this)).UpdateChequeAlreadyPrinted(eventIds, chequeNumbers);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.UpdateChequeAlreadyPrinted", e);
                 }
@@ -258,12 +258,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "IsLinkedToConvertedDeposit", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "IsLinkedToConvertedDeposit", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((IPayBillEventService)(this)).IsLinkedToConvertedDeposit(evt);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.IsLinkedToConvertedDeposit", e);
                 }
@@ -293,12 +293,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "PreviewEventMulticurrency", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "PreviewEventMulticurrency", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((IPayBillEventService)(this)).PreviewEventMulticurrency(accountingEvent, transactions);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.PreviewEventMulticurrency", e);
                 }
@@ -330,14 +330,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The type passed is still IPayBillEventService even though the member belongs to
                 // the generic base interface. Handlers therefore see one type for every member
                 // here.
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "PreviewEvent", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "PreviewEvent", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     // The retry casts this to the same generic interface so that it lands back on
                     // this explicit implementation.
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).PreviewEvent(evt);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.PreviewEvent", e);
                 }
@@ -362,12 +362,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetReversal", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "GetReversal", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetReversal(originalEvent);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.GetReversal", e);
                 }
@@ -391,12 +391,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "IsFinanciallyEditable", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "IsFinanciallyEditable", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).IsFinanciallyEditable(evt);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.IsFinanciallyEditable", e);
                 }
@@ -420,12 +420,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "IsFinanciallyDeletable", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "IsFinanciallyDeletable", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IEventService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).IsFinanciallyDeletable(evt);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.IsFinanciallyDeletable", e);
                 }
@@ -449,12 +449,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetNewItem", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "GetNewItem", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetNewItem();
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.GetNewItem", e);
                 }
@@ -479,12 +479,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetAllItems", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "GetAllItems", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetAllItems();
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.GetAllItems", e);
                 }
@@ -508,12 +508,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetMultipleItemsById", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "GetMultipleItemsById", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetMultipleItemsById(ids);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.GetMultipleItemsById", e);
                 }
@@ -537,12 +537,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetItemById", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "GetItemById", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).GetItemById(id);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.GetItemById", e);
                 }
@@ -567,12 +567,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "DeleteItems", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "DeleteItems", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).DeleteItems(items);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.DeleteItems", e);
                 }
@@ -602,14 +602,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "DeleteItems", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "DeleteItems", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     // On retry the caller receives the validation results from the successful
                     // attempt, not from the failed one.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).DeleteItems(items, out validationResults);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.DeleteItems", e);
                 }
@@ -633,14 +633,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "InsertItem", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "InsertItem", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     // A retry calls InsertItem again with the same item instance. Any change the
                     // failed attempt made to that instance is carried into the retry.
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItem(item);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.InsertItem", e);
                 }
@@ -664,12 +664,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "InsertItem", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "InsertItem", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItem(item, out validationResults);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.InsertItem", e);
                 }
@@ -694,12 +694,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "InsertItems", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "InsertItems", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItems(items);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.InsertItems", e);
                 }
@@ -723,12 +723,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "InsertItems", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "InsertItems", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).InsertItems(items, out validationResults);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.InsertItems", e);
                 }
@@ -753,12 +753,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItem", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItem", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItem(item);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.UpdateItem", e);
                 }
@@ -782,12 +782,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItem", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItem", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItem(item, out validationResults);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.UpdateItem", e);
                 }
@@ -812,12 +812,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItems", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItems", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItems(items, out validationResults);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.UpdateItems", e);
                 }
@@ -841,12 +841,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItems", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "UpdateItems", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IPayBillEvent>)(this)).UpdateItems(items);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.UpdateItems", e);
                 }
@@ -874,14 +874,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "DeleteItem", e);
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "DeleteItem", e);
                 // A completed retry falls through to finally and returns normally, as in the other
                 // void members.
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     ((IDeletingService)(this)).DeleteItem(itemToDelete);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.DeleteItem", e);
                 }
@@ -907,12 +907,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "DeleteItem", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "DeleteItem", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((IDeletingService)(this)).DeleteItem(itemToDelete, out results);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.DeleteItem", e);
                 }
@@ -936,12 +936,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "ItemExists", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "ItemExists", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((IBusinessObjectServiceBase)(this)).ItemExists(id);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.ItemExists", e);
                 }
@@ -965,12 +965,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "ItemCount", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "ItemCount", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((IBusinessObjectServiceBase)(this)).ItemCount();
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.ItemCount", e);
                 }
@@ -1001,13 +1001,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (global::System.Exception e)
                 {
-                    DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                    if ((a == DecoratorFaultContinuationAction.Retry))
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if ((action == DecoratorFaultContinuationAction.Retry))
                     {
                         // A retry reads the property again through this wrapper.
                         return ((IService)(this)).CompanyFile;
                     }
-                    else if ((a == DecoratorFaultContinuationAction.Abort))
+                    else if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
                     }
@@ -1036,13 +1036,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (global::System.Exception e)
                 {
-                    DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                    if ((a == DecoratorFaultContinuationAction.Retry))
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if ((action == DecoratorFaultContinuationAction.Retry))
                     {
                         // A retry reads the property again through this wrapper.
                         return ((IServiceBase)(this)).Application;
                     }
-                    else if ((a == DecoratorFaultContinuationAction.Abort))
+                    else if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                     }
@@ -1072,12 +1072,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "Validate", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "Validate", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((IValidator)(this)).Validate(entity);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.Validate", e);
                 }
@@ -1103,12 +1103,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "Validate", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "Validate", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((IValidator)(this)).Validate(entity, propertyName);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.Validate", e);
                 }
@@ -1132,12 +1132,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "GetValidationRules", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "GetValidationRules", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((IValidator)(this)).GetValidationRules(t);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.GetValidationRules", e);
                 }
@@ -1164,12 +1164,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception e)
             {
-                DecoratorFaultContinuationAction a = this.InvokeServiceFault(typeof(IPayBillEventService), "Validate", e);
-                if ((a == DecoratorFaultContinuationAction.Retry))
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPayBillEventService), "Validate", e);
+                if ((action == DecoratorFaultContinuationAction.Retry))
                 {
                     return ((IValidator)(this)).Validate(entity, propertyNames);
                 }
-                else if ((a == DecoratorFaultContinuationAction.Abort))
+                else if ((action == DecoratorFaultContinuationAction.Abort))
                 {
                     throw new DecoratorAbortException("BLAPI.Services.Accounting.IPayBillEventService.Validate", e);
                 }

@@ -27,11 +27,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetNewItem", e);
+				API.Base.DecoratorFaultContinuationAction faultAction = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetNewItem", e);
 				// InvokeServiceFault runs after the depth has been raised and before finally
 				// lowers it, so the handler sees the depth of the failing call. For example, a
 				// first failure is seen at depth one higher than the caller's.
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				if (faultAction == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					// A retry re-enters through the interface, not straight to WrappedService, so
 					// the whole pattern runs again. Depth rises by one for each nested retry, and
@@ -39,7 +39,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// alone decides how many retries happen, and each one adds a stack frame.
 					return ((Huxley.API.Services.Entities.IActionServiceBase<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).GetNewItem(action);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (faultAction == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					// The original exception becomes the inner exception, so callers catching
 					// DecoratorAbortException can still inspect the cause. The string names the
@@ -73,12 +73,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetNewItem", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetNewItem", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).GetNewItem();
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.GetNewItem", e);
 				}
@@ -105,12 +105,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetAllItems", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetAllItems", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).GetAllItems();
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.GetAllItems", e);
 				}
@@ -136,12 +136,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetMultipleItemsById", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetMultipleItemsById", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).GetMultipleItemsById(ids);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.GetMultipleItemsById", e);
 				}
@@ -162,12 +162,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetItemById", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetItemById", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).GetItemById(id);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.GetItemById", e);
 				}
@@ -191,12 +191,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "DeleteItems", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "DeleteItems", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).DeleteItems(items);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.DeleteItems", e);
 				}
@@ -221,14 +221,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "DeleteItems", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "DeleteItems", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					// validationResults is filled by the retried call, so results from the failed
 					// attempt are never returned.
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).DeleteItems(items, out validationResults);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.DeleteItems", e);
 				}
@@ -253,12 +253,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "InsertItem", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "InsertItem", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).InsertItem(item);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.InsertItem", e);
 				}
@@ -279,12 +279,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "InsertItem", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "InsertItem", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).InsertItem(item, out validationResults);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.InsertItem", e);
 				}
@@ -309,12 +309,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "InsertItems", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "InsertItems", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).InsertItems(items);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.InsertItems", e);
 				}
@@ -338,12 +338,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "InsertItems", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "InsertItems", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).InsertItems(items, out validationResults);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.InsertItems", e);
 				}
@@ -367,12 +367,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "UpdateItem", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "UpdateItem", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).UpdateItem(item);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.UpdateItem", e);
 				}
@@ -393,12 +393,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "UpdateItem", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "UpdateItem", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).UpdateItem(item, out validationResults);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.UpdateItem", e);
 				}
@@ -423,12 +423,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "UpdateItems", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "UpdateItems", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).UpdateItems(items, out validationResults);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.UpdateItems", e);
 				}
@@ -449,12 +449,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "UpdateItems", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "UpdateItems", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectService<Huxley.API.Entities.ICreateTransferMoneyFromTemplateAction>)this).UpdateItems(items);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.UpdateItems", e);
 				}
@@ -480,15 +480,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "DeleteItem", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "DeleteItem", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					((Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
 					// A retry that completes returns normally, and the outer finally still lowers
 					// the depth for this level.
 					return;
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.DeleteItem", e);
 				}
@@ -513,12 +513,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "DeleteItem", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "DeleteItem", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.DeleteItem", e);
 				}
@@ -543,12 +543,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "ItemExists", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "ItemExists", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.ItemExists", e);
 				}
@@ -569,12 +569,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "ItemCount", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "ItemCount", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.ItemCount", e);
 				}
@@ -604,14 +604,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (System.Exception e)
 				{
-					API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-					if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+					API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+					if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 					{
 						// A retry re-reads the property through IService, so the getter's own
 						// depth tracking runs again.
 						return ((Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
-					if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+					if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 					{
 						throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
 					}
@@ -638,12 +638,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch (System.Exception e)
 				{
-					API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-					if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+					API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+					if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 					{
 						return ((Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
-					if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+					if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 					{
 						throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 					}
@@ -669,12 +669,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "Validate", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "Validate", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IValidator)this).Validate(entity);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.Validate", e);
 				}
@@ -695,12 +695,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "Validate", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "Validate", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.Validate", e);
 				}
@@ -724,12 +724,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetValidationRules", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "GetValidationRules", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.GetValidationRules", e);
 				}
@@ -754,12 +754,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch (System.Exception e)
 			{
-				API.Base.DecoratorFaultContinuationAction action1 = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "Validate", e);
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
+				API.Base.DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(Huxley.API.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService), "Validate", e);
+				if (action == API.Base.DecoratorFaultContinuationAction.Retry) //Retry the method call (throwing recursive exceptions if necessary)
 				{
 					return ((Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 				}
-				if (action1 == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
+				if (action == API.Base.DecoratorFaultContinuationAction.Abort) //Abort the model call by throwing a DecoratorAbortException
 				{
 					throw new Exceptions.DecoratorAbortException("BLAPI.Services.RecurringTransaction.ICreateTransferMoneyFromTemplateActionService.Validate", e);
 				}
