@@ -37,9 +37,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IContactLog VALNEVIK.Huxley.API.Services.IContactLogService.GetNewItem(int cardId)
         {
-            // The retry below passes the same local value, so a retried call gets the argument the
+            // The retry below passes cardId again, so a retried call gets the argument the
             // first attempt received.
-            int cardId2 = cardId;
             // Both GetNewItem overloads use the site name "GetNewItem". Depth tracking and the
             // fault handler cannot tell them apart by name.
             this.IncrementSiteDepth("GetNewItem");
@@ -47,7 +46,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The exception filter catches System.Exception, so every failure from the wrapped
                 // call reaches the fault handler.
-                return WrappedService.GetNewItem(cardId2);
+                return WrappedService.GetNewItem(cardId);
             }
             catch (System.Exception e)
             {
@@ -64,7 +63,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // The recursive call returns before this frame's finally block runs. The inner
                     // attempt's own decrement and this frame's decrement together bring the depth
                     // back to where it started.
-                    return ((VALNEVIK.Huxley.API.Services.IContactLogService)(this)).GetNewItem(cardId2);
+                    return ((VALNEVIK.Huxley.API.Services.IContactLogService)(this)).GetNewItem(cardId);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -163,22 +162,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.GetMultipleItemsById(IEnumerable<int> ids)
         {
-            // The retry reuses this same reference. If the caller passed a one-shot sequence that
+            // The retry reuses the same reference. If the caller passed a one-shot sequence that
             // the first attempt partly consumed, the retry sees what is left.
-            IEnumerable<int> ids2 = ids;
             this.IncrementSiteDepth("GetMultipleItemsById");
             try
             {
                 // The result may be lazy like GetAllItems, so enumeration errors escape the
                 // handler in the same way.
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).GetMultipleItemsById(ids2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).GetMultipleItemsById(ids);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "GetMultipleItemsById", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).GetMultipleItemsById(ids2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).GetMultipleItemsById(ids);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -199,18 +197,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IContactLog VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.GetItemById(int id)
         {
-            int id2 = id;
             this.IncrementSiteDepth("GetItemById");
             try
             {
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).GetItemById(id2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).GetItemById(id);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "GetItemById", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).GetItemById(id2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).GetItemById(id);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -231,20 +228,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.DeleteItems(IEnumerable<int> items)
         {
-            IEnumerable<int> items2 = items;
             this.IncrementSiteDepth("DeleteItems");
             try
             {
                 // The boolean result passes straight through. Its meaning is defined by the
                 // wrapped service.
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).DeleteItems(items2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).DeleteItems(items);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "DeleteItems", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).DeleteItems(items2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).DeleteItems(items);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -266,12 +262,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.DeleteItems(IEnumerable<int> items, out IEnumerable<IValidationResult> validationResults)
         {
-            IEnumerable<int> items2 = items;
             this.IncrementSiteDepth("DeleteItems");
             try
             {
                 // The out value comes directly from the wrapped service on success.
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).DeleteItems(items2, out validationResults);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).DeleteItems(items, out validationResults);
             }
             catch (System.Exception e)
             {
@@ -280,7 +275,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // On retry the out value comes from the recursive attempt, so a failed first
                     // attempt leaves nothing behind in it.
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).DeleteItems(items2, out validationResults);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).DeleteItems(items, out validationResults);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -302,20 +297,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IContactLog VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.InsertItem(VALNEVIK.Huxley.API.Entities.IContactLog item)
         {
-            VALNEVIK.Huxley.API.Entities.IContactLog item2 = item;
             this.IncrementSiteDepth("InsertItem");
             try
             {
                 // The returned item is whatever the wrapped service returns. It may or may not be
                 // the instance passed in.
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).InsertItem(item2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).InsertItem(item);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "InsertItem", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).InsertItem(item2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).InsertItem(item);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -337,12 +331,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IContactLog VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.InsertItem(VALNEVIK.Huxley.API.Entities.IContactLog item, out IEnumerable<IValidationResult> validationResults)
         {
-            VALNEVIK.Huxley.API.Entities.IContactLog item2 = item;
             this.IncrementSiteDepth("InsertItem");
             try
             {
                 // The validation results are filled directly by the wrapped service.
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).InsertItem(item2, out validationResults);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).InsertItem(item, out validationResults);
             }
             catch (System.Exception e)
             {
@@ -350,7 +343,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
                     // On retry the validation results come only from the retried attempt.
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).InsertItem(item2, out validationResults);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).InsertItem(item, out validationResults);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -372,20 +365,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.InsertItems(IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> items)
         {
-            IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> items2 = items;
             this.IncrementSiteDepth("InsertItems");
             try
             {
                 // The returned sequence is not enumerated here, so work deferred into it is
                 // outside the fault handling.
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).InsertItems(items2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).InsertItems(items);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "InsertItems", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).InsertItems(items2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).InsertItems(items);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -406,12 +398,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.InsertItems(IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> items, out IEnumerable<IValidationResult> validationResults)
         {
-            IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> items2 = items;
             this.IncrementSiteDepth("InsertItems");
             try
             {
                 // Both the result and the out results come from the wrapped service.
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).InsertItems(items2, out validationResults);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).InsertItems(items, out validationResults);
             }
             catch (System.Exception e)
             {
@@ -419,7 +410,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
                     // The recursive retry assigns the out parameter before this frame returns.
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).InsertItems(items2, out validationResults);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).InsertItems(items, out validationResults);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -441,18 +432,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IContactLog VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.UpdateItem(VALNEVIK.Huxley.API.Entities.IContactLog item)
         {
-            VALNEVIK.Huxley.API.Entities.IContactLog item2 = item;
             this.IncrementSiteDepth("UpdateItem");
             try
             {
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).UpdateItem(item2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).UpdateItem(item);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "UpdateItem", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).UpdateItem(item2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).UpdateItem(item);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -473,12 +463,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         VALNEVIK.Huxley.API.Entities.IContactLog VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.UpdateItem(VALNEVIK.Huxley.API.Entities.IContactLog item, out IEnumerable<IValidationResult> validationResults)
         {
-            VALNEVIK.Huxley.API.Entities.IContactLog item2 = item;
             this.IncrementSiteDepth("UpdateItem");
             try
             {
                 // Both the result and the out results come from the wrapped service.
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).UpdateItem(item2, out validationResults);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).UpdateItem(item, out validationResults);
             }
             catch (System.Exception e)
             {
@@ -486,7 +475,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
                     // On retry the out results come only from the retried attempt.
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).UpdateItem(item2, out validationResults);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).UpdateItem(item, out validationResults);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -508,13 +497,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.UpdateItems(IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> items, out IEnumerable<IValidationResult> validationResults)
         {
-            IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> items2 = items;
             this.IncrementSiteDepth("UpdateItems");
             try
             {
                 // A lazily produced result would be enumerated after the finally block, outside
                 // the handler.
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).UpdateItems(items2, out validationResults);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).UpdateItems(items, out validationResults);
             }
             catch (System.Exception e)
             {
@@ -522,7 +510,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
                     // On retry the out results come only from the retried attempt.
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).UpdateItems(items2, out validationResults);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).UpdateItems(items, out validationResults);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -543,18 +531,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>.UpdateItems(IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> items)
         {
-            IEnumerable<VALNEVIK.Huxley.API.Entities.IContactLog> items2 = items;
             this.IncrementSiteDepth("UpdateItems");
             try
             {
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).UpdateItems(items2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(WrappedService)).UpdateItems(items);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "UpdateItems", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).UpdateItems(items2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.IContactLog>)(this)).UpdateItems(items);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -577,12 +564,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         public void DeleteItem(int itemToDelete)
         {
-            // The retry uses this same id.
-            int itemToDelete2 = itemToDelete;
+            // The retry uses the same id.
             this.IncrementSiteDepth("DeleteItem");
             try
             {
-                ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(WrappedService)).DeleteItem(itemToDelete2);
+                ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(WrappedService)).DeleteItem(itemToDelete);
                 // The explicit return ends the try block before the finally block runs. It mirrors
                 // the return in the retry branch.
                 return;
@@ -594,7 +580,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "DeleteItem", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete2);
+                    ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete);
                     // After a successful retry the method returns normally, and this frame's
                     // finally block still lowers the depth.
                     return;
@@ -619,12 +605,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         bool VALNEVIK.Huxley.API.Services.Core.IDeletingService.DeleteItem(int itemToDelete, out IEnumerable<IValidationResult> results)
         {
-            int itemToDelete2 = itemToDelete;
             this.IncrementSiteDepth("DeleteItem");
             try
             {
                 // Both the result and the out results come from the wrapped service.
-                return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(WrappedService)).DeleteItem(itemToDelete2, out results);
+                return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(WrappedService)).DeleteItem(itemToDelete, out results);
             }
             catch (System.Exception e)
             {
@@ -632,7 +617,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
                     // On retry the out results come only from the retried attempt.
-                    return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete2, out results);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -654,19 +639,18 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         bool VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase.ItemExists(int id)
         {
-            int id2 = id;
             this.IncrementSiteDepth("ItemExists");
             try
             {
                 // The cast selects the IBusinessObjectServiceBase member on the wrapped service.
-                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(WrappedService)).ItemExists(id2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(WrappedService)).ItemExists(id);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "ItemExists", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -797,20 +781,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity)
         {
-            object entity2 = entity;
             this.IncrementSiteDepth("Validate");
             try
             {
                 // A null entity is forwarded unchanged. The wrapped validator decides what
                 // happens.
-                return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(WrappedService)).Validate(entity2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(WrappedService)).Validate(entity);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "Validate", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -832,19 +815,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity, string propertyName)
         {
-            object entity2 = entity;
-            string propertyName2 = propertyName;
             this.IncrementSiteDepth("Validate");
             try
             {
-                return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(WrappedService)).Validate(entity2, propertyName2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(WrappedService)).Validate(entity, propertyName);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "Validate", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity2, propertyName2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -866,18 +847,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<IBusinessRuleDescriptor> VALNEVIK.Huxley.API.Services.Core.IValidator.GetValidationRules(Type t)
         {
-            Type t2 = t;
             this.IncrementSiteDepth("GetValidationRules");
             try
             {
-                return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(WrappedService)).GetValidationRules(t2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(WrappedService)).GetValidationRules(t);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "GetValidationRules", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
@@ -899,19 +879,17 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// </summary>
         IEnumerable<IValidationResult> VALNEVIK.Huxley.API.Services.Core.IValidator.Validate(object entity, IEnumerable<string> propertyNames)
         {
-            object entity2 = entity;
-            IEnumerable<string> propertyNames2 = propertyNames;
             this.IncrementSiteDepth("Validate");
             try
             {
-                return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(WrappedService)).Validate(entity2, propertyNames2);
+                return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(WrappedService)).Validate(entity, propertyNames);
             }
             catch (System.Exception e)
             {
                 DecoratorFaultContinuationAction dfca = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.IContactLogService), "Validate", e);
                 if (dfca == DecoratorFaultContinuationAction.RetryCallToServiceMethod)
                 {
-                    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity2, propertyNames2);
+                    return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
                 }
                 else if (dfca == DecoratorFaultContinuationAction.AbortCallToServiceMethod)
                 {
