@@ -5,8 +5,8 @@ using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.TimeBilling;
-using b = VALNEVIK.Huxley.API.Services.TimeBilling;
-using v = VALNEVIK.Huxley.API.Services;
+using TimeBilling = VALNEVIK.Huxley.API.Services.TimeBilling;
+using ApplicationApi = VALNEVIK.Huxley.API.Services;
 namespace VALNEVIK.Huxley.UI.Decorators.Services
 {
     /// <summary>
@@ -14,12 +14,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
     /// goes straight to the wrapped service.
     /// </summary>
     [DebuggerNonUserCode()]
-    public class DecoratorServiceVALNEVIKHuxleyAPIServicesTimeBillingITimeBillingTaskRegistersService : UIDecoratorService<b.ITimeBillingTaskRegistersService>, b.ITimeBillingTaskRegistersService
+    public class DecoratorServiceVALNEVIKHuxleyAPIServicesTimeBillingITimeBillingTaskRegistersService : UIDecoratorService<TimeBilling.ITimeBillingTaskRegistersService>, TimeBilling.ITimeBillingTaskRegistersService
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="DecoratorServiceVALNEVIKHuxleyAPIServicesTimeBillingITimeBillingTaskRegistersService"/> class.
         /// </summary>
-        public DecoratorServiceVALNEVIKHuxleyAPIServicesTimeBillingITimeBillingTaskRegistersService(b.ITimeBillingTaskRegistersService serviceToWrap) : 
+        public DecoratorServiceVALNEVIKHuxleyAPIServicesTimeBillingITimeBillingTaskRegistersService(TimeBilling.ITimeBillingTaskRegistersService serviceToWrap) : 
                 base(serviceToWrap)
         {
         }
@@ -27,7 +27,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        IEnumerable<ITimeBillingTaskRegisters> b.ITimeBillingTaskRegistersService.GetRegistersByTimeBillingTask(int timeBillingTaskId)
+        IEnumerable<ITimeBillingTaskRegisters> TimeBilling.ITimeBillingTaskRegistersService.GetRegistersByTimeBillingTask(int timeBillingTaskId)
         {
             // Increment sits before the try so that the finally only decrements a depth that was
             // actually raised. If IncrementSiteDepth throws, no decrement runs.
@@ -43,7 +43,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The fault is reported against the interface type and a site name. Code that
                 // tells sites apart must use these exact strings.
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "GetRegistersByTimeBillingTask", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "GetRegistersByTimeBillingTask", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
                     // The retry goes back through this decorator's own interface member, not
@@ -51,7 +51,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // gets its own fault handling. While the outer frame's finally is still
                     // pending, the depth is one higher per retry. If the handler keeps answering
                     // Retry, the recursion has no bound in this class.
-                    return ((b.ITimeBillingTaskRegistersService)(this)).GetRegistersByTimeBillingTask(timeBillingTaskId);
+                    return ((TimeBilling.ITimeBillingTaskRegistersService)(this)).GetRegistersByTimeBillingTask(timeBillingTaskId);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -79,7 +79,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        IEnumerable<ITimeBillingTaskRegisters> b.ITimeBillingTaskRegistersService.GetRegistersByTimeBillingTaskandYear(int timeBillingTaskId, int fromHistoryYear, int toHistoryYear)
+        IEnumerable<ITimeBillingTaskRegisters> TimeBilling.ITimeBillingTaskRegistersService.GetRegistersByTimeBillingTaskandYear(int timeBillingTaskId, int fromHistoryYear, int toHistoryYear)
         {
             // The year bounds pass straight through to the wrapped service. This wrapper applies
             // no ordering or range check on them.
@@ -90,10 +90,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "GetRegistersByTimeBillingTaskandYear", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "GetRegistersByTimeBillingTaskandYear", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((b.ITimeBillingTaskRegistersService)(this)).GetRegistersByTimeBillingTaskandYear(timeBillingTaskId, fromHistoryYear, toHistoryYear);
+                    return ((TimeBilling.ITimeBillingTaskRegistersService)(this)).GetRegistersByTimeBillingTaskandYear(timeBillingTaskId, fromHistoryYear, toHistoryYear);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -126,10 +126,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // For a void member, a successful retry just falls out of the catch block. The
                 // original exception is then dropped and the caller sees normal completion.
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "DeleteRegistersByTimeBillingTask", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "DeleteRegistersByTimeBillingTask", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
-                    ((b.ITimeBillingTaskRegistersService)(this)).DeleteRegistersByTimeBillingTask(timeBillingTaskId);
+                    ((TimeBilling.ITimeBillingTaskRegistersService)(this)).DeleteRegistersByTimeBillingTask(timeBillingTaskId);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -149,7 +149,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        ITimeBillingTaskRegisters v.Core.IPeriodicValueService<ITimeBillingTaskRegisters, b.TimeBillingTaskRegistersKey>.Update(ITimeBillingTaskRegisters item)
+        ITimeBillingTaskRegisters ApplicationApi.Core.IPeriodicValueService<ITimeBillingTaskRegisters, TimeBilling.TimeBillingTaskRegistersKey>.Update(ITimeBillingTaskRegisters item)
         {
             // The single-item update returns the wrapped service's result unchanged.
             this.IncrementSiteDepth("Update");
@@ -162,12 +162,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Both Update overloads report the site name "Update", so the fault handler and
                 // depth tracking cannot tell the single-item and collection forms apart.
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "Update", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "Update", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
                     // The explicit interface member can only be reached through a cast to its
                     // interface. The cast keeps the retry on this decorator.
-                    return ((v.Core.IPeriodicValueService<ITimeBillingTaskRegisters, b.TimeBillingTaskRegistersKey>)(this)).Update(item);
+                    return ((ApplicationApi.Core.IPeriodicValueService<ITimeBillingTaskRegisters, TimeBilling.TimeBillingTaskRegistersKey>)(this)).Update(item);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -200,13 +200,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "Update", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "Update", ex);
                 // The retry casts to the periodic-value interface, which sends it back through
                 // this decorator's public Update(IEnumerable). When the retry succeeds, nothing is
                 // rethrown.
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
-                    ((v.Core.IPeriodicValueService<ITimeBillingTaskRegisters, b.TimeBillingTaskRegistersKey>)(this)).Update(item);
+                    ((ApplicationApi.Core.IPeriodicValueService<ITimeBillingTaskRegisters, TimeBilling.TimeBillingTaskRegistersKey>)(this)).Update(item);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -226,7 +226,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        ITimeBillingTaskRegisters v.Core.IPeriodicValueService<ITimeBillingTaskRegisters, b.TimeBillingTaskRegistersKey>.GetItemByKey(b.TimeBillingTaskRegistersKey key)
+        ITimeBillingTaskRegisters ApplicationApi.Core.IPeriodicValueService<ITimeBillingTaskRegisters, TimeBilling.TimeBillingTaskRegistersKey>.GetItemByKey(TimeBilling.TimeBillingTaskRegistersKey key)
         {
             // The key goes to the wrapped service unchanged. A null or missing key is handled
             // there, or reaches the fault handler as an exception.
@@ -237,10 +237,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "GetItemByKey", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "GetItemByKey", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((v.Core.IPeriodicValueService<ITimeBillingTaskRegisters, b.TimeBillingTaskRegistersKey>)(this)).GetItemByKey(key);
+                    return ((ApplicationApi.Core.IPeriodicValueService<ITimeBillingTaskRegisters, TimeBilling.TimeBillingTaskRegistersKey>)(this)).GetItemByKey(key);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -260,7 +260,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        IEnumerable<ITimeBillingTaskRegisters> v.Core.IPeriodicValueService<ITimeBillingTaskRegisters, b.TimeBillingTaskRegistersKey>.GetItems(IEnumerable<b.TimeBillingTaskRegistersKey> keys)
+        IEnumerable<ITimeBillingTaskRegisters> ApplicationApi.Core.IPeriodicValueService<ITimeBillingTaskRegisters, TimeBilling.TimeBillingTaskRegistersKey>.GetItems(IEnumerable<TimeBilling.TimeBillingTaskRegistersKey> keys)
         {
             // The keys sequence is passed on as given. If it is a one-shot sequence, a retry may
             // find it already consumed.
@@ -271,10 +271,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "GetItems", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "GetItems", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((v.Core.IPeriodicValueService<ITimeBillingTaskRegisters, b.TimeBillingTaskRegistersKey>)(this)).GetItems(keys);
+                    return ((ApplicationApi.Core.IPeriodicValueService<ITimeBillingTaskRegisters, TimeBilling.TimeBillingTaskRegistersKey>)(this)).GetItems(keys);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -294,7 +294,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        bool v.Core.IBusinessObjectServiceBase.ItemExists(int id)
+        bool ApplicationApi.Core.IBusinessObjectServiceBase.ItemExists(int id)
         {
             // A retried existence check re-queries the wrapped service, so its answer reflects the
             // state at retry time.
@@ -305,10 +305,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "ItemExists", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "ItemExists", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((v.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
+                    return ((ApplicationApi.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -328,7 +328,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        int v.Core.IBusinessObjectServiceBase.ItemCount()
+        int ApplicationApi.Core.IBusinessObjectServiceBase.ItemCount()
         {
             // A retried count re-queries the wrapped service rather than reusing any earlier
             // value.
@@ -339,10 +339,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "ItemCount", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "ItemCount", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((v.Core.IBusinessObjectServiceBase)(this)).ItemCount();
+                    return ((ApplicationApi.Core.IBusinessObjectServiceBase)(this)).ItemCount();
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -362,7 +362,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        VALNEVIK.Huxley.API.Core.ICompanyFile v.Core.IService.CompanyFile
+        VALNEVIK.Huxley.API.Core.ICompanyFile ApplicationApi.Core.IService.CompanyFile
         {
             get
             {
@@ -375,12 +375,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+                    DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
                     if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                     {
                         // Reading the property through the interface runs this getter again, so a
                         // retried read is tracked like a new call.
-                        return ((v.Core.IService)(this)).CompanyFile;
+                        return ((ApplicationApi.Core.IService)(this)).CompanyFile;
                     }
                     else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                     {
@@ -401,7 +401,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        VALNEVIK.Huxley.API.Core.IApplication v.Core.IServiceBase.Application
+        VALNEVIK.Huxley.API.Core.IApplication ApplicationApi.Core.IServiceBase.Application
         {
             get
             {
@@ -414,10 +414,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (Exception ex)
                 {
-                    DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+                    DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
                     if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                     {
-                        return ((v.Core.IServiceBase)(this)).Application;
+                        return ((ApplicationApi.Core.IServiceBase)(this)).Application;
                     }
                     else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                     {
@@ -438,7 +438,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> v.Core.IValidator.Validate(object entity)
+        IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> ApplicationApi.Core.IValidator.Validate(object entity)
         {
             // All three Validate overloads share the "Validate" site, so a fault in any one of
             // them is reported identically.
@@ -449,12 +449,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "Validate", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "Validate", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
                     // The retry goes through IValidator with the same arguments and re-enters this
                     // decorator's fault handling.
-                    return ((v.Core.IValidator)(this)).Validate(entity);
+                    return ((ApplicationApi.Core.IValidator)(this)).Validate(entity);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -474,7 +474,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> v.Core.IValidator.Validate(object entity, string propertyName)
+        IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> ApplicationApi.Core.IValidator.Validate(object entity, string propertyName)
         {
             // Same site name as the other Validate overloads. The property name is not passed to
             // the fault handler.
@@ -485,10 +485,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "Validate", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "Validate", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((v.Core.IValidator)(this)).Validate(entity, propertyName);
+                    return ((ApplicationApi.Core.IValidator)(this)).Validate(entity, propertyName);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -508,7 +508,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> v.Core.IValidator.GetValidationRules(Type t)
+        IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> ApplicationApi.Core.IValidator.GetValidationRules(Type t)
         {
             // The requested type t is not passed to the fault handler, which only sees the site
             // name.
@@ -519,10 +519,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "GetValidationRules", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "GetValidationRules", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((v.Core.IValidator)(this)).GetValidationRules(t);
+                    return ((ApplicationApi.Core.IValidator)(this)).GetValidationRules(t);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
@@ -542,7 +542,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
         /// <summary>
         /// Delegate to WrappedService
         /// </summary>
-        IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> v.Core.IValidator.Validate(object entity, IEnumerable<string> propertyNames)
+        IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> ApplicationApi.Core.IValidator.Validate(object entity, IEnumerable<string> propertyNames)
         {
             // Same site name as the other Validate overloads. The property names are not passed to
             // the fault handler.
@@ -553,10 +553,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (Exception ex)
             {
-                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(b.ITimeBillingTaskRegistersService), "Validate", ex);
+                DecoratorFaultContinuationAction continuationAction = this.InvokeServiceFault(typeof(TimeBilling.ITimeBillingTaskRegistersService), "Validate", ex);
                 if ((continuationAction == DecoratorFaultContinuationAction.Retry))
                 {
-                    return ((v.Core.IValidator)(this)).Validate(entity, propertyNames);
+                    return ((ApplicationApi.Core.IValidator)(this)).Validate(entity, propertyNames);
                 }
                 else if ((continuationAction == DecoratorFaultContinuationAction.Abort))
                 {
