@@ -43,8 +43,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // decorator's type, so handlers keyed on the interface apply here unchanged. The
                 // site name passed here is the same for both GetNewItem overloads, so a handler
                 // cannot tell them apart.
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetNewItem", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetNewItem", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     // A retry goes back through this decorator, not straight to the wrapped
                     // service. The site depth therefore rises once more while the outer frame is
@@ -55,7 +55,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         // The label is fixed text and is not built from the interface's full name.
                         // Renaming or moving the interface does not change what abort handlers and
@@ -93,8 +93,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetNewLine", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetNewLine", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     // The retry reuses the original arguments, so it asks for the same slip id,
                     // amount and units again.
@@ -102,7 +102,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.GetNewLine", ex);
                     }
@@ -134,8 +134,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetNewItem", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetNewItem", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     // The retry casts this decorator to the same base interface so it re-enters
                     // this wrapper and not the overload that takes lines.
@@ -143,7 +143,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.GetNewItem", ex);
                     }
@@ -172,14 +172,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetAllItems", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetAllItems", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)(this)).GetAllItems();
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.GetAllItems", ex);
                     }
@@ -207,14 +207,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetMultipleItemsById", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetMultipleItemsById", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)(this)).GetMultipleItemsById(ids);
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.GetMultipleItemsById", ex);
                     }
@@ -239,14 +239,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetItemById", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetItemById", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)(this)).GetItemById(id);
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.GetItemById", ex);
                     }
@@ -275,8 +275,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "DeleteItems", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "DeleteItems", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     // A retried delete runs again against the same ids. Whether deleting ids that
                     // were already removed on the failed attempt is harmless is up to the wrapped
@@ -285,7 +285,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.DeleteItems", ex);
                     }
@@ -315,8 +315,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "DeleteItems", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "DeleteItems", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     // The retried call writes validationResults directly, so the caller gets the
                     // results of the attempt that succeeded, not those of the failed one.
@@ -324,7 +324,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.DeleteItems", ex);
                     }
@@ -352,8 +352,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "InsertItem", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "InsertItem", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     // The same item object is sent again on retry. Any state the failed attempt
                     // left on it is carried into the second attempt.
@@ -361,7 +361,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.InsertItem", ex);
                     }
@@ -386,8 +386,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "InsertItem", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "InsertItem", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     // validationResults is assigned by the retried call. Nothing from the failed
                     // attempt survives into it.
@@ -395,7 +395,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.InsertItem", ex);
                     }
@@ -424,8 +424,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "InsertItems", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "InsertItems", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     // A retried batch insert resends the whole batch. Items the failed attempt may
                     // already have stored are not filtered out here.
@@ -433,7 +433,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.InsertItems", ex);
                     }
@@ -462,14 +462,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "InsertItems", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "InsertItems", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)(this)).InsertItems(items, out validationResults);
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.InsertItems", ex);
                     }
@@ -497,14 +497,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "UpdateItem", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "UpdateItem", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)(this)).UpdateItem(item);
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.UpdateItem", ex);
                     }
@@ -532,14 +532,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "UpdateItem", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "UpdateItem", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)(this)).UpdateItem(item, out validationResults);
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.UpdateItem", ex);
                     }
@@ -568,8 +568,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "UpdateItems", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "UpdateItems", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     // The retry resubmits every item in the batch and receives fresh validation
                     // results.
@@ -577,7 +577,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.UpdateItems", ex);
                     }
@@ -606,14 +606,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "UpdateItems", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "UpdateItems", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)(this)).UpdateItems(items);
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.UpdateItems", ex);
                     }
@@ -645,8 +645,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Both DeleteItem overloads report as "DeleteItem". DeleteItems is a separate site
                 // name.
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "DeleteItem", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "DeleteItem", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete);
                 }
@@ -654,7 +654,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The else branches are reached only when no retry was chosen. After a
                     // successful retry, neither the abort nor the rethrow runs.
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.DeleteItem", ex);
                     }
@@ -683,14 +683,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "DeleteItem", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "DeleteItem", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.DeleteItem", ex);
                     }
@@ -719,14 +719,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "ItemExists", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "ItemExists", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.ItemExists", ex);
                     }
@@ -755,14 +755,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "ItemCount", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "ItemCount", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemCount();
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.ItemCount", ex);
                     }
@@ -796,8 +796,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (global::System.Exception ex)
                 {
-                    global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                    global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                     {
                         // The retry reads the property through this decorator again, so the
                         // getter's depth tracking and fault handling apply to the second read as
@@ -806,7 +806,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                        if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                         {
                             // This abort label joins the fixed service prefix with the fully
                             // qualified site name, so the interface name appears twice in the
@@ -841,15 +841,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (global::System.Exception ex)
                 {
-                    global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                    global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                     {
                         // The retry re-enters this getter through the IServiceBase cast.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     else
                     {
-                        if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                        if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                         {
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
                         }
@@ -881,14 +881,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "Validate", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "Validate", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.Validate", ex);
                     }
@@ -916,14 +916,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "Validate", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "Validate", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.Validate", ex);
                     }
@@ -952,14 +952,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetValidationRules", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "GetValidationRules", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.GetValidationRules", ex);
                     }
@@ -988,8 +988,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (global::System.Exception ex)
             {
-                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction tempAction = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "Validate", ex);
-                if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
+                global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.Services.TimeBilling.IActivitySlipTransactionService), "Validate", ex);
+                if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.RetryCall))
                 {
                     // A retry validates the same entity and property names again, and its results
                     // replace any from the failed attempt.
@@ -997,7 +997,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((tempAction == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
+                    if ((action == global::VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortCall))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.Services.TimeBilling.IActivitySlipTransactionService.Validate", ex);
                     }
