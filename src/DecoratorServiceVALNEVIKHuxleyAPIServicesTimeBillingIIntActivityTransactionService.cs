@@ -37,9 +37,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // it belongs to. The wrapped service may also implement that interface explicitly.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).GetNewItem();
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetNewItem",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetNewItem",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // Retry calls back through this decorator, not through WrappedService, so the
@@ -54,7 +54,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // Abort wraps the original exception as the inner exception of
                     // DecoratorAbortException. Callers can tell an abort chosen by the fault
                     // handler from an ordinary service error and still reach the cause.
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetNewItem", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetNewItem", exception);
                 }
                 else
                 {
@@ -83,16 +83,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // finally has run and never reaches the fault handler.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).GetAllItems();
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetAllItems",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetAllItems",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)this).GetAllItems();
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetAllItems", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetAllItems", exception);
                 }
                 else
                 {
@@ -112,16 +112,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).GetMultipleItemsById(ids);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetMultipleItemsById",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetMultipleItemsById",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)this).GetMultipleItemsById(ids);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetMultipleItemsById", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetMultipleItemsById", exception);
                 }
                 else
                 {
@@ -141,16 +141,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).GetItemById(id);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetItemById",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetItemById",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)this).GetItemById(id);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetItemById", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetItemById", exception);
                 }
                 else
                 {
@@ -170,9 +170,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).DeleteItems(items);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "DeleteItems",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "DeleteItems",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // A retried delete sends the same ids again. If the first attempt removed some
@@ -182,7 +182,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.DeleteItems", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.DeleteItems", exception);
                 }
                 else
                 {
@@ -207,16 +207,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // this decorator. On abort or rethrow, the caller never sees it.
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).DeleteItems(items, out validationResults);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "DeleteItems",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "DeleteItems",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)this).DeleteItems(items, out validationResults);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.DeleteItems", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.DeleteItems", exception);
                 }
                 else
                 {
@@ -236,9 +236,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).InsertItem(item);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "InsertItem",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "InsertItem",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // A retried insert sends the same item again. Whether a partly completed first
@@ -247,7 +247,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.InsertItem", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.InsertItem", exception);
                 }
                 else
                 {
@@ -267,16 +267,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).InsertItem(item, out validationResults);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "InsertItem",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "InsertItem",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)this).InsertItem(item, out validationResults);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.InsertItem", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.InsertItem", exception);
                 }
                 else
                 {
@@ -296,16 +296,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).InsertItems(items);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "InsertItems",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "InsertItems",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)this).InsertItems(items);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.InsertItems", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.InsertItems", exception);
                 }
                 else
                 {
@@ -325,16 +325,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).InsertItems(items, out validationResults);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "InsertItems",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "InsertItems",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)this).InsertItems(items, out validationResults);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.InsertItems", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.InsertItems", exception);
                 }
                 else
                 {
@@ -354,16 +354,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).UpdateItem(item);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "UpdateItem",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "UpdateItem",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)this).UpdateItem(item);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.UpdateItem", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.UpdateItem", exception);
                 }
                 else
                 {
@@ -383,16 +383,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).UpdateItem(item, out validationResults);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "UpdateItem",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "UpdateItem",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)this).UpdateItem(item, out validationResults);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.UpdateItem", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.UpdateItem", exception);
                 }
                 else
                 {
@@ -412,16 +412,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).UpdateItems(items, out validationResults);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "UpdateItems",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "UpdateItems",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)this).UpdateItems(items, out validationResults);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.UpdateItems", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.UpdateItems", exception);
                 }
                 else
                 {
@@ -441,16 +441,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)WrappedService).UpdateItems(items);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "UpdateItems",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "UpdateItems",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)this).UpdateItems(items);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.UpdateItems", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.UpdateItems", exception);
                 }
                 else
                 {
@@ -475,12 +475,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)WrappedService).DeleteItem(itemToDelete);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
                 // The service type passed to the fault handler is always the interface type, not
                 // the concrete wrapped type, so a handler keyed by type sees every member of this
                 // wrapper under one key.
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "DeleteItem",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "DeleteItem",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete);
@@ -490,7 +490,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.DeleteItem", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.DeleteItem", exception);
                 }
                 else
                 {
@@ -510,16 +510,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)WrappedService).DeleteItem(itemToDelete, out results);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "DeleteItem",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "DeleteItem",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)this).DeleteItem(itemToDelete, out results);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.DeleteItem", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.DeleteItem", exception);
                 }
                 else
                 {
@@ -539,16 +539,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)WrappedService).ItemExists(id);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "ItemExists",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "ItemExists",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemExists(id);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.ItemExists", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.ItemExists", exception);
                 }
                 else
                 {
@@ -568,16 +568,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)WrappedService).ItemCount();
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "ItemCount",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "ItemCount",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)this).ItemCount();
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.ItemCount", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.ItemCount", exception);
                 }
                 else
                 {
@@ -602,9 +602,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IService)WrappedService).CompanyFile;
                 }
-                catch (Exception deepException)
+                catch (Exception exception)
                 {
-                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile",deepException);
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile",exception);
                     if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         // Retrying the getter reads the property again through this decorator, so
@@ -615,7 +615,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         // This abort label adds the interface-qualified property name to the
                         // service label. It must stay in step with the site name used above.
-                        throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", deepException);
+                        throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     }
                     else
                     {
@@ -638,16 +638,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)WrappedService).Application;
                 }
-                catch (Exception deepException)
+                catch (Exception exception)
                 {
-                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication",deepException);
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication",exception);
                     if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     }
                     else if (action == DecoratorFaultContinuationAction.Abort )
                     {
-                        throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", deepException);
+                        throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     }
                     else
                     {
@@ -669,16 +669,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)WrappedService).Validate(entity);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "Validate",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "Validate",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.Validate", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.Validate", exception);
                 }
                 else
                 {
@@ -698,16 +698,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)WrappedService).Validate(entity, propertyName);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "Validate",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "Validate",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyName);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.Validate", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.Validate", exception);
                 }
                 else
                 {
@@ -727,16 +727,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)WrappedService).GetValidationRules(t);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetValidationRules",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetValidationRules",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).GetValidationRules(t);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetValidationRules", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetValidationRules", exception);
                 }
                 else
                 {
@@ -756,16 +756,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IValidator)WrappedService).Validate(entity, propertyNames);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "Validate",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "Validate",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.Validate", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.Validate", exception);
                 }
                 else
                 {
@@ -789,16 +789,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)WrappedService).ItemExists(ds, id);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "ItemExists",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "ItemExists",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)this).ItemExists(ds, id);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.ItemExists", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.ItemExists", exception);
                 }
                 else
                 {
@@ -822,16 +822,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.TimeBilling.IActivityTransactionService)WrappedService).GetNewLine(activityId, units, sales, costOfSales);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetNewLine",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "GetNewLine",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.TimeBilling.IActivityTransactionService)this).GetNewLine(activityId, units, sales, costOfSales);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetNewLine", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.GetNewLine", exception);
                 }
                 else
                 {
@@ -851,16 +851,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 return ((VALNEVIK.Huxley.API.Services.TimeBilling.IActivityTransactionService)WrappedService).IsActivityReferenced(activityId);
             }
-            catch (Exception deepException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "IsActivityReferenced",deepException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof (VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService), "IsActivityReferenced",exception);
                 if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((VALNEVIK.Huxley.API.Services.TimeBilling.IActivityTransactionService)this).IsActivityReferenced(activityId);
                 }
                 else if (action == DecoratorFaultContinuationAction.Abort )
                 {
-                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.IsActivityReferenced", deepException);
+                    throw new DecoratorAbortException("BLAPI.Services.TimeBilling.IIntActivityTransactionService.IsActivityReferenced", exception);
                 }
                 else
                 {
