@@ -69,9 +69,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             IncrementSiteDepth("Import");
             try
             {
-                // The cast is needed because this member exists only on the interface;
-                // WrappedService is already of that type, so the cast does not change the target.
-                return ((global::VALNEVIK.Huxley.API.Services.BankFeeds.Import.IBankFeedImportService)WrappedService).Import(bankFeedImportObject);
+                return WrappedService.Import(bankFeedImportObject);
             }
             catch (Exception e)
             {
@@ -99,7 +97,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             IncrementSiteDepth("Import");
             try
             {
-                return ((global::VALNEVIK.Huxley.API.Services.BankFeeds.Import.IBankFeedImportService)WrappedService).Import(accountId, fileName, data, dateFormat);
+                return WrappedService.Import(accountId, fileName, data, dateFormat);
             }
             catch (Exception e)
             {
@@ -126,7 +124,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             IncrementSiteDepth("GetNewBankFeedFileImportObject");
             try
             {
-                return ((global::VALNEVIK.Huxley.API.Services.BankFeeds.Import.IBankFeedImportService)WrappedService).GetNewBankFeedFileImportObject();
+                return WrappedService.GetNewBankFeedFileImportObject();
             }
             catch (Exception e)
             {
@@ -154,7 +152,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The sequence is returned as produced by the wrapped service; if it is evaluated
                 // lazily, an exception thrown while the caller enumerates happens after this
                 // method has returned and is not handled here.
-                return ((global::VALNEVIK.Huxley.API.Services.BankFeeds.Import.IBankFeedImportService)WrappedService).GetBankFeedImportInformation(accountId);
+                return WrappedService.GetBankFeedImportInformation(accountId);
             }
             catch (Exception e)
             {
@@ -181,7 +179,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // Same as above: only exceptions raised before this returns reach the fault
                 // handler.
-                return ((global::VALNEVIK.Huxley.API.Services.BankFeeds.Import.IBankFeedImportService)WrappedService).GetBankFeedImportTransactions(bankFeedEventId);
+                return WrappedService.GetBankFeedImportTransactions(bankFeedEventId);
             }
             catch (Exception e)
             {
