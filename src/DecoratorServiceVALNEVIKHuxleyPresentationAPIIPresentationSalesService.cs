@@ -54,11 +54,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 // depth bookkeeping.
                 return WrappedService.GetSaleSummary();
             }
-            catch (System.Exception _internalDecoratorExceptiona_2) {
+            catch (System.Exception exception) {
                 // The handler gets the interface type, the site name and the original exception.
                 // Its answer is the only input to the three-way branch below.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_2 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleSummary", _internalDecoratorExceptiona_2);
-                if ((_internalDecoratorExceptionta_2 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // A retry re-enters through this decorator rather than calling WrappedService
                     // directly. The nested call therefore raises the depth again, runs inside this
                     // still-open try, and can consult the handler again. Nothing here counts the
@@ -67,11 +67,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     // depth for this site reaches three before the innermost call returns.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleSummary();
                 }
-                else if ((_internalDecoratorExceptionta_2 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     // The site name passed to the abort exception carries a "PAPI." prefix and the
                     // interface name, unlike the bare name given to the handler. The original
                     // exception is kept as the inner exception, so its details survive the wrap.
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleSummary", _internalDecoratorExceptiona_2);
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleSummary", exception);
                 }
                 else {
                     // Any answer other than Retry or Abort lands here. A bare throw rethrows the
@@ -97,15 +97,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetReceivePaymentSummary();
             }
-            catch (System.Exception _internalDecoratorExceptiona_4) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_4 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetReceivePaymentSummary", _internalDecoratorExceptiona_4);
-                if ((_internalDecoratorExceptionta_4 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetReceivePaymentSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The retry makes the same parameterless call again through the decorator, so
                     // it is counted and guarded like the first attempt.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetReceivePaymentSummary();
                 }
-                else if ((_internalDecoratorExceptionta_4 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetReceivePaymentSummary", _internalDecoratorExceptiona_4);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetReceivePaymentSummary", exception);
                 }
                 else {
                     throw;
@@ -125,15 +125,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleInvoiceSummary(cardId, from, to, status);
             }
-            catch (System.Exception _internalDecoratorExceptiona_6) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_6 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleInvoiceSummary", _internalDecoratorExceptiona_6);
-                if ((_internalDecoratorExceptionta_6 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleInvoiceSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The retry passes the same four arguments it received, so a retried call
                     // repeats the identical request.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleInvoiceSummary(cardId, from, to, status);
                 }
-                else if ((_internalDecoratorExceptionta_6 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleInvoiceSummary", _internalDecoratorExceptiona_6);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleInvoiceSummary", exception);
                 }
                 else {
                     throw;
@@ -153,14 +153,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleOrderSummary(cardId, from, to);
             }
-            catch (System.Exception _internalDecoratorExceptiona_8) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_8 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOrderSummary", _internalDecoratorExceptiona_8);
-                if ((_internalDecoratorExceptionta_8 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOrderSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The retry repeats the call with the original card id and date bounds.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleOrderSummary(cardId, from, to);
                 }
-                else if ((_internalDecoratorExceptionta_8 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOrderSummary", _internalDecoratorExceptiona_8);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOrderSummary", exception);
                 }
                 else {
                     throw;
@@ -180,13 +180,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleQuoteSummary(cardId, from, to);
             }
-            catch (System.Exception _internalDecoratorExceptiona_10) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_10 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleQuoteSummary", _internalDecoratorExceptiona_10);
-                if ((_internalDecoratorExceptionta_10 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleQuoteSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleQuoteSummary(cardId, from, to);
                 }
-                else if ((_internalDecoratorExceptionta_10 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleQuoteSummary", _internalDecoratorExceptiona_10);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleQuoteSummary", exception);
                 }
                 else {
                     throw;
@@ -207,13 +207,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleOrderAndQuoteSummary(cardId, from, to);
             }
-            catch (System.Exception _internalDecoratorExceptiona_12) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_12 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOrderAndQuoteSummary", _internalDecoratorExceptiona_12);
-                if ((_internalDecoratorExceptionta_12 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOrderAndQuoteSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleOrderAndQuoteSummary(cardId, from, to);
                 }
-                else if ((_internalDecoratorExceptionta_12 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOrderAndQuoteSummary", _internalDecoratorExceptiona_12);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOrderAndQuoteSummary", exception);
                 }
                 else {
                     throw;
@@ -233,13 +233,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleReturnsSummary(cardId);
             }
-            catch (System.Exception _internalDecoratorExceptiona_14) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_14 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleReturnsSummary", _internalDecoratorExceptiona_14);
-                if ((_internalDecoratorExceptionta_14 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleReturnsSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleReturnsSummary(cardId);
                 }
-                else if ((_internalDecoratorExceptionta_14 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleReturnsSummary", _internalDecoratorExceptiona_14);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleReturnsSummary", exception);
                 }
                 else {
                     throw;
@@ -259,14 +259,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetDiscountOrderTotal(saleOrderId);
             }
-            catch (System.Exception _internalDecoratorExceptiona_16) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_16 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetDiscountOrderTotal", _internalDecoratorExceptiona_16);
-                if ((_internalDecoratorExceptionta_16 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetDiscountOrderTotal", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The retry repeats the call with the same order id.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetDiscountOrderTotal(saleOrderId);
                 }
-                else if ((_internalDecoratorExceptionta_16 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetDiscountOrderTotal", _internalDecoratorExceptiona_16);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetDiscountOrderTotal", exception);
                 }
                 else {
                     throw;
@@ -287,16 +287,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetTotalPaymentTowardsOrderInLocalWithOptionalMigratedGainLoss(saleOrderId);
             }
-            catch (System.Exception _internalDecoratorExceptiona_18) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_18 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetTotalPaymentTowardsOrderInLocalWithOptionalMigratedGainLoss", _internalDecoratorExceptiona_18);
-                if ((_internalDecoratorExceptionta_18 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetTotalPaymentTowardsOrderInLocalWithOptionalMigratedGainLoss", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetTotalPaymentTowardsOrderInLocalWithOptionalMigratedGainLoss(saleOrderId);
                 }
-                else if ((_internalDecoratorExceptionta_18 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     // The two literals together spell the same "PAPI.IPresentationSalesService."
                     // name as the other members. When renaming, edit both halves.
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetTotalPaymentTowardsOrderInLocalWithOptionalMigrat" +
-                            "edGainLoss", _internalDecoratorExceptiona_18);
+                            "edGainLoss", exception);
                 }
                 else {
                     throw;
@@ -316,13 +316,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleEventDiscountById(id);
             }
-            catch (System.Exception _internalDecoratorExceptiona_20) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_20 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleEventDiscountById", _internalDecoratorExceptiona_20);
-                if ((_internalDecoratorExceptionta_20 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleEventDiscountById", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleEventDiscountById(id);
                 }
-                else if ((_internalDecoratorExceptionta_20 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleEventDiscountById", _internalDecoratorExceptiona_20);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleEventDiscountById", exception);
                 }
                 else {
                     throw;
@@ -341,13 +341,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleOrderDiscountById(id);
             }
-            catch (System.Exception _internalDecoratorExceptiona_22) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_22 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOrderDiscountById", _internalDecoratorExceptiona_22);
-                if ((_internalDecoratorExceptionta_22 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOrderDiscountById", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleOrderDiscountById(id);
                 }
-                else if ((_internalDecoratorExceptionta_22 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOrderDiscountById", _internalDecoratorExceptiona_22);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOrderDiscountById", exception);
                 }
                 else {
                     throw;
@@ -368,15 +368,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleOpenDiscount(customerId, categoryId);
             }
-            catch (System.Exception _internalDecoratorExceptiona_24) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_24 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOpenDiscount", _internalDecoratorExceptiona_24);
-                if ((_internalDecoratorExceptionta_24 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOpenDiscount", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The retry calls the two-argument overload again, not the one-argument one,
                     // because the cast keeps overload resolution on these argument types.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleOpenDiscount(customerId, categoryId);
                 }
-                else if ((_internalDecoratorExceptionta_24 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOpenDiscount", _internalDecoratorExceptiona_24);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOpenDiscount", exception);
                 }
                 else {
                     throw;
@@ -396,13 +396,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleOpenDiscount(customerId);
             }
-            catch (System.Exception _internalDecoratorExceptiona_26) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_26 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOpenDiscount", _internalDecoratorExceptiona_26);
-                if ((_internalDecoratorExceptionta_26 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOpenDiscount", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleOpenDiscount(customerId);
                 }
-                else if ((_internalDecoratorExceptionta_26 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOpenDiscount", _internalDecoratorExceptiona_26);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOpenDiscount", exception);
                 }
                 else {
                     throw;
@@ -422,13 +422,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleClosedDiscount(customerId, categoryId);
             }
-            catch (System.Exception _internalDecoratorExceptiona_28) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_28 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleClosedDiscount", _internalDecoratorExceptiona_28);
-                if ((_internalDecoratorExceptionta_28 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleClosedDiscount", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleClosedDiscount(customerId, categoryId);
                 }
-                else if ((_internalDecoratorExceptionta_28 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleClosedDiscount", _internalDecoratorExceptiona_28);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleClosedDiscount", exception);
                 }
                 else {
                     throw;
@@ -448,13 +448,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleClosedDiscount(customerId);
             }
-            catch (System.Exception _internalDecoratorExceptiona_30) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_30 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleClosedDiscount", _internalDecoratorExceptiona_30);
-                if ((_internalDecoratorExceptionta_30 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleClosedDiscount", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleClosedDiscount(customerId);
                 }
-                else if ((_internalDecoratorExceptionta_30 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleClosedDiscount", _internalDecoratorExceptiona_30);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleClosedDiscount", exception);
                 }
                 else {
                     throw;
@@ -475,14 +475,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleEventDiscountAmount(saleEventIds);
             }
-            catch (System.Exception _internalDecoratorExceptiona_32) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_32 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleEventDiscountAmount", _internalDecoratorExceptiona_32);
-                if ((_internalDecoratorExceptionta_32 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleEventDiscountAmount", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The retry reuses the caller's saleEventIds instance as is.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleEventDiscountAmount(saleEventIds);
                 }
-                else if ((_internalDecoratorExceptionta_32 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleEventDiscountAmount", _internalDecoratorExceptiona_32);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleEventDiscountAmount", exception);
                 }
                 else {
                     throw;
@@ -502,13 +502,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleEventDiscountAmountForeign(saleEventIds);
             }
-            catch (System.Exception _internalDecoratorExceptiona_34) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_34 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleEventDiscountAmountForeign", _internalDecoratorExceptiona_34);
-                if ((_internalDecoratorExceptionta_34 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleEventDiscountAmountForeign", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleEventDiscountAmountForeign(saleEventIds);
                 }
-                else if ((_internalDecoratorExceptionta_34 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleEventDiscountAmountForeign", _internalDecoratorExceptiona_34);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleEventDiscountAmountForeign", exception);
                 }
                 else {
                     throw;
@@ -527,13 +527,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleOrderDiscountAmount(saleOrderIds);
             }
-            catch (System.Exception _internalDecoratorExceptiona_36) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_36 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOrderDiscountAmount", _internalDecoratorExceptiona_36);
-                if ((_internalDecoratorExceptionta_36 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOrderDiscountAmount", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleOrderDiscountAmount(saleOrderIds);
                 }
-                else if ((_internalDecoratorExceptionta_36 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOrderDiscountAmount", _internalDecoratorExceptiona_36);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOrderDiscountAmount", exception);
                 }
                 else {
                     throw;
@@ -553,13 +553,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetSaleOrderDiscountAmountForeign(saleOrderIds);
             }
-            catch (System.Exception _internalDecoratorExceptiona_38) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_38 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOrderDiscountAmountForeign", _internalDecoratorExceptiona_38);
-                if ((_internalDecoratorExceptionta_38 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetSaleOrderDiscountAmountForeign", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetSaleOrderDiscountAmountForeign(saleOrderIds);
                 }
-                else if ((_internalDecoratorExceptionta_38 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOrderDiscountAmountForeign", _internalDecoratorExceptiona_38);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetSaleOrderDiscountAmountForeign", exception);
                 }
                 else {
                     throw;
@@ -579,13 +579,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetBackOrderListSummary();
             }
-            catch (System.Exception _internalDecoratorExceptiona_40) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_40 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetBackOrderListSummary", _internalDecoratorExceptiona_40);
-                if ((_internalDecoratorExceptionta_40 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetBackOrderListSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetBackOrderListSummary();
                 }
-                else if ((_internalDecoratorExceptionta_40 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetBackOrderListSummary", _internalDecoratorExceptiona_40);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetBackOrderListSummary", exception);
                 }
                 else {
                     throw;
@@ -605,13 +605,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetBuildOrBuySummary(itemId, locationId, quntity);
             }
-            catch (System.Exception _internalDecoratorExceptiona_42) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_42 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetBuildOrBuySummary", _internalDecoratorExceptiona_42);
-                if ((_internalDecoratorExceptionta_42 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetBuildOrBuySummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetBuildOrBuySummary(itemId, locationId, quntity);
                 }
-                else if ((_internalDecoratorExceptionta_42 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetBuildOrBuySummary", _internalDecoratorExceptiona_42);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetBuildOrBuySummary", exception);
                 }
                 else {
                     throw;
@@ -631,13 +631,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetMailingLabelSummary(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_44) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_44 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetMailingLabelSummary", _internalDecoratorExceptiona_44);
-                if ((_internalDecoratorExceptionta_44 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetMailingLabelSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetMailingLabelSummary(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_44 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetMailingLabelSummary", _internalDecoratorExceptiona_44);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetMailingLabelSummary", exception);
                 }
                 else {
                     throw;
@@ -656,13 +656,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetPrePrintedItemInvoice(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_46) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_46 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetPrePrintedItemInvoice", _internalDecoratorExceptiona_46);
-                if ((_internalDecoratorExceptionta_46 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetPrePrintedItemInvoice", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetPrePrintedItemInvoice(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_46 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetPrePrintedItemInvoice", _internalDecoratorExceptiona_46);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetPrePrintedItemInvoice", exception);
                 }
                 else {
                     throw;
@@ -681,13 +681,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetServiceInvoice(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_48) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_48 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetServiceInvoice", _internalDecoratorExceptiona_48);
-                if ((_internalDecoratorExceptionta_48 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetServiceInvoice", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetServiceInvoice(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_48 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetServiceInvoice", _internalDecoratorExceptiona_48);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetServiceInvoice", exception);
                 }
                 else {
                     throw;
@@ -707,13 +707,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetProfessionalInvoiceNew(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_50) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_50 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetProfessionalInvoiceNew", _internalDecoratorExceptiona_50);
-                if ((_internalDecoratorExceptionta_50 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetProfessionalInvoiceNew", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetProfessionalInvoiceNew(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_50 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetProfessionalInvoiceNew", _internalDecoratorExceptiona_50);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetProfessionalInvoiceNew", exception);
                 }
                 else {
                     throw;
@@ -732,13 +732,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetTimeBillingInvoice(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_52) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_52 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetTimeBillingInvoice", _internalDecoratorExceptiona_52);
-                if ((_internalDecoratorExceptionta_52 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetTimeBillingInvoice", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetTimeBillingInvoice(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_52 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetTimeBillingInvoice", _internalDecoratorExceptiona_52);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetTimeBillingInvoice", exception);
                 }
                 else {
                     throw;
@@ -758,13 +758,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetItemPackingSlip(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_54) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_54 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetItemPackingSlip", _internalDecoratorExceptiona_54);
-                if ((_internalDecoratorExceptionta_54 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetItemPackingSlip", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetItemPackingSlip(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_54 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetItemPackingSlip", _internalDecoratorExceptiona_54);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetItemPackingSlip", exception);
                 }
                 else {
                     throw;
@@ -783,13 +783,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetServicePackingSlip(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_56) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_56 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetServicePackingSlip", _internalDecoratorExceptiona_56);
-                if ((_internalDecoratorExceptionta_56 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetServicePackingSlip", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetServicePackingSlip(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_56 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetServicePackingSlip", _internalDecoratorExceptiona_56);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetServicePackingSlip", exception);
                 }
                 else {
                     throw;
@@ -809,13 +809,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetProfessionalPackingSlip(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_58) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_58 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetProfessionalPackingSlip", _internalDecoratorExceptiona_58);
-                if ((_internalDecoratorExceptionta_58 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetProfessionalPackingSlip", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetProfessionalPackingSlip(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_58 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetProfessionalPackingSlip", _internalDecoratorExceptiona_58);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetProfessionalPackingSlip", exception);
                 }
                 else {
                     throw;
@@ -834,13 +834,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetItemLabel(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_60) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_60 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetItemLabel", _internalDecoratorExceptiona_60);
-                if ((_internalDecoratorExceptionta_60 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetItemLabel", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetItemLabel(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_60 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetItemLabel", _internalDecoratorExceptiona_60);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetItemLabel", exception);
                 }
                 else {
                     throw;
@@ -859,13 +859,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetServiceLabel(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_62) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_62 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetServiceLabel", _internalDecoratorExceptiona_62);
-                if ((_internalDecoratorExceptionta_62 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetServiceLabel", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetServiceLabel(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_62 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetServiceLabel", _internalDecoratorExceptiona_62);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetServiceLabel", exception);
                 }
                 else {
                     throw;
@@ -884,13 +884,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetProfessionalLabel(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_64) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_64 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetProfessionalLabel", _internalDecoratorExceptiona_64);
-                if ((_internalDecoratorExceptionta_64 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetProfessionalLabel", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetProfessionalLabel(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_64 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetProfessionalLabel", _internalDecoratorExceptiona_64);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetProfessionalLabel", exception);
                 }
                 else {
                     throw;
@@ -909,13 +909,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetTimeBillingLabel(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_66) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_66 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetTimeBillingLabel", _internalDecoratorExceptiona_66);
-                if ((_internalDecoratorExceptionta_66 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetTimeBillingLabel", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetTimeBillingLabel(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_66 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetTimeBillingLabel", _internalDecoratorExceptiona_66);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetTimeBillingLabel", exception);
                 }
                 else {
                     throw;
@@ -936,15 +936,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetInvoiceStatement(parameters, stmtDate, upToStmtDate, includeZeroBalance, useDafaultAgeingPeriods);
             }
-            catch (System.Exception _internalDecoratorExceptiona_68) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_68 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetInvoiceStatement", _internalDecoratorExceptiona_68);
-                if ((_internalDecoratorExceptionta_68 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetInvoiceStatement", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The retry forwards all five arguments in the same order as the first
                     // attempt.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetInvoiceStatement(parameters, stmtDate, upToStmtDate, includeZeroBalance, useDafaultAgeingPeriods);
                 }
-                else if ((_internalDecoratorExceptionta_68 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetInvoiceStatement", _internalDecoratorExceptiona_68);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetInvoiceStatement", exception);
                 }
                 else {
                     throw;
@@ -965,15 +965,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetStatementActivity(parameters, fromDate, stmtDate, upToStmtDate, includeZeroBalance, useDafaultAgeingPeriods);
             }
-            catch (System.Exception _internalDecoratorExceptiona_70) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_70 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetStatementActivity", _internalDecoratorExceptiona_70);
-                if ((_internalDecoratorExceptionta_70 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetStatementActivity", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The six arguments are repeated in declaration order. Keep fromDate ahead of
                     // stmtDate here too.
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetStatementActivity(parameters, fromDate, stmtDate, upToStmtDate, includeZeroBalance, useDafaultAgeingPeriods);
                 }
-                else if ((_internalDecoratorExceptionta_70 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetStatementActivity", _internalDecoratorExceptiona_70);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetStatementActivity", exception);
                 }
                 else {
                     throw;
@@ -992,13 +992,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetReceiptsSummary(parameters);
             }
-            catch (System.Exception _internalDecoratorExceptiona_72) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_72 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetReceiptsSummary", _internalDecoratorExceptiona_72);
-                if ((_internalDecoratorExceptionta_72 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetReceiptsSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetReceiptsSummary(parameters);
                 }
-                else if ((_internalDecoratorExceptionta_72 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetReceiptsSummary", _internalDecoratorExceptiona_72);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetReceiptsSummary", exception);
                 }
                 else {
                     throw;
@@ -1018,13 +1018,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetInvoiceSummary(eventId);
             }
-            catch (System.Exception _internalDecoratorExceptiona_74) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_74 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetInvoiceSummary", _internalDecoratorExceptiona_74);
-                if ((_internalDecoratorExceptionta_74 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetInvoiceSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetInvoiceSummary(eventId);
                 }
-                else if ((_internalDecoratorExceptionta_74 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetInvoiceSummary", _internalDecoratorExceptiona_74);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetInvoiceSummary", exception);
                 }
                 else {
                     throw;
@@ -1044,13 +1044,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             try {
                 return WrappedService.GetCardSaleSummary(cardId, from, to, invoiceStatus);
             }
-            catch (System.Exception _internalDecoratorExceptiona_76) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_76 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetCardSaleSummary", _internalDecoratorExceptiona_76);
-                if ((_internalDecoratorExceptionta_76 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+            catch (System.Exception exception) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "GetCardSaleSummary", exception);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Presentation.API.IPresentationSalesService)(this)).GetCardSaleSummary(cardId, from, to, invoiceStatus);
                 }
-                else if ((_internalDecoratorExceptionta_76 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
-                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetCardSaleSummary", _internalDecoratorExceptiona_76);
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.GetCardSaleSummary", exception);
                 }
                 else {
                     throw;
@@ -1075,19 +1075,19 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     // handler like any other error.
                     return ((VALNEVIK.Huxley.API.Services.Core.IService)(WrappedService)).CompanyFile;
                 }
-                catch (System.Exception _internalDecoratorExceptiona_78) {
+                catch (System.Exception exception) {
                     // The handler is told the type is IPresentationSalesService, not IService.
                     // Faults on this property are reported under the sales service interface.
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_78 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", _internalDecoratorExceptiona_78);
-                    if ((_internalDecoratorExceptionta_78 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         // The retry goes back through this decorator's own IService
                         // implementation, so it is tracked and guarded again.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
-                    else if ((_internalDecoratorExceptionta_78 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                         // The abort name is the "PAPI." prefix plus the same joined site name used
                         // for the depth count.
-                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", _internalDecoratorExceptiona_78);
+                        throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     }
                     else {
                         throw;
@@ -1109,20 +1109,20 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 try {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(WrappedService)).Application;
                 }
-                catch (System.Exception _internalDecoratorExceptiona_80) {
+                catch (System.Exception exception) {
                     // As with CompanyFile, the reported type is the sales service interface,
                     // whichever interface declares the member.
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction _internalDecoratorExceptionta_80 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", _internalDecoratorExceptiona_80);
-                    if ((_internalDecoratorExceptionta_80 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationSalesService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         // The retry re-reads the property through this decorator's IServiceBase
                         // implementation.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
-                    else if ((_internalDecoratorExceptionta_80 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                         // The abort name is split across two literals. The compiler joins them
                         // into one constant, so both halves must change together when renaming.
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.IPresentationSalesService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplicat" +
-                                "ion", _internalDecoratorExceptiona_80);
+                                "ion", exception);
                     }
                     else {
                         throw;

@@ -40,11 +40,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetActivitySummary();
 		}
-		catch (Exception ex1) {
+		catch (Exception exception) {
 		  // The handler receives the interface type and the member name. Both overloads of a
 		  // method report the same name, so the handler cannot tell them apart.
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetActivitySummary", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetActivitySummary", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               // A retry re-enters this same decorator with the same arguments, so it raises the
               // depth again and runs the fault handling again. The outer finally still runs only
@@ -52,11 +52,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
               // answering Retry keeps recursing until the stack runs out.
               return ((VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService)this).GetActivitySummary();
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
   			 // The original exception is kept as the inner exception. The message is a fixed
   			 // "PAPI." prefix plus the interface and member name.
-  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetActivitySummary", ex1);
+  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetActivitySummary", exception);
 			}
 			else
 			{
@@ -80,15 +80,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetActivitySummaryByType(ActivityType);
 		}
-		catch (Exception ex1) {
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetActivitySummaryByType", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		catch (Exception exception) {
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetActivitySummaryByType", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               return ((VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService)this).GetActivitySummaryByType(ActivityType);
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
-  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetActivitySummaryByType", ex1);
+  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetActivitySummaryByType", exception);
 			}
 			else
 			{
@@ -106,15 +106,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetCustomerSummary();
 		}
-		catch (Exception ex1) {
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetCustomerSummary", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		catch (Exception exception) {
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetCustomerSummary", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               return ((VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService)this).GetCustomerSummary();
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
-  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetCustomerSummary", ex1);
+  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetCustomerSummary", exception);
 			}
 			else
 			{
@@ -136,15 +136,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetActivityLogSummary(ProviderCardId, FromDate, ToDate);
 		}
-		catch (Exception ex1) {
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetActivityLogSummary", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		catch (Exception exception) {
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetActivityLogSummary", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               return ((VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService)this).GetActivityLogSummary(ProviderCardId, FromDate, ToDate);
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
-  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetActivityLogSummary", ex1);
+  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetActivityLogSummary", exception);
 			}
 			else
 			{
@@ -167,15 +167,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetCompletedActivitySlipSummary(customerId, providerCardId, jobId);
 		}
-		catch (Exception ex1) {
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetCompletedActivitySlipSummary", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		catch (Exception exception) {
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetCompletedActivitySlipSummary", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               return ((VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService)this).GetCompletedActivitySlipSummary(customerId, providerCardId, jobId);
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
-  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetCompletedActivitySlipSummary", ex1);
+  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetCompletedActivitySlipSummary", exception);
 			}
 			else
 			{
@@ -193,15 +193,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetCompletedActivitySlipSummary(customerId, providerCardId, jobId, allJobs, allEmployees);
 		}
-		catch (Exception ex1) {
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetCompletedActivitySlipSummary", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		catch (Exception exception) {
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetCompletedActivitySlipSummary", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               return ((VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService)this).GetCompletedActivitySlipSummary(customerId, providerCardId, jobId, allJobs, allEmployees);
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
-  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetCompletedActivitySlipSummary", ex1);
+  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetCompletedActivitySlipSummary", exception);
 			}
 			else
 			{
@@ -223,15 +223,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetWorkProgActivitySlipSummary(customerId, providerCardId, jobId);
 		}
-		catch (Exception ex1) {
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetWorkProgActivitySlipSummary", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		catch (Exception exception) {
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetWorkProgActivitySlipSummary", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               return ((VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService)this).GetWorkProgActivitySlipSummary(customerId, providerCardId, jobId);
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
-  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetWorkProgActivitySlipSummary", ex1);
+  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetWorkProgActivitySlipSummary", exception);
 			}
 			else
 			{
@@ -249,15 +249,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetWorkProgActivitySlipSummary(customerId, providerCardId, jobId, allJobs, allEmployees);
 		}
-		catch (Exception ex1) {
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetWorkProgActivitySlipSummary", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		catch (Exception exception) {
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "GetWorkProgActivitySlipSummary", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               return ((VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService)this).GetWorkProgActivitySlipSummary(customerId, providerCardId, jobId, allJobs, allEmployees);
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
-  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetWorkProgActivitySlipSummary", ex1);
+  			 throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.GetWorkProgActivitySlipSummary", exception);
 			}
 			else
 			{
@@ -275,12 +275,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
   /// wrapped service is cast to the declaring interface because these members come from base
   /// interfaces. The site name is the full interface name followed directly by the property name.
   /// </summary>
-  VALNEVIK.Huxley.API.Core.ICompanyFile VALNEVIK.Huxley.API.Services.Core.IService.CompanyFile { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); try { return ((VALNEVIK.Huxley.API.Services.Core.IService)WrappedService).CompanyFile;} catch (Exception ex1) {  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex1); if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;} else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex1);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); }}}
+  VALNEVIK.Huxley.API.Core.ICompanyFile VALNEVIK.Huxley.API.Services.Core.IService.CompanyFile { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); try { return ((VALNEVIK.Huxley.API.Services.Core.IService)WrappedService).CompanyFile;} catch (Exception exception) {  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception); if (action == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;} else if (action == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); }}}
   /// <summary>
   /// This is the same single-line pattern for IServiceBase.Application. The depth site name and the
   /// abort message both use the interface name and the property name joined with no separator.
   /// </summary>
-  VALNEVIK.Huxley.API.Core.IApplication VALNEVIK.Huxley.API.Services.Core.IServiceBase.Application { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); try { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)WrappedService).Application;} catch (Exception ex1) {  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex1); if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;} else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex1);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); }}}
+  VALNEVIK.Huxley.API.Core.IApplication VALNEVIK.Huxley.API.Services.Core.IServiceBase.Application { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); try { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)WrappedService).Application;} catch (Exception exception) {  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimeBillingService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception); if (action == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;} else if (action == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.IPresentationTimeBillingService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); }}}
 }
 }
 #endregion

@@ -30,21 +30,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetTimesheetSummary(employeeId, initialDate, startDate, endDate);
 		}
-		catch (Exception ex1) {
+		catch (Exception exception) {
 		  // The fault handler is told which interface and member failed, and its answer decides
 		  // the path taken below.
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimesheetService), "GetTimesheetSummary", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimesheetService), "GetTimesheetSummary", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               // A retry calls back through this decorator, so each attempt nests one level deeper
               // in site depth. A handler that keeps returning Retry would recurse without limit.
               return ((VALNEVIK.Huxley.Presentation.API.IPresentationTimesheetService)this).GetTimesheetSummary(employeeId, initialDate, startDate, endDate);
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
   			 // The original failure is wrapped as the inner exception, so callers can catch
   			 // DecoratorAbortException and still inspect the cause.
-  			 throw new DecoratorAbortException("PAPI.IPresentationTimesheetService.GetTimesheetSummary", ex1);
+  			 throw new DecoratorAbortException("PAPI.IPresentationTimesheetService.GetTimesheetSummary", exception);
 			}
 			else
 			{
@@ -67,15 +67,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetPreviousTimesheetSummary(employeeId, startDate);
 		}
-		catch (Exception ex1) {
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimesheetService), "GetPreviousTimesheetSummary", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		catch (Exception exception) {
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimesheetService), "GetPreviousTimesheetSummary", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               return ((VALNEVIK.Huxley.Presentation.API.IPresentationTimesheetService)this).GetPreviousTimesheetSummary(employeeId, startDate);
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
-  			 throw new DecoratorAbortException("PAPI.IPresentationTimesheetService.GetPreviousTimesheetSummary", ex1);
+  			 throw new DecoratorAbortException("PAPI.IPresentationTimesheetService.GetPreviousTimesheetSummary", exception);
 			}
 			else
 			{
@@ -92,8 +92,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
   /// These are base-interface properties, so the wrapped service is cast to IService or
   /// IServiceBase before each read. A retry reads the property again through this decorator.
   /// </summary>
-  VALNEVIK.Huxley.API.Core.ICompanyFile VALNEVIK.Huxley.API.Services.Core.IService.CompanyFile { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); try { return ((VALNEVIK.Huxley.API.Services.Core.IService)WrappedService).CompanyFile;} catch (Exception ex1) {  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimesheetService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex1); if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;} else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.IPresentationTimesheetService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex1);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); }}}
-  VALNEVIK.Huxley.API.Core.IApplication VALNEVIK.Huxley.API.Services.Core.IServiceBase.Application { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); try { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)WrappedService).Application;} catch (Exception ex1) {  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimesheetService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex1); if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;} else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.IPresentationTimesheetService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex1);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); }}}
+  VALNEVIK.Huxley.API.Core.ICompanyFile VALNEVIK.Huxley.API.Services.Core.IService.CompanyFile { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); try { return ((VALNEVIK.Huxley.API.Services.Core.IService)WrappedService).CompanyFile;} catch (Exception exception) {  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimesheetService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception); if (action == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;} else if (action == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.IPresentationTimesheetService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); }}}
+  VALNEVIK.Huxley.API.Core.IApplication VALNEVIK.Huxley.API.Services.Core.IServiceBase.Application { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); try { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)WrappedService).Application;} catch (Exception exception) {  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.IPresentationTimesheetService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception); if (action == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;} else if (action == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.IPresentationTimesheetService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); }}}
 }
 }
 #endregion

@@ -30,21 +30,21 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetUserAuditSummary(dateFrom, dateTo);
 		}
-		catch (Exception ex1) {
+		catch (Exception exception) {
 		  // The fault handler gets this interface's type and the plain member name. The abort
 		  // message instead uses the "PAPI." prefixed form.
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.ISecurityAuditPresentationService), "GetUserAuditSummary", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.ISecurityAuditPresentationService), "GetUserAuditSummary", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               // Each retry goes back through the decorator, adding one depth level and repeating
               // fault handling. Nothing here limits how many times it can repeat.
               return ((VALNEVIK.Huxley.Presentation.API.ISecurityAuditPresentationService)this).GetUserAuditSummary(dateFrom, dateTo);
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
   			 // Abort replaces the original exception type with DecoratorAbortException, keeping
   			 // the original as the inner exception.
-  			 throw new DecoratorAbortException("PAPI.ISecurityAuditPresentationService.GetUserAuditSummary", ex1);
+  			 throw new DecoratorAbortException("PAPI.ISecurityAuditPresentationService.GetUserAuditSummary", exception);
 			}
 			else
 			{
@@ -66,15 +66,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
       //Invocation
        return WrappedService.GetTransactionJournalSecurityAudit(sessionFromDate, sessionToDate, transactionFromDate, transactionToDate, JournalType, operationType);
 		}
-		catch (Exception ex1) {
-		  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.ISecurityAuditPresentationService), "GetTransactionJournalSecurityAudit", ex1);
-			if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)
+		catch (Exception exception) {
+		  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.ISecurityAuditPresentationService), "GetTransactionJournalSecurityAudit", exception);
+			if (action == DecoratorFaultContinuationAction.Retry)
 			{
               return ((VALNEVIK.Huxley.Presentation.API.ISecurityAuditPresentationService)this).GetTransactionJournalSecurityAudit(sessionFromDate, sessionToDate, transactionFromDate, transactionToDate, JournalType, operationType);
 			}
-			else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)
+			else if (action == DecoratorFaultContinuationAction.Abort)
 			{
-  			 throw new DecoratorAbortException("PAPI.ISecurityAuditPresentationService.GetTransactionJournalSecurityAudit", ex1);
+  			 throw new DecoratorAbortException("PAPI.ISecurityAuditPresentationService.GetTransactionJournalSecurityAudit", exception);
 			}
 			else
 			{
@@ -91,8 +91,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
   /// This is the same compressed pattern for the base-interface properties. The fault handler is
   /// given the full interface-qualified name rather than just the property name.
   /// </summary>
-  VALNEVIK.Huxley.API.Core.ICompanyFile VALNEVIK.Huxley.API.Services.Core.IService.CompanyFile { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); try { return ((VALNEVIK.Huxley.API.Services.Core.IService)WrappedService).CompanyFile;} catch (Exception ex1) {  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.ISecurityAuditPresentationService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex1); if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;} else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.ISecurityAuditPresentationService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex1);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); }}}
-  VALNEVIK.Huxley.API.Core.IApplication VALNEVIK.Huxley.API.Services.Core.IServiceBase.Application { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); try { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)WrappedService).Application;} catch (Exception ex1) {  DecoratorFaultContinuationAction ex1toBeHandled = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.ISecurityAuditPresentationService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex1); if (ex1toBeHandled == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;} else if (ex1toBeHandled == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.ISecurityAuditPresentationService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex1);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); }}}
+  VALNEVIK.Huxley.API.Core.ICompanyFile VALNEVIK.Huxley.API.Services.Core.IService.CompanyFile { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); try { return ((VALNEVIK.Huxley.API.Services.Core.IService)WrappedService).CompanyFile;} catch (Exception exception) {  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.ISecurityAuditPresentationService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception); if (action == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;} else if (action == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.ISecurityAuditPresentationService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile"); }}}
+  VALNEVIK.Huxley.API.Core.IApplication VALNEVIK.Huxley.API.Services.Core.IServiceBase.Application { get { this.IncrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); try { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)WrappedService).Application;} catch (Exception exception) {  DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.ISecurityAuditPresentationService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception); if (action == DecoratorFaultContinuationAction.Retry)  { return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;} else if (action == DecoratorFaultContinuationAction.Abort)  {  throw new DecoratorAbortException("PAPI.ISecurityAuditPresentationService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);} else { throw;}} finally { this.DecrementSiteDepth("VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication"); }}}
 }
 }
 #endregion

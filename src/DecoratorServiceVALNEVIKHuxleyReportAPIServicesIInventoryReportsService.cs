@@ -37,15 +37,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             catch (System.Exception e) {
                 // The handler receives the interface type, the bare member name and the original
                 // exception. It decides the continuation; this method only acts on the answer.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1c1 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetItemListSummary", e);
-                if ((contMethod10de1c1 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetItemListSummary", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // A retry re-enters through the interface cast rather than WrappedService. It
                     // therefore increments the depth again, nested inside this still-open call,
                     // and consults the handler again if the retry also fails. The outer finally
                     // block still runs once when the retry returns or throws.
                     return ((VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService) (this)).GetItemListSummary(filterProperties);
                 }
-                else if ((contMethod10de1c1 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     // Abort wraps the original exception as the inner exception under a fixed
                     // label string. Callers see DecoratorAbortException rather than the service's
                     // own exception type.
@@ -76,13 +76,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetItemsSalesHistory(filterProperties);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1c3 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetItemsSalesHistory", e);
-                if ((contMethod10de1c3 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetItemsSalesHistory", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // A retry passes the same filterProperties instance again. Any change the
                     // failed call made to it is visible to the retry.
                     return ((VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService) (this)).GetItemsSalesHistory(filterProperties);
                 }
-                else if ((contMethod10de1c3 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.GetItemsSalesHistory", e);
                 }
                 else {
@@ -105,11 +105,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             catch (System.Exception e) {
                 // The member name passed here must match the one used for the depth calls, so the
                 // handler and the depth tracking agree on the site.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1c6 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetInventoryValueReconciliation", e);
-                if ((contMethod10de1c6 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetInventoryValueReconciliation", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService) (this)).GetInventoryValueReconciliation(asOf);
                 }
-                else if ((contMethod10de1c6 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.GetInventoryValueReconciliation", e);
                 }
                 else {
@@ -130,11 +130,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetAnalyseInventorySummary(filterProperties);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1c8 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetAnalyseInventorySummary", e);
-                if ((contMethod10de1c8 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetAnalyseInventorySummary", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService) (this)).GetAnalyseInventorySummary(filterProperties);
                 }
-                else if ((contMethod10de1c8 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.GetAnalyseInventorySummary", e);
                 }
                 else {
@@ -155,11 +155,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetItemsRegisterDetail(filterProperties);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1ca = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetItemsRegisterDetail", e);
-                if ((contMethod10de1ca == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetItemsRegisterDetail", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService) (this)).GetItemsRegisterDetail(filterProperties);
                 }
-                else if ((contMethod10de1ca == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.GetItemsRegisterDetail", e);
                 }
                 else {
@@ -179,11 +179,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetAnalyseInventoryDetail();
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1cc = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetAnalyseInventoryDetail", e);
-                if ((contMethod10de1cc == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetAnalyseInventoryDetail", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService) (this)).GetAnalyseInventoryDetail();
                 }
-                else if ((contMethod10de1cc == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.GetAnalyseInventoryDetail", e);
                 }
                 else {
@@ -203,11 +203,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetInventoryCountSheet(filterProperties);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1cf = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetInventoryCountSheet", e);
-                if ((contMethod10de1cf == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetInventoryCountSheet", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService) (this)).GetInventoryCountSheet(filterProperties);
                 }
-                else if ((contMethod10de1cf == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.GetInventoryCountSheet", e);
                 }
                 else {
@@ -228,11 +228,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetItemsRegisterSummary(filter);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1d1 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetItemsRegisterSummary", e);
-                if ((contMethod10de1d1 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetItemsRegisterSummary", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService) (this)).GetItemsRegisterSummary(filter);
                 }
-                else if ((contMethod10de1d1 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.GetItemsRegisterSummary", e);
                 }
                 else {
@@ -253,11 +253,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetAutoBuildItemList();
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1d4 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetAutoBuildItemList", e);
-                if ((contMethod10de1d4 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetAutoBuildItemList", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService) (this)).GetAutoBuildItemList();
                 }
-                else if ((contMethod10de1d4 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.GetAutoBuildItemList", e);
                 }
                 else {
@@ -277,11 +277,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetPriceAnalysis(filter);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1d7 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetPriceAnalysis", e);
-                if ((contMethod10de1d7 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetPriceAnalysis", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService) (this)).GetPriceAnalysis(filter);
                 }
-                else if ((contMethod10de1d7 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.GetPriceAnalysis", e);
                 }
                 else {
@@ -302,11 +302,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetInventoryItemTransactions(filterProperties);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1d9 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetInventoryItemTransactions", e);
-                if ((contMethod10de1d9 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"GetInventoryItemTransactions", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService) (this)).GetInventoryItemTransactions(filterProperties);
                 }
-                else if ((contMethod10de1d9 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.GetInventoryItemTransactions", e);
                 }
                 else {
@@ -336,13 +336,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 catch (System.Exception e) {
                     // The fault is reported against IInventoryReportsService, the decorated
                     // interface, even though the property is declared on IService.
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1dc = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                    if ((contMethod10de1dc == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         // A retry reads the property through this decorator again, so the depth is
                         // incremented again and the handler is consulted again on failure.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService) (this)).CompanyFile;
                     }
-                    else if ((contMethod10de1dc == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
                     }
                     else {
@@ -365,13 +365,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this.WrappedService)).Application;
                 }
                 catch (System.Exception e) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1dd = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                    if ((contMethod10de1dd == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IInventoryReportsService), @"VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         // A retry goes back through this decorator's own IServiceBase
                         // implementation, nesting one more depth level.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase) (this)).Application;
                     }
-                    else if ((contMethod10de1dd == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IInventoryReportsService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                     }
                     else {

@@ -34,13 +34,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
             catch (System.Exception e) {
                 // The handler gets the interface type, the member name and the original exception,
                 // and chooses the continuation.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1ed = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetSupplierLedger", e);
-                if ((contMethod10de1ed == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetSupplierLedger", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // A retry re-enters through this decorator with the same arguments, so it
                     // counts as a nested depth level and can itself be retried or aborted.
                     return ((VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService) (this)).GetSupplierLedger(fromDate, toDate);
                 }
-                else if ((contMethod10de1ed == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     // Abort replaces the service's exception with DecoratorAbortException, keeping
                     // the original as the inner exception.
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IPurchasesReportsService.GetSupplierLedger", e);
@@ -66,11 +66,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetReconciliationDetail(asOfDate, useBillTerms, reconciliationReport, include0Balances);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1f1 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetReconciliationDetail", e);
-                if ((contMethod10de1f1 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetReconciliationDetail", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService) (this)).GetReconciliationDetail(asOfDate, useBillTerms, reconciliationReport, include0Balances);
                 }
-                else if ((contMethod10de1f1 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IPurchasesReportsService.GetReconciliationDetail", e);
                 }
                 else {
@@ -91,11 +91,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetReconciliationSummary(asOfDate, useBillTerms, reconciliationReport, include0Balances);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1f4 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetReconciliationSummary", e);
-                if ((contMethod10de1f4 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetReconciliationSummary", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService) (this)).GetReconciliationSummary(asOfDate, useBillTerms, reconciliationReport, include0Balances);
                 }
-                else if ((contMethod10de1f4 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IPurchasesReportsService.GetReconciliationSummary", e);
                 }
                 else {
@@ -116,11 +116,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetSupplierPaymentHistory(fromDate, toDate, filterProperties);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1f7 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetSupplierPaymentHistory", e);
-                if ((contMethod10de1f7 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetSupplierPaymentHistory", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService) (this)).GetSupplierPaymentHistory(fromDate, toDate, filterProperties);
                 }
-                else if ((contMethod10de1f7 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IPurchasesReportsService.GetSupplierPaymentHistory", e);
                 }
                 else {
@@ -140,11 +140,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetItemAnalysePurchasesMultiPeriod(filterProperties);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1fa = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetItemAnalysePurchasesMultiPeriod", e);
-                if ((contMethod10de1fa == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetItemAnalysePurchasesMultiPeriod", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService) (this)).GetItemAnalysePurchasesMultiPeriod(filterProperties);
                 }
-                else if ((contMethod10de1fa == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IPurchasesReportsService.GetItemAnalysePurchasesMultiPeriod", e);
                 }
                 else {
@@ -165,11 +165,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetItemPurchasesSummary(filterProperties);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1fd = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetItemPurchasesSummary", e);
-                if ((contMethod10de1fd == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetItemPurchasesSummary", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService) (this)).GetItemPurchasesSummary(filterProperties);
                 }
-                else if ((contMethod10de1fd == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IPurchasesReportsService.GetItemPurchasesSummary", e);
                 }
                 else {
@@ -189,11 +189,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetItemPurchasesDetail(filterProperties);
             }
             catch (System.Exception e) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de1fe = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetItemPurchasesDetail", e);
-                if ((contMethod10de1fe == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"GetItemPurchasesDetail", e);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService) (this)).GetItemPurchasesDetail(filterProperties);
                 }
-                else if ((contMethod10de1fe == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IPurchasesReportsService.GetItemPurchasesDetail", e);
                 }
                 else {
@@ -219,13 +219,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 catch (System.Exception e) {
                     // The fault is reported against IPurchasesReportsService, not IService, so the
                     // handler sees the decorated interface.
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de200 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
-                    if ((contMethod10de200 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         // A retry reads through this decorator again, incrementing the depth once
                         // more.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService) (this)).CompanyFile;
                     }
-                    else if ((contMethod10de200 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IPurchasesReportsService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
                     }
                     else {
@@ -247,13 +247,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this.WrappedService)).Application;
                 }
                 catch (System.Exception e) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction contMethod10de201 = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
-                    if ((contMethod10de201 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.IPurchasesReportsService), @"VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         // A retry goes back through this decorator's IServiceBase implementation,
                         // so the depth is counted again.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase) (this)).Application;
                     }
-                    else if ((contMethod10de201 == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("RAPI.Services.IPurchasesReportsService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
                     }
                     else {
