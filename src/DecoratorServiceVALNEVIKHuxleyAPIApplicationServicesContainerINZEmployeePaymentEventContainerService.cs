@@ -48,10 +48,10 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             {
                 // The service type and member name are passed so that the handler can tell which
                 // call failed. The original exception is passed along with them.
-                DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "InsertNZEmployeePaymentEvents", ex);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "InsertNZEmployeePaymentEvents", ex);
                 // Any action other than RetryService or Abort falls through to the bare rethrow
                 // below.
-                if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                if ((action == DecoratorFaultContinuationAction.RetryService))
                 {
                     // The retry goes through this decorator, not WrappedService. The retried call
                     // therefore raises the depth again and, if it also fails, consults the handler
@@ -62,7 +62,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         // The failing exception becomes the inner exception, so the cause survives
                         // the relabelling. The label names the interface and member, prefixed with
@@ -102,8 +102,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetCompositeObjectById", ex);
-                if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetCompositeObjectById", ex);
+                if ((action == DecoratorFaultContinuationAction.RetryService))
                 {
                     // The retry reuses the same arguments. A failure caused by the arguments
                     // themselves will fail again and go back to the handler.
@@ -111,7 +111,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.INZEmployeePaymentEventContainerService.GetCompo" +
                                 "siteObjectById", ex);
@@ -141,14 +141,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetContainerObjectById", ex);
-                if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetContainerObjectById", ex);
+                if ((action == DecoratorFaultContinuationAction.RetryService))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainer>)(this)).GetContainerObjectById(id);
                 }
                 else
                 {
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.INZEmployeePaymentEventContainerService.GetConta" +
                                 "inerObjectById", ex);
@@ -177,14 +177,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetCompositeObjectNewContainer", ex);
-                if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetCompositeObjectNewContainer", ex);
+                if ((action == DecoratorFaultContinuationAction.RetryService))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainer>)(this)).GetCompositeObjectNewContainer(objectSetVersions);
                 }
                 else
                 {
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.INZEmployeePaymentEventContainerService.GetComp" +
                                 "ositeObjectNewContainer", ex);
@@ -214,14 +214,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetNewContainer", ex);
-                if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetNewContainer", ex);
+                if ((action == DecoratorFaultContinuationAction.RetryService))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainer>)(this)).GetNewContainer();
                 }
                 else
                 {
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.INZEmployeePaymentEventContainerService.GetNewCont" +
                                 "ainer", ex);
@@ -254,15 +254,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "ProcessContainer", ex);
-                if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "ProcessContainer", ex);
+                if ((action == DecoratorFaultContinuationAction.RetryService))
                 {
                     // On retry, the results from the retried call are what reach the caller.
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainer>)(this)).ProcessContainer(container, out results);
                 }
                 else
                 {
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.INZEmployeePaymentEventContainerService.Process" +
                                 "Container", ex);
@@ -296,8 +296,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "ProcessContainer", ex);
-                if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "ProcessContainer", ex);
+                if ((action == DecoratorFaultContinuationAction.RetryService))
                 {
                     ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainer>)(this)).ProcessContainer(container);
                     // Returns once the retried call completes. A retried call that throws again
@@ -306,7 +306,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.INZEmployeePaymentEventContainerService.Process" +
                                 "Container", ex);
@@ -336,14 +336,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetCompositeObject", ex);
-                if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetCompositeObject", ex);
+                if ((action == DecoratorFaultContinuationAction.RetryService))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainer>)(this)).GetCompositeObject(setVersions);
                 }
                 else
                 {
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.INZEmployeePaymentEventContainerService.GetComp" +
                                 "ositeObject", ex);
@@ -373,14 +373,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetCompositeObject", ex);
-                if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "GetCompositeObject", ex);
+                if ((action == DecoratorFaultContinuationAction.RetryService))
                 {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainer>)(this)).GetCompositeObject();
                 }
                 else
                 {
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.INZEmployeePaymentEventContainerService.GetComp" +
                                 "ositeObject", ex);
@@ -414,8 +414,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception ex)
                 {
-                    DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+                    if ((action == DecoratorFaultContinuationAction.RetryService))
                     {
                         // The retry reads the property again through this decorator, so the retry
                         // nests the same way a method retry does.
@@ -423,7 +423,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     }
                     else
                     {
-                        if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                        if ((action == DecoratorFaultContinuationAction.Abort))
                         {
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.INZEmployeePaymentEventContainerService.VALNEVIK." +
                                     "Huxley.API.Services.Core.IServiceCompanyFile", ex);
@@ -456,14 +456,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception ex)
                 {
-                    DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.INZEmployeePaymentEventContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+                    if ((action == DecoratorFaultContinuationAction.RetryService))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     else
                     {
-                        if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                        if ((action == DecoratorFaultContinuationAction.Abort))
                         {
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.INZEmployeePaymentEventContainerService.VALNEVIK." +
                                     "Huxley.API.Services.Core.IServiceBaseApplication", ex);

@@ -37,8 +37,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.ISalePreferencesContainerService), "GetSalePreferences", ex);
-                if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.ISalePreferencesContainerService), "GetSalePreferences", ex);
+                if ((action == DecoratorFaultContinuationAction.RetryService))
                 {
                     // The retry goes through this decorator, so the depth rises again and a
                     // repeated failure returns to the handler. The calls nest until one succeeds
@@ -47,7 +47,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 else
                 {
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         // The original exception is kept as the inner exception under a
                         // BLAPI-prefixed label.
@@ -81,15 +81,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.ISalePreferencesContainerService), "SetSalePreferences", ex);
-                if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.ISalePreferencesContainerService), "SetSalePreferences", ex);
+                if ((action == DecoratorFaultContinuationAction.RetryService))
                 {
                     ((VALNEVIK.Huxley.API.ApplicationServices.Container.ISalePreferencesContainerService)(this)).SetSalePreferences(container);
                     return;
                 }
                 else
                 {
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                    if ((action == DecoratorFaultContinuationAction.Abort))
                     {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.ISalePreferencesContainerService.SetSalePre" +
                                 "ferences", ex);
@@ -121,14 +121,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception ex)
                 {
-                    DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.ISalePreferencesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.ISalePreferencesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+                    if ((action == DecoratorFaultContinuationAction.RetryService))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
                     }
                     else
                     {
-                        if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                        if ((action == DecoratorFaultContinuationAction.Abort))
                         {
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.ISalePreferencesContainerService.VALNEVIK.Huxl" +
                                     "ey.API.Services.Core.IServiceCompanyFile", ex);
@@ -160,14 +160,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception ex)
                 {
-                    DecoratorFaultContinuationAction valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.ISalePreferencesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.RetryService))
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.ISalePreferencesContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+                    if ((action == DecoratorFaultContinuationAction.RetryService))
                     {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
                     }
                     else
                     {
-                        if ((valneVikHuxleyUIAPIBaseDecoratorFaultContinuationAction == DecoratorFaultContinuationAction.Abort))
+                        if ((action == DecoratorFaultContinuationAction.Abort))
                         {
                             throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("BLAPI.ApplicationServices.Container.ISalePreferencesContainerService.VALNEVIK.H" +
                                     "uxley.API.Services.Core.IServiceBaseApplication", ex);

@@ -46,9 +46,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// is up to the wrapped service.
 				return this.WrappedService.SendNotification(container);
 			}
-			catch (System.Exception exc_Renamed)
+			catch (System.Exception exc)
 			{
-				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "SendNotification", exc_Renamed);
+				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "SendNotification", exc);
 				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// TryAgain sends the same container again, so a send that failed partway may be
@@ -59,7 +59,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				{
 					// The abort name begins with the Notification service path, which identifies
 					// the failing service in logs.
-					throw new DecoratorAbortException("BLAPI.ApplicationServices.Notification.INotificationContainerService.SendNotification", exc_Renamed);
+					throw new DecoratorAbortException("BLAPI.ApplicationServices.Notification.INotificationContainerService.SendNotification", exc);
 				}
 				else
 				{
@@ -81,9 +81,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// result.
 				return this.WrappedService.GetFileUploadCredential();
 			}
-			catch (System.Exception exc_Renamed)
+			catch (System.Exception exc)
 			{
-				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "GetFileUploadCredential", exc_Renamed);
+				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "GetFileUploadCredential", exc);
 				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// Each retry goes back through this decorator and raises the site depth one
@@ -92,7 +92,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				else if ( action == DecoratorFaultContinuationAction.Propagate)
 				{
-					throw new DecoratorAbortException("BLAPI.ApplicationServices.Notification.INotificationContainerService.GetFileUploadCredential", exc_Renamed);
+					throw new DecoratorAbortException("BLAPI.ApplicationServices.Notification.INotificationContainerService.GetFileUploadCredential", exc);
 				}
 				else
 				{
@@ -115,16 +115,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// CompanyFile is declared on IService, so the cast is needed to reach it.
 					return ((VALNEVIK.Huxley.API.Services.Core.IService)this.WrappedService).CompanyFile;
 				}
-				catch (System.Exception exc_Renamed)
+				catch (System.Exception exc)
 				{
-					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc_Renamed);
+					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc);
 					if ( action == DecoratorFaultContinuationAction.TryAgain)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 					}
 					else if ( action == DecoratorFaultContinuationAction.Propagate)
 					{
-						throw new DecoratorAbortException("BLAPI.ApplicationServices.Notification.INotificationContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc_Renamed);
+						throw new DecoratorAbortException("BLAPI.ApplicationServices.Notification.INotificationContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc);
 					}
 					else
 					{
@@ -148,9 +148,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// Application is declared on IServiceBase, so the cast is needed to reach it.
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this.WrappedService).Application;
 				}
-				catch (System.Exception exc_Renamed)
+				catch (System.Exception exc)
 				{
-					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc_Renamed);
+					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Notification.INotificationContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc);
 					if ( action == DecoratorFaultContinuationAction.TryAgain)
 					{
 						// The retry reads the property again through the interface on this
@@ -159,7 +159,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					}
 					else if ( action == DecoratorFaultContinuationAction.Propagate)
 					{
-						throw new DecoratorAbortException("BLAPI.ApplicationServices.Notification.INotificationContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc_Renamed);
+						throw new DecoratorAbortException("BLAPI.ApplicationServices.Notification.INotificationContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc);
 					}
 					else
 					{

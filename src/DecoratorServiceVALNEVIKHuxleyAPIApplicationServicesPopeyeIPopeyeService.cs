@@ -53,11 +53,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// wrapped service reaches the catch.
 				return this.WrappedService.GetBPayDetails(popeyeApiBPayInfo);
 			}
-			catch (System.Exception exc_Renamed)
+			catch (System.Exception exc)
 			{
 				// The fault handler sees the exception and chooses how to continue. It is given
 				// the service interface type and the member name, not the argument.
-				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetBPayDetails", exc_Renamed);
+				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetBPayDetails", exc);
 				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// TryAgain calls this decorator again
@@ -71,7 +71,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// Propagate wraps the original exception under a fixed site name. Callers that
 					// catch DecoratorAbortException should read InnerException to find the service
 					// error.
-					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.GetBPayDetails", exc_Renamed);
+					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.GetBPayDetails", exc);
 				}
 				else
 				{
@@ -97,9 +97,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// no null check.
 				return this.WrappedService.GetOnlineInvoiceURL(popeyeAPIInvoiceURLInfo);
 			}
-			catch (System.Exception exc_Renamed)
+			catch (System.Exception exc)
 			{
-				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetOnlineInvoiceURL", exc_Renamed);
+				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetOnlineInvoiceURL", exc);
 				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// A retry after TryAgain runs the full lookup again, so any side effects in the
@@ -108,7 +108,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				else if ( action == DecoratorFaultContinuationAction.Propagate)
 				{
-					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.GetOnlineInvoiceURL", exc_Renamed);
+					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.GetOnlineInvoiceURL", exc);
 				}
 				else
 				{
@@ -130,16 +130,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// handler first.
 				return this.WrappedService.GetOnlineInvoiceCopyLink(popeyeAPIOnlineInvoiceCopyLinkInfo);
 			}
-			catch (System.Exception exc_Renamed)
+			catch (System.Exception exc)
 			{
-				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetOnlineInvoiceCopyLink", exc_Renamed);
+				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetOnlineInvoiceCopyLink", exc);
 				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService)this).GetOnlineInvoiceCopyLink(popeyeAPIOnlineInvoiceCopyLinkInfo);
 				}
 				else if ( action == DecoratorFaultContinuationAction.Propagate)
 				{
-					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.GetOnlineInvoiceCopyLink", exc_Renamed);
+					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.GetOnlineInvoiceCopyLink", exc);
 				}
 				else
 				{
@@ -165,9 +165,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// WrappedService, and CompanyFile is declared on IService.
 					return ((VALNEVIK.Huxley.API.Services.Core.IService)this.WrappedService).CompanyFile;
 				}
-				catch (System.Exception exc_Renamed)
+				catch (System.Exception exc)
 				{
-					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc_Renamed);
+					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc);
 					if ( action == DecoratorFaultContinuationAction.TryAgain)
 					{
 						// The retry reads the property again through this decorator, which wraps
@@ -179,7 +179,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 						// The abort name is the service path followed by the site key. For
 						// example, the service prefix plus
 						// "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile".
-						throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc_Renamed);
+						throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exc);
 					}
 					else
 					{
@@ -204,16 +204,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 					// reach it.
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this.WrappedService).Application;
 				}
-				catch (System.Exception exc_Renamed)
+				catch (System.Exception exc)
 				{
-					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc_Renamed);
+					DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc);
 					if ( action == DecoratorFaultContinuationAction.TryAgain)
 					{
 						return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 					}
 					else if ( action == DecoratorFaultContinuationAction.Propagate)
 					{
-						throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc_Renamed);
+						throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exc);
 					}
 					else
 					{
@@ -239,9 +239,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// handler.
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.WrappedService).Validate(entity);
 			}
-			catch (System.Exception exc_Renamed)
+			catch (System.Exception exc)
 			{
-				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "Validate", exc_Renamed);
+				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "Validate", exc);
 				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// The retry reuses the same entity object. Any changes the failed attempt made
@@ -250,7 +250,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				else if ( action == DecoratorFaultContinuationAction.Propagate)
 				{
-					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.Validate", exc_Renamed);
+					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.Validate", exc);
 				}
 				else
 				{
@@ -270,9 +270,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			{
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.WrappedService).Validate(entity, propertyName);
 			}
-			catch (System.Exception exc_Renamed)
+			catch (System.Exception exc)
 			{
-				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "Validate", exc_Renamed);
+				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "Validate", exc);
 				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// The retry keeps the same overload, so propertyName still narrows the check.
@@ -280,7 +280,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				else if ( action == DecoratorFaultContinuationAction.Propagate)
 				{
-					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.Validate", exc_Renamed);
+					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.Validate", exc);
 				}
 				else
 				{
@@ -302,9 +302,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// when it is null.
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.WrappedService).GetValidationRules(t);
 			}
-			catch (System.Exception exc_Renamed)
+			catch (System.Exception exc)
 			{
-				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetValidationRules", exc_Renamed);
+				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "GetValidationRules", exc);
 				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					// The retry calls again through the IValidator interface so that this wrapper
@@ -313,7 +313,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				else if ( action == DecoratorFaultContinuationAction.Propagate)
 				{
-					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.GetValidationRules", exc_Renamed);
+					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.GetValidationRules", exc);
 				}
 				else
 				{
@@ -335,16 +335,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				// retry may see it already consumed.
 				return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.WrappedService).Validate(entity, propertyNames);
 			}
-			catch (System.Exception exc_Renamed)
+			catch (System.Exception exc)
 			{
-				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "Validate", exc_Renamed);
+				DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Popeye.IPopeyeService), "Validate", exc);
 				if ( action == DecoratorFaultContinuationAction.TryAgain)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this).Validate(entity, propertyNames);
 				}
 				else if ( action == DecoratorFaultContinuationAction.Propagate)
 				{
-					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.Validate", exc_Renamed);
+					throw new DecoratorAbortException("BLAPI.ApplicationServices.Popeye.IPopeyeService.Validate", exc);
 				}
 				else
 				{

@@ -53,8 +53,8 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // The interface type, not the concrete decorator type, is passed together with the
                 // site name. Both overloads of GetAccountList report the same name, so the handler
                 // cannot tell them apart.
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetAccountList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetAccountList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry calls back through this decorator's own interface, not through
                     // WrappedService. That way the new attempt gets its own depth increment, its
@@ -65,7 +65,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     // handler's answer stops the recursion.
                     return ((IPresentationAccountsReportsService)this).GetAccountList();
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     // Abort replaces the failure with a DecoratorAbortException. The message is
                     // the qualified site name, and the original error is kept as the inner
@@ -103,14 +103,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetAccountList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetAccountList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry passes the same asAt and is13Period values again, so a retried
                     // call asks for exactly the same report.
                     return ((IPresentationAccountsReportsService)this).GetAccountList(asAt, is13Period);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetAccountList", ex);
                 }
@@ -136,14 +136,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetAccountHistoryList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetAccountHistoryList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry goes back through this decorator and nests one more depth level
                     // while the failed call's finally is still pending.
                     return ((IPresentationAccountsReportsService)this).GetAccountHistoryList();
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetAccountHistoryList", ex);
                 }
@@ -169,12 +169,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetJobsHistoryList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetJobsHistoryList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetJobsHistoryList();
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetJobsHistoryList", ex);
                 }
@@ -202,15 +202,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetJobsBudgetHistoryList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetJobsBudgetHistoryList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry sends the same jobIds string again, so a failure caused by the
                     // value itself will fail again. That repeats until the handler answers
                     // something other than Retry.
                     return ((IPresentationAccountsReportsService)this).GetJobsBudgetHistoryList(jobIds);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetJobsBudgetHistoryList", ex);
                 }
@@ -237,13 +237,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetGeneralLedgerSummary", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetGeneralLedgerSummary", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry repeats the same range and option.
                     return ((IPresentationAccountsReportsService)this).GetGeneralLedgerSummary(from, to, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetGeneralLedgerSummary", ex);
                 }
@@ -270,12 +270,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetTrialBalance", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetTrialBalance", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetTrialBalance(AsAt, Period13Option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetTrialBalance", ex);
                 }
@@ -301,12 +301,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetBalanceSheetList(asAt, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetBalanceSheetList", ex);
                 }
@@ -333,12 +333,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetCashList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetCashList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetBalanceSheetCashList(asAt, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetBalanceSheetCashList", ex);
                 }
@@ -364,12 +364,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetMultiPeriodSpreadsheetList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetMultiPeriodSpreadsheetList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetBalanceSheetMultiPeriodSpreadsheetList(from, to);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetBalanceSheetMultiPeriodSpreadsheetList", ex);
                 }
@@ -395,12 +395,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetMultiPeriodBudgetSpreadsheetList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetMultiPeriodBudgetSpreadsheetList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetBalanceSheetMultiPeriodBudgetSpreadsheetList(asAt);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetBalanceSheetMultiPeriodBudgetSpreadsheetList", ex);
                 }
@@ -426,12 +426,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetLastYearAnalysis", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetLastYearAnalysis", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetBalanceSheetLastYearAnalysis(asAt, period13Option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetBalanceSheetLastYearAnalysis", ex);
                 }
@@ -457,12 +457,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetBudgetAnalysisList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetBalanceSheetBudgetAnalysisList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetBalanceSheetBudgetAnalysisList(asAt, period13Option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetBalanceSheetBudgetAnalysisList", ex);
                 }
@@ -488,12 +488,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossLastYearAnalysisList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossLastYearAnalysisList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetProfitAndLossLastYearAnalysisList(from, to, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetProfitAndLossLastYearAnalysisList", ex);
                 }
@@ -519,12 +519,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossBudgetList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossBudgetList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetProfitAndLossBudgetList(from, to);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetProfitAndLossBudgetList", ex);
                 }
@@ -550,12 +550,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossYearToDateList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossYearToDateList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetProfitAndLossYearToDateList(from, to, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetProfitAndLossYearToDateList", ex);
                 }
@@ -581,12 +581,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossLastYearList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossLastYearList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetProfitAndLossLastYearList(from, to, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetProfitAndLossLastYearList", ex);
                 }
@@ -612,12 +612,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossPercentSalesAnalysisList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossPercentSalesAnalysisList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetProfitAndLossPercentSalesAnalysisList(from, to, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetProfitAndLossPercentSalesAnalysisList", ex);
                 }
@@ -643,12 +643,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossMultiPeriodBudgetSpreadsheetList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossMultiPeriodBudgetSpreadsheetList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetProfitAndLossMultiPeriodBudgetSpreadsheetList(asAt);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetProfitAndLossMultiPeriodBudgetSpreadsheetList", ex);
                 }
@@ -674,12 +674,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossMultiPeriodSpreadsheetList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetProfitAndLossMultiPeriodSpreadsheetList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetProfitAndLossMultiPeriodSpreadsheetList(from, to);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetProfitAndLossMultiPeriodSpreadsheetList", ex);
                 }
@@ -706,12 +706,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetCashMovementMultiPeriodAccrualList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetCashMovementMultiPeriodAccrualList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetCashMovementMultiPeriodAccrualList(from, to, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetCashMovementMultiPeriodAccrualList", ex);
                 }
@@ -738,12 +738,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetCashMovementMultiPeriodCashList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetCashMovementMultiPeriodCashList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetCashMovementMultiPeriodCashList(from, to, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetCashMovementMultiPeriodCashList", ex);
                 }
@@ -769,12 +769,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsFutureDatedTransactions", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsFutureDatedTransactions", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetExceptionsFutureDatedTransactions(AsAt, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetExceptionsFutureDatedTransactions", ex);
                 }
@@ -800,12 +800,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsDepositTransactions", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsDepositTransactions", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetExceptionsDepositTransactions(fromDate, toDate);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetExceptionsDepositTransactions", ex);
                 }
@@ -832,13 +832,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsPrepaidTransactions", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsPrepaidTransactions", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     // The retry repeats the same dates and txnType.
                     return ((IPresentationAccountsReportsService)this).GetExceptionsPrepaidTransactions(fromDate, toDate, txnType);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetExceptionsPrepaidTransactions", ex);
                 }
@@ -864,12 +864,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsPayablesReconciliationList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsPayablesReconciliationList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetExceptionsPayablesReconciliationList(asAt, period13Option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetExceptionsPayablesReconciliationList", ex);
                 }
@@ -896,12 +896,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsPayablesReconciliationParentHeader", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsPayablesReconciliationParentHeader", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetExceptionsPayablesReconciliationParentHeader(asAt, period13Option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetExceptionsPayablesReconciliationParentHeader", ex);
                 }
@@ -927,12 +927,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsReceivablesReconciliationList", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsReceivablesReconciliationList", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetExceptionsReceivablesReconciliationList(asAt, period13Option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetExceptionsReceivablesReconciliationList", ex);
                 }
@@ -959,12 +959,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsReceivablesReconciliationParentHeader", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsReceivablesReconciliationParentHeader", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetExceptionsReceivablesReconciliationParentHeader(asAt, period13Option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetExceptionsReceivablesReconciliationParentHeader", ex);
                 }
@@ -990,12 +990,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsTaxCodeReconciliationViewModels", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsTaxCodeReconciliationViewModels", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetExceptionsTaxCodeReconciliationViewModels(from, to, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetExceptionsTaxCodeReconciliationViewModels", ex);
                 }
@@ -1022,12 +1022,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsPayrollLiabilitiesReconciliation", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsPayrollLiabilitiesReconciliation", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetExceptionsPayrollLiabilitiesReconciliation(toDate, period13Option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetExceptionsPayrollLiabilitiesReconciliation", ex);
                 }
@@ -1053,12 +1053,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsInventoryValueReconciliationViewModels", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsInventoryValueReconciliationViewModels", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetExceptionsInventoryValueReconciliationViewModels(asAt, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetExceptionsInventoryValueReconciliationViewModels", ex);
                 }
@@ -1085,12 +1085,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsInventoryValueReconciliationParentHeader", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetExceptionsInventoryValueReconciliationParentHeader", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetExceptionsInventoryValueReconciliationParentHeader(accountRecordId, asAt, option);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetExceptionsInventoryValueReconciliationParentHeader", ex);
                 }
@@ -1116,12 +1116,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
             }
             catch (System.Exception ex)
             {
-                DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetSession", ex);
-                if (m__Result == DecoratorFaultContinuationAction.Retry)
+                DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "GetSession", ex);
+                if (action == DecoratorFaultContinuationAction.Retry)
                 {
                     return ((IPresentationAccountsReportsService)this).GetSession(sessionId);
                 }
-                else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                else if (action == DecoratorFaultContinuationAction.Abort)
                 {
                     throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.GetSession", ex);
                 }
@@ -1157,14 +1157,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception ex)
                 {
-                    DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if (m__Result == DecoratorFaultContinuationAction.Retry)
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+                    if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         // The retry reads the property through this decorator's own IService view,
                         // so the new attempt is tracked and fault-handled again.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                     }
-                    else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                    else if (action == DecoratorFaultContinuationAction.Abort)
                     {
                         // The abort message adds the interface prefix to the same site string that
                         // is used for depth tracking.
@@ -1198,14 +1198,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 }
                 catch (System.Exception ex)
                 {
-                    DecoratorFaultContinuationAction m__Result = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if (m__Result == DecoratorFaultContinuationAction.Retry)
+                    DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(IPresentationAccountsReportsService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+                    if (action == DecoratorFaultContinuationAction.Retry)
                     {
                         // The retry goes back through this decorator's IServiceBase view, so it
                         // nests one more depth level.
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     }
-                    else if (m__Result == DecoratorFaultContinuationAction.Abort)
+                    else if (action == DecoratorFaultContinuationAction.Abort)
                     {
                         throw new DecoratorAbortException("PAPI.IPresentationAccountsReportsService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
                     }
