@@ -29,15 +29,15 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportIActivityPresent
 		}
 		catch (Exception exception)
 		{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivityPresentationExportService), "GetAllItems", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivityPresentationExportService), "GetAllItems", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// Retry calls this decorator again rather than the wrapped service, so the
 					// retry is depth-tracked and fault-handled too. There is no retry limit here,
 					// so repeated Retry answers keep recursing.
 					return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.IActivityDetail>)this).GetAllItems();
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					// The original exception is kept as the inner exception, and the message names
 					// the interface and the member that failed.
@@ -64,14 +64,14 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportIActivityPresent
 		}
 		catch (Exception exception)
 		{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivityPresentationExportService), "GetItems", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivityPresentationExportService), "GetItems", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// The same criteria array is passed again on retry, so any change the wrapped
 					// service made to it carries into the next attempt.
 					return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.IActivityDetail>)this).GetItems(criterias);
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.IActivityPresentationExportService.GetItems", exception);
 				}
@@ -98,12 +98,12 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportIActivityPresent
 			}
 			catch (Exception exception)
 			{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivityPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivityPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.IActivityPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 				}
@@ -129,12 +129,12 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportIActivityPresent
 			}
 			catch (Exception exception)
 			{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivityPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivityPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.IActivityPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 				}

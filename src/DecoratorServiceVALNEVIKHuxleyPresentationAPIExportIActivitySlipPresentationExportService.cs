@@ -27,15 +27,15 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportIActivitySlipPre
 		}
 		catch (Exception exception)
 		{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivitySlipPresentationExportService), "GetAllItems", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivitySlipPresentationExportService), "GetAllItems", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// Retry goes through this decorator's own explicit implementation, so it nests
 					// one level deeper. Each retry has its own increment and decrement until the
 					// handler stops asking for Retry.
 					return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.IActivitySlipDetail>)this).GetAllItems();
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					// The abort message follows the pattern of interface name followed by member
 					// name, with the original error kept as the inner exception.
@@ -63,12 +63,12 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportIActivitySlipPre
 		}
 		catch (Exception exception)
 		{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivitySlipPresentationExportService), "GetItems", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivitySlipPresentationExportService), "GetItems", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.IActivitySlipDetail>)this).GetItems(criterias);
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.IActivitySlipPresentationExportService.GetItems", exception);
 				}
@@ -95,12 +95,12 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportIActivitySlipPre
 			}
 			catch (Exception exception)
 			{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivitySlipPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivitySlipPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.IActivitySlipPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 				}
@@ -126,14 +126,14 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportIActivitySlipPre
 			}
 			catch (Exception exception)
 			{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivitySlipPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.IActivitySlipPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// Retry re-enters the property through its interface, so the retry passes
 					// through the decorator again.
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.IActivitySlipPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 				}

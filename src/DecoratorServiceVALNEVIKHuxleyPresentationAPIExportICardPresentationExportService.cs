@@ -27,14 +27,14 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportICardPresentatio
 		}
 		catch (Exception exception)
 		{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICardPresentationExportService), "GetAllItems", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICardPresentationExportService), "GetAllItems", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// This recursive retry is wrapped as well. The handler decides each time, so
 					// repeated Retry answers deepen the call stack.
 					return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.ICardDetail>)this).GetAllItems();
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					// The abort exception keeps the caught exception as its inner error, so the
 					// cause of the failure stays visible.
@@ -63,14 +63,14 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportICardPresentatio
 		}
 		catch (Exception exception)
 		{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICardPresentationExportService), "GetItems", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICardPresentationExportService), "GetItems", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry reuses the same criteria array through this decorator, so it is
 					// tracked and handled again.
 					return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.ICardDetail>)this).GetItems(criterias);
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.ICardPresentationExportService.GetItems", exception);
 				}
@@ -97,12 +97,12 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportICardPresentatio
 			}
 			catch (Exception exception)
 			{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICardPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICardPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.ICardPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 				}
@@ -128,12 +128,12 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportICardPresentatio
 			}
 			catch (Exception exception)
 			{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICardPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICardPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.ICardPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 				}

@@ -29,14 +29,14 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportICashPaymentPres
 		}
 		catch (Exception exception)
 		{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICashPaymentPresentationExportService), "GetAllItems", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICashPaymentPresentationExportService), "GetAllItems", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// Retry calls back into this decorator, nesting one more depth level for each
 					// attempt, with no limit set here.
 					return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.ICashPaymentDetail>)this).GetAllItems();
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					// Abort replaces the original error with a decorator abort exception that
 					// names the member and keeps the original as the inner exception.
@@ -63,13 +63,13 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportICashPaymentPres
 		}
 		catch (Exception exception)
 		{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICashPaymentPresentationExportService), "GetItems", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICashPaymentPresentationExportService), "GetItems", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					// The retry passes the same criteria array again through the decorator.
 					return ((VALNEVIK.Huxley.Presentation.API.Export.IPresentationExportService<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.ICashPaymentDetail>)this).GetItems(criterias);
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.ICashPaymentPresentationExportService.GetItems", exception);
 				}
@@ -96,12 +96,12 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportICashPaymentPres
 			{
 				// The fault handler receives the wrapped interface type and the same site name
 				// used for depth tracking.
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICashPaymentPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICashPaymentPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.ICashPaymentPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
 				}
@@ -127,12 +127,12 @@ public class DecoratorServiceVALNEVIKHuxleyPresentationAPIExportICashPaymentPres
 			}
 			catch (Exception exception)
 			{
-				var behaviour = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICashPaymentPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
+				var action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Presentation.API.Export.ICashPaymentPresentationExportService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)
 				{
 					return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
 									}
-				if(behaviour == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
+				if(action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Abort)
 				{
 					throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException("PAPI.Export.ICashPaymentPresentationExportService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
 				}

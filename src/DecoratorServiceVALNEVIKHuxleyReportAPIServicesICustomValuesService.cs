@@ -32,9 +32,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 // array again.
                 return WrappedService.GetCustomValues(fieldTypes);
             }
-            catch (Exception tempException)
+            catch (Exception exception)
             {
-                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.ICustomValuesService), "GetCustomValues", tempException);
+                DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.ICustomValuesService), "GetCustomValues", exception);
                 if (action == DecoratorFaultContinuationAction.RetryService)
                 {
                     // A retry goes back through this decorator, raising the site depth once more
@@ -45,7 +45,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     // The abort label begins with the shortened prefix "RAPI" instead of the full
                     // namespace. Anything matching on this text has to use that exact form.
-                    throw new DecoratorAbortException("RAPI.Services.ICustomValuesService.GetCustomValues", tempException);
+                    throw new DecoratorAbortException("RAPI.Services.ICustomValuesService.GetCustomValues", exception);
                 }
                 throw;
             }
@@ -67,9 +67,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IService)WrappedService).CompanyFile;
                 }
-                catch (Exception tempException)
+                catch (Exception exception)
                 {
-                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.ICustomValuesService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", tempException);
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.ICustomValuesService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     if (action == DecoratorFaultContinuationAction.RetryService)
                     {
                         return ((IService)this).CompanyFile;
@@ -78,7 +78,7 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                     {
                         // This label combines the shortened "RAPI" service path with the full name
                         // of the inherited member.
-                        throw new DecoratorAbortException("RAPI.Services.ICustomValuesService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", tempException);
+                        throw new DecoratorAbortException("RAPI.Services.ICustomValuesService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", exception);
                     }
                     throw;
                 }
@@ -100,16 +100,16 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
                 {
                     return ((IServiceBase)WrappedService).Application;
                 }
-                catch (Exception tempException)
+                catch (Exception exception)
                 {
-                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.ICustomValuesService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", tempException);
+                    DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(VALNEVIK.Huxley.Report.API.Services.ICustomValuesService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     if (action == DecoratorFaultContinuationAction.RetryService)
                     {
                         return ((IServiceBase)this).Application;
                     }
                     if (action == DecoratorFaultContinuationAction.ContinueCallerWithException)
                     {
-                        throw new DecoratorAbortException("RAPI.Services.ICustomValuesService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", tempException);
+                        throw new DecoratorAbortException("RAPI.Services.ICustomValuesService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", exception);
                     }
                     throw;
                 }

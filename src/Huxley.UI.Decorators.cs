@@ -34,15 +34,15 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 // The fault handler is given the decorated service interface, the member name and
                 // the caught exception, and it decides how to continue. Any result other than
                 // Retry or AbortEntireDecorator falls through to a plain rethrow.
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "UploadDocument", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "UploadDocument", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // A retry goes back through this decorator rather than straight to the wrapped
                     // service, so a failed retry is handled again. Each retry nests one level
                     // deeper. For example, two retries before success raise the depth to 3 at the
                     // innermost call, and each finally brings it back down as the frames unwind.
                     return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService)this).UploadDocument(fileName, contentType, fileContent, attachmentRelationship);
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     // The abort wraps the caught exception with a fixed qualified name for this
                     // member, so code above the decorator can tell an abort apart from an ordinary
                     // failure.
@@ -71,11 +71,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.Documents(objectSetVersions, attachmentRelationship);
             }
             catch (System.Exception ex) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "Documents", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "Documents", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService)this).Documents(objectSetVersions, attachmentRelationship);
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.Documents", ex);
                 }
                 else {
@@ -97,11 +97,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.DeleteDocument(documentId);
             }
             catch (System.Exception ex) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "DeleteDocument", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "DeleteDocument", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService)this).DeleteDocument(documentId);
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.DeleteDocument", ex);
                 }
                 else {
@@ -123,13 +123,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetCompositeObjectById(objectSetVersions, id);
             }
             catch (System.Exception ex) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetCompositeObjectById", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetCompositeObjectById", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The cast names the declaring generic interface, because the explicit
                     // implementation can only be reached through that interface.
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetCompositeObjectById(objectSetVersions, id);
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.GetCompositeObjectById", ex);
                 }
                 else {
@@ -150,11 +150,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetContainerObjectById(id);
             }
             catch (System.Exception ex) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetContainerObjectById", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetContainerObjectById", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetContainerObjectById(id);
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.GetContainerObjectById", ex);
                 }
                 else {
@@ -176,11 +176,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetCompositeObjectNewContainer(objectSetVersions);
             }
             catch (System.Exception ex) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetCompositeObjectNewContainer", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetCompositeObjectNewContainer", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetCompositeObjectNewContainer(objectSetVersions);
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.GetCompositeObjectNewContainer", ex);
                 }
                 else {
@@ -202,11 +202,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetNewContainer();
             }
             catch (System.Exception ex) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetNewContainer", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetNewContainer", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerBusinessService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetNewContainer();
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.GetNewContainer", ex);
                 }
                 else {
@@ -231,12 +231,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.ProcessContainer(container, out results);
             }
             catch (System.Exception ex) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "ProcessContainer", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "ProcessContainer", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // Results from the retried call replace anything from the failed attempt.
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerProcessService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).ProcessContainer(container, out results);
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.ProcessContainer", ex);
                 }
                 else {
@@ -262,14 +262,14 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return;
             }
             catch (System.Exception ex) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "ProcessContainer", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "ProcessContainer", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The public overload is called directly here, so a retry goes through this
                     // decorator and is tracked and handled again.
                     this.ProcessContainer(container);
                     return;
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.ProcessContainer", ex);
                 }
                 else {
@@ -291,11 +291,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetCompositeObject(setVersions);
             }
             catch (System.Exception ex) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetCompositeObject", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetCompositeObject", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetCompositeObject(setVersions);
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.GetCompositeObject", ex);
                 }
                 else {
@@ -316,12 +316,12 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.GetCompositeObject();
             }
             catch (System.Exception ex) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetCompositeObject", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "GetCompositeObject", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // The cast selects the parameterless overload on the declaring interface.
                     return ((VALNEVIK.Huxley.ApplicationServices.Container.API.IObjectContainerService<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer>)this).GetCompositeObject();
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.GetCompositeObject", ex);
                 }
                 else {
@@ -346,13 +346,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return this.WrappedService.CompanyFile;
                 }
                 catch (System.Exception ex) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         // A retry reads the property again through the interface, which runs this
                         // getter again.
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                     }
-                    else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
                     }
                     else {
@@ -376,11 +376,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return this.WrappedService.Application;
                 }
                 catch (System.Exception ex) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     }
-                    else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IAttachmentContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
                     }
                     else {
@@ -424,13 +424,13 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                 return this.WrappedService.InsertBankFeedTransactions(importObject);
             }
             catch (System.Exception ex) {
-                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IBankFeedsInsertTransactionContainerService), "InsertBankFeedTransactions", ex);
-                if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IBankFeedsInsertTransactionContainerService), "InsertBankFeedTransactions", ex);
+                if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                     // A retry goes back through the decorator, so a repeated failure is offered to
                     // the fault handler again at one more level of depth.
                     return ((VALNEVIK.Huxley.API.ApplicationServices.Container.IBankFeedsInsertTransactionContainerService)this).InsertBankFeedTransactions(importObject);
                 }
-                else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                     throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IBankFeedsInsertTransactionContainerService.InsertBankFeedTransactions", ex);
                 }
                 else {
@@ -455,11 +455,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return this.WrappedService.CompanyFile;
                 }
                 catch (System.Exception ex) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IBankFeedsInsertTransactionContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
-                    if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IBankFeedsInsertTransactionContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IService)this).CompanyFile;
                     }
-                    else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IBankFeedsInsertTransactionContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", ex);
                     }
                     else {
@@ -483,11 +483,11 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services {
                     return this.WrappedService.Application;
                 }
                 catch (System.Exception ex) {
-                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction estimatedActionResult = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IBankFeedsInsertTransactionContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
-                    if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
+                    VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction action = this.InvokeServiceFault(typeof(VALNEVIK.Huxley.API.ApplicationServices.Container.IBankFeedsInsertTransactionContainerService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
+                    if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.Retry)) {
                         return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)this).Application;
                     }
-                    else if ((estimatedActionResult == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
+                    else if ((action == VALNEVIK.Huxley.UI.API.Base.DecoratorFaultContinuationAction.AbortEntireDecorator)) {
                         throw new VALNEVIK.Huxley.UI.Decorators.Exceptions.DecoratorAbortException(@"BLAPI.ApplicationServices.Container.IBankFeedsInsertTransactionContainerService.VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", ex);
                     }
                     else {
