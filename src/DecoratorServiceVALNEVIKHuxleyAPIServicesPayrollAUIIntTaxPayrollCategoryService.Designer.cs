@@ -35,9 +35,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "GetNewItem", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "GetNewItem", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).GetNewItem();
@@ -62,9 +62,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "GetAllItems", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "GetAllItems", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).GetAllItems();
@@ -89,9 +89,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "GetMultipleItemsById", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "GetMultipleItemsById", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).GetMultipleItemsById(ids);
@@ -116,9 +116,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "GetItemById", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "GetItemById", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).GetItemById(id);
@@ -143,9 +143,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "DeleteItems", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "DeleteItems", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).DeleteItems(items);
@@ -170,9 +170,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "DeleteItems", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "DeleteItems", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).DeleteItems(items, out validationResults);
@@ -197,9 +197,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "InsertItem", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "InsertItem", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).InsertItem(item);
@@ -224,9 +224,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "InsertItem", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "InsertItem", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).InsertItem(item, out validationResults);
@@ -251,9 +251,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "InsertItems", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "InsertItems", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).InsertItems(items);
@@ -278,9 +278,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "InsertItems", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "InsertItems", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).InsertItems(items, out validationResults);
@@ -305,9 +305,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "UpdateItem", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "UpdateItem", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).UpdateItem(item);
@@ -332,9 +332,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "UpdateItem", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "UpdateItem", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).UpdateItem(item, out validationResults);
@@ -359,9 +359,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "UpdateItems", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "UpdateItems", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).UpdateItems(items, out validationResults);
@@ -386,9 +386,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "UpdateItems", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "UpdateItems", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectService<VALNEVIK.Huxley.API.Entities.PayrollAU.ITaxPayrollCategory>)(this)).UpdateItems(items);
@@ -414,9 +414,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "DeleteItem", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "DeleteItem", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete);
@@ -442,9 +442,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "DeleteItem", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "DeleteItem", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IDeletingService)(this)).DeleteItem(itemToDelete, out results);
@@ -469,9 +469,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "ItemExists", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "ItemExists", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemExists(id);
@@ -496,9 +496,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "ItemCount", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "ItemCount", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this)).ItemCount();
@@ -525,9 +525,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch(Exception e)
 				{
-					DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
+					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceCompanyFile", e);
 					
-					switch (Action)
+					switch (action)
 					{
 						case DecoratorFaultContinuationAction.Retry:
 							return ((VALNEVIK.Huxley.API.Services.Core.IService)(this)).CompanyFile;
@@ -555,9 +555,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 				}
 				catch(Exception e)
 				{
-					DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
+					DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "VALNEVIK.Huxley.API.Services.Core.IServiceBaseApplication", e);
 					
-					switch (Action)
+					switch (action)
 					{
 						case DecoratorFaultContinuationAction.Retry:
 							return ((VALNEVIK.Huxley.API.Services.Core.IServiceBase)(this)).Application;
@@ -583,9 +583,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "Validate", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "Validate", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity);
@@ -610,9 +610,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "Validate", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "Validate", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyName);
@@ -637,9 +637,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "GetValidationRules", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "GetValidationRules", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).GetValidationRules(t);
@@ -664,9 +664,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "Validate", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "Validate", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this)).Validate(entity, propertyNames);
@@ -691,9 +691,9 @@ namespace VALNEVIK.Huxley.UI.Decorators.Services
 			}
 			catch(Exception e)
 			{
-				DecoratorFaultContinuationAction Action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "ItemExists", e);
+				DecoratorFaultContinuationAction action = InvokeServiceFault(typeof(IIntTaxPayrollCategoryService), "ItemExists", e);
 				
-				switch (Action)
+				switch (action)
 				{
 					case DecoratorFaultContinuationAction.Retry:
 						return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)(this)).ItemExists(ds, id);
