@@ -16,17 +16,6 @@ namespace Huxley.UI.Decorators.Tests
 {
     public class DecoratorFaultProcessorTests
     {
-        private class Handler : IUIDecoratorFaultHandler
-        {
-            public int Asked;
-
-            public void InvokeOnDecoratorFault(DecoratorFaultArgs args)
-            {
-                Asked++;
-                args.ContinuationAction = DecoratorFaultContinuationAction.TryAgain;
-            }
-        }
-
         private class SocketFault : SocketException
         {
             private readonly string _message;
@@ -89,24 +78,24 @@ namespace Huxley.UI.Decorators.Tests
         [MemberData(nameof(Recognised))]
         public void RecognisedFaultReachesTheHandler(Exception fault)
         {
-            var handler = new Handler();
+            var handler = new RecordingFaultHandler(DecoratorFaultContinuationAction.TryAgain);
 
             var answer = DecoratorFaultProcessor.ProcessFault(typeof(string), "Load", 0, DecoratorType.Service, fault, handler);
 
             Assert.Equal(DecoratorFaultContinuationAction.TryAgain, answer);
-            Assert.Equal(1, handler.Asked);
+            Assert.Single(handler.Asked);
         }
 
         [Theory]
         [MemberData(nameof(Unrecognised))]
         public void UnrecognisedFaultIsNotSet(Exception fault)
         {
-            var handler = new Handler();
+            var handler = new RecordingFaultHandler(DecoratorFaultContinuationAction.TryAgain);
 
             var answer = DecoratorFaultProcessor.ProcessFault(typeof(string), "Load", 0, DecoratorType.Service, fault, handler);
 
             Assert.Equal(DecoratorFaultContinuationAction.NotSet, answer);
-            Assert.Equal(0, handler.Asked);
+            Assert.Empty(handler.Asked);
         }
 
         [Fact]
@@ -114,7 +103,7 @@ namespace Huxley.UI.Decorators.Tests
         {
             var args = new DecoratorFaultArgs(typeof(string), "Load", new TimeoutException(), 2, DecoratorType.Service);
 
-            DecoratorFaultProcessor.ProcessFault(args, new Handler());
+            DecoratorFaultProcessor.ProcessFault(args, new RecordingFaultHandler(DecoratorFaultContinuationAction.TryAgain));
 
             Assert.Equal(DecoratorFaultContinuationAction.TryAgain, args.ContinuationAction);
             Assert.Equal(DecoratorFaultContinuationAction.NotSet, DecoratorFaultProcessor.ProcessFault(args, null));

@@ -9,24 +9,6 @@ namespace Huxley.UI.Decorators.Tests
 {
     public class DecoratorSiteExecutorTests
     {
-        private class Handler : IUIDecoratorFaultHandler
-        {
-            private readonly DecoratorFaultContinuationAction _answer;
-
-            public Handler(DecoratorFaultContinuationAction answer)
-            {
-                _answer = answer;
-            }
-
-            public List<DecoratorFaultArgs> Asked { get; } = new List<DecoratorFaultArgs>();
-
-            public void InvokeOnDecoratorFault(DecoratorFaultArgs args)
-            {
-                Asked.Add(args);
-                args.ContinuationAction = _answer;
-            }
-        }
-
         private class Counter
         {
             public int Calls;
@@ -40,7 +22,7 @@ namespace Huxley.UI.Decorators.Tests
         [Fact]
         public void TryAgainRunsTheCallAgainOneDepthDeeper()
         {
-            var handler = new Handler(DecoratorFaultContinuationAction.TryAgain);
+            var handler = new RecordingFaultHandler(DecoratorFaultContinuationAction.TryAgain);
 
             var result = DecoratorSiteExecutor.ExecuteWithReturn(new Counter(), FailingTimes(2, new TimeoutException()), "Load", handler, "call ");
 
@@ -56,7 +38,7 @@ namespace Huxley.UI.Decorators.Tests
             var fault = new TimeoutException();
 
             var abort = Assert.Throws<DecoratorAbortException>(() =>
-                DecoratorSiteExecutor.ExecuteWithReturn(new Counter(), FailingTimes(1, fault), "Load", new Handler(DecoratorFaultContinuationAction.AbortAndThrow), "x"));
+                DecoratorSiteExecutor.ExecuteWithReturn(new Counter(), FailingTimes(1, fault), "Load", new RecordingFaultHandler(DecoratorFaultContinuationAction.AbortAndThrow), "x"));
 
             Assert.Same(fault, abort.InnerException);
             Assert.Equal(typeof(Counter).FullName, abort.Message);
@@ -66,7 +48,7 @@ namespace Huxley.UI.Decorators.Tests
         public void UnrecognisedFaultIsRethrownWithoutAskingTheHandler()
         {
             var fault = new InvalidOperationException();
-            var handler = new Handler(DecoratorFaultContinuationAction.TryAgain);
+            var handler = new RecordingFaultHandler(DecoratorFaultContinuationAction.TryAgain);
 
             Assert.Same(fault, Assert.Throws<InvalidOperationException>(() =>
                 DecoratorSiteExecutor.ExecuteWithReturn(new Counter(), FailingTimes(1, fault), "Load", handler, "x")));
@@ -80,11 +62,11 @@ namespace Huxley.UI.Decorators.Tests
             var fault = new TimeoutException();
             Action<Counter, int> call = (c, failures) => { if (++c.Calls <= failures) throw fault; };
 
-            DecoratorSiteExecutor.ExecuteVoidReturn(counter, call, "Save", new Handler(DecoratorFaultContinuationAction.TryAgain), 1);
+            DecoratorSiteExecutor.ExecuteVoidReturn(counter, call, "Save", new RecordingFaultHandler(DecoratorFaultContinuationAction.TryAgain), 1);
             Assert.Equal(2, counter.Calls);
 
             Assert.Same(fault, Assert.Throws<TimeoutException>(() =>
-                DecoratorSiteExecutor.ExecuteVoidReturn(new Counter(), call, "Save", new Handler(DecoratorFaultContinuationAction.NotSet), 1)));
+                DecoratorSiteExecutor.ExecuteVoidReturn(new Counter(), call, "Save", new RecordingFaultHandler(DecoratorFaultContinuationAction.NotSet), 1)));
         }
     }
 }
